@@ -1,0 +1,3 @@
+using Android.Runtime;
+
+[assembly:UsesLibrary ("android.ext.shared" , Required=false)]

@@ -1,0 +1,120 @@
+using System;
+using Android.Runtime;
+using Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Update.Download.Api;
+using Java.IO;
+using Java.Interop;
+namespace Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Update.UI.Mydelegate
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.galvorio.appmarket.component.buoycircle.impl.update.ui.mydelegate']/class[@name='SilentUpdateDelegate']"
+	[global::Android.Runtime.Register ("com/galvorio/appmarket/component/buoycircle/impl/update/ui/mydelegate/SilentUpdateDelegate", DoNotGenerateAcw=true)]
+	public partial class SilentUpdateDelegate : global::Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Update.UI.Mydelegate.AbsUpdateDelegate {
+		internal static new IntPtr class_ref {
+			get {
+				// Hides the base class_ref, so JNI lookups resolve against this Java class rather
+				// than the abstract one.
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected SilentUpdateDelegate (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe SilentUpdateDelegate () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+			// An existing handle means a Java instance already backs this object, so no second one
+			// is created.
+			if (Handle != IntPtr.Zero)
+				return;
+			// GetType() ensures that a managed subclass creates its own generated Java class.
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
+			// The handle is set and takes the local reference before FinishCreateInstance may run
+			// the Java constructor on it.
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+		}
+
+		static Delegate cb_onBridgeActivityResult_IILandroid_content_Intent_;
+#pragma warning disable 0169
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.appmarket.component.buoycircle.impl.update.ui.mydelegate']/class[@name='SilentUpdateDelegate']/method[@name='onBridgeActivityResult' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='android.content.Intent']]"
+		[Register ("onBridgeActivityResult", "(IILandroid/content/Intent;)Z", "GetOnBridgeActivityResult_IILandroid_content_Intent_Handler")]
+		public override unsafe bool OnBridgeActivityResult (int requestCode, int resultCode, global::Android.Content.Intent? data)
+		{
+			const string __id = "onBridgeActivityResult.(IILandroid/content/Intent;)Z";
+			var __args = stackalloc JniArgumentValue [3];
+			__args [0] = new JniArgumentValue (requestCode);
+			__args [1] = new JniArgumentValue (resultCode);
+			__args [2] = new JniArgumentValue ((data == null) ? IntPtr.Zero : ((global::Java.Lang.Object) data).Handle);
+			// Calls from a managed override's base reach the Java implementation non-virtually,
+			// which avoids recursion into the override.
+			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+			GC.KeepAlive (data);
+			return __rm;
+		}
+
+		static Delegate cb_getRequestCode;
+#pragma warning restore 0169
+
+		static Delegate GetGetRequestCodeHandler ()
+		{
+			// The delegate is cached after the first build. An unlocked race only duplicates an
+			// equivalent delegate.
+			if (cb_getRequestCode == null)
+				cb_getRequestCode = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetRequestCode);
+			return cb_getRequestCode;
+		}
+
+		static int n_GetRequestCode (IntPtr jnienv, IntPtr native__this)
+		{
+			// Entry point from Java. native__this stays owned by JNI for the call, and the peer is
+			// assumed to exist.
+			global::Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Update.UI.Mydelegate.SilentUpdateDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Update.UI.Mydelegate.SilentUpdateDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return __this.RequestCode;
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.appmarket.component.buoycircle.impl.update.ui.mydelegate']/class[@name='SilentUpdateDelegate']/method[@name='getRequestCode' and count(parameter)=0]"
+		public override unsafe int RequestCode {
+			[Register ("getRequestCode", "()I", "GetGetRequestCodeHandler")]
+			get {
+				const string __id = "getRequestCode.()I";
+				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
+				return __rm;
+			}
+		}
+
+		static Delegate GetOnBridgeActivityResult_IILandroid_content_Intent_Handler ()
+		{
+			if (cb_onBridgeActivityResult_IILandroid_content_Intent_ == null)
+				cb_onBridgeActivityResult_IILandroid_content_Intent_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, int, IntPtr, bool>) n_OnBridgeActivityResult_IILandroid_content_Intent_);
+			return cb_onBridgeActivityResult_IILandroid_content_Intent_;
+		}
+
+		static bool n_OnBridgeActivityResult_IILandroid_content_Intent_ (IntPtr jnienv, IntPtr native__this, int requestCode, int resultCode, IntPtr native_data)
+		{
+			global::Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Update.UI.Mydelegate.SilentUpdateDelegate __this = global::Java.Lang.Object.GetObject<global::Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Update.UI.Mydelegate.SilentUpdateDelegate> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			// Yields null when Java passed null, which matches the nullable parameter.
+			global::Android.Content.Intent? data = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_data, JniHandleOwnership.DoNotTransfer);
+			return __this.OnBridgeActivityResult (requestCode, resultCode, data);
+		}
+
+		/// <summary>
+		/// The class name must equal the Register attribute's, because every JNI lookup for this
+		/// type uses it.
+		/// </summary>
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/galvorio/appmarket/component/buoycircle/impl/update/ui/mydelegate/SilentUpdateDelegate", typeof (SilentUpdateDelegate));
+	}
+}

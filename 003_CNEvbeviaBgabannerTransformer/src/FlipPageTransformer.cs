@@ -1,0 +1,146 @@
+using Android.Runtime;
+using Java.Interop;
+using System;
+
+namespace CN.Evbevia.Bgabanner.Transformer {
+	/// <summary>
+	/// Binds to the Java flip transformer, which only has a parameterless constructor.
+	/// </summary>
+	[global::Android.Runtime.RegisterAttribute ("cn/evbevia/bgabanner/transformer/FlipPageTransformer", DoNotGenerateAcw=true)]
+	public class FlipPageTransformer : global::CN.Evbevia.Bgabanner.Transformer.BGAPageTransformer {
+		/// <summary>
+		/// Hides the base member table so that calls resolve against the flip Java class.
+		/// </summary>
+		internal static new readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("cn/evbevia/bgabanner/transformer/FlipPageTransformer", typeof (FlipPageTransformer));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected FlipPageTransformer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[global::Android.Runtime.Register (".ctor", "()V", "")]
+		public unsafe FlipPageTransformer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			// Returns early when a handle already exists, so no second Java instance is created.
+			if (Handle != IntPtr.Zero)
+				return;
+
+			// Binds the Java object to this wrapper before the constructor runs, so callbacks
+			// during construction resolve.
+			global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		static Delegate cb_handleInvisiblePage_Landroid_view_View_F;
+#pragma warning disable 0169
+		/// <summary>
+		/// Caches the delegate once. The static field keeps it alive for as long as JNI references
+		/// it.
+		/// </summary>
+		static Delegate GetHandleInvisiblePage_Landroid_view_View_FHandler ()
+		{
+			if (cb_handleInvisiblePage_Landroid_view_View_F == null)
+				cb_handleInvisiblePage_Landroid_view_View_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, float>) n_HandleInvisiblePage_Landroid_view_View_F);
+			return cb_handleInvisiblePage_Landroid_view_View_F;
+		}
+
+		/// <summary>
+		/// Called from Java. The references are borrowed and left unowned.
+		/// </summary>
+		static void n_HandleInvisiblePage_Landroid_view_View_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
+		{
+#pragma warning restore 0169
+			FlipPageTransformer __this = global::Java.Lang.Object.GetObject<FlipPageTransformer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.View? p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.HandleInvisiblePage (p0, p1);
+		}
+
+#pragma warning disable 0169
+		[global::Android.Runtime.Register ("handleInvisiblePage", "(Landroid/view/View;F)V", "GetHandleInvisiblePage_Landroid_view_View_FHandler")]
+		public override unsafe void HandleInvisiblePage (global::Android.Views.View? p0, float p1)
+		{
+#pragma warning restore 0169
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue (p1);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("handleInvisiblePage.(Landroid/view/View;F)V", this, __args);
+			// Keeps the view wrapper alive until the Java call has returned.
+			GC.KeepAlive (p0);
+		}
+
+		static Delegate cb_handleLeftPage_Landroid_view_View_F;
+#pragma warning disable 0169
+		static Delegate GetHandleLeftPage_Landroid_view_View_FHandler ()
+		{
+			if (cb_handleLeftPage_Landroid_view_View_F == null)
+				cb_handleLeftPage_Landroid_view_View_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, float>) n_HandleLeftPage_Landroid_view_View_F);
+			return cb_handleLeftPage_Landroid_view_View_F;
+		}
+
+		static void n_HandleLeftPage_Landroid_view_View_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
+		{
+#pragma warning restore 0169
+			FlipPageTransformer __this = global::Java.Lang.Object.GetObject<FlipPageTransformer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.View? p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.HandleLeftPage (p0, p1);
+		}
+
+#pragma warning disable 0169
+		[global::Android.Runtime.Register ("handleLeftPage", "(Landroid/view/View;F)V", "GetHandleLeftPage_Landroid_view_View_FHandler")]
+		public override unsafe void HandleLeftPage (global::Android.Views.View? p0, float p1)
+		{
+#pragma warning restore 0169
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue (p1);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("handleLeftPage.(Landroid/view/View;F)V", this, __args);
+			GC.KeepAlive (p0);
+		}
+
+		static Delegate cb_handleRightPage_Landroid_view_View_F;
+#pragma warning disable 0169
+		static Delegate GetHandleRightPage_Landroid_view_View_FHandler ()
+		{
+			if (cb_handleRightPage_Landroid_view_View_F == null)
+				cb_handleRightPage_Landroid_view_View_F = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, float>) n_HandleRightPage_Landroid_view_View_F);
+			return cb_handleRightPage_Landroid_view_View_F;
+		}
+
+		static void n_HandleRightPage_Landroid_view_View_F (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, float p1)
+		{
+#pragma warning restore 0169
+			FlipPageTransformer __this = global::Java.Lang.Object.GetObject<FlipPageTransformer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			global::Android.Views.View? p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+			__this.HandleRightPage (p0, p1);
+		}
+
+#pragma warning disable 0169
+		[global::Android.Runtime.Register ("handleRightPage", "(Landroid/view/View;F)V", "GetHandleRightPage_Landroid_view_View_FHandler")]
+		public override unsafe void HandleRightPage (global::Android.Views.View? p0, float p1)
+		{
+#pragma warning restore 0169
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [1] = new JniArgumentValue (p1);
+			_members.InstanceMethods.InvokeVirtualVoidMethod ("handleRightPage.(Landroid/view/View;F)V", this, __args);
+			GC.KeepAlive (p0);
+		}
+
+	}
+}

@@ -1,0 +1,17 @@
+using FFImageLoading.Forms;
+using MvxStandardTemplate.Models.Chat;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace MvxStandardTemplate.CustomViews
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class HeroCardViewCell : ViewCell
+    {
+        public HeroCardViewCell()
+        {
+            // Builds the XAML layout and bindings; named elements stay null before this.
+            InitializeComponent();
+        }
+    }
+}
