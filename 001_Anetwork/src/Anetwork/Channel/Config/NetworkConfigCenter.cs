@@ -47,7 +47,7 @@ namespace Anetwork.Channel.Config
         }
 
         [Register(".ctor", "()V", "")]
-        public NetworkConfigCenter() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NetworkConfigCenter() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string signature = "()V";
             // Skips creation when a Java object already backs this peer.

@@ -50,7 +50,7 @@ namespace Anetwork.Channel.Cookie
         }
 
         [Register(".ctor", "()V", "")]
-        public CookieManager() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe CookieManager() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string signature = "()V";
             // A nonzero handle means a Java object already backs this peer, so a second one must

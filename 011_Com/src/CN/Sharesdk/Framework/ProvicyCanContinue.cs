@@ -82,7 +82,7 @@ namespace CN.Sharesdk.Framework
             _members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
             // This keeps the listener wrapper alive until the Java call returns, so its handle
             // cannot be collected while Java is still using it.
-            System.GC.KeepAlive (p0);
+            global::System.GC.KeepAlive (p0);
         }
 
         [Register ("cn/sharesdk/framework/ProvicyCanContinue$OnBusinessListener", "", "CN.Sharesdk.Framework.ProvicyCanContinue/IOnBusinessListenerInvoker")]

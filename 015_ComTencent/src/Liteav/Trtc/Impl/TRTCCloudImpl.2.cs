@@ -4,7 +4,6 @@ using Java.Interop;
 
 namespace Com.Tencent.Liteav.Trtc.Impl 
 {
-    [Register ("com/tencent/liteav/trtc/impl/TRTCCloudImpl", DoNotGenerateAcw=true)]
     public partial class TRTCCloudImpl : global::Com.Tencent.Trtc.TRTCCloud, global::Android.Views.ISurfaceHolderCallback {
 
         /// <summary>

@@ -528,7 +528,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 #pragma warning restore 0169
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/property[last()]"
-		public virtual int ConnectedDevice {
+		public virtual unsafe int ConnectedDevice {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='getConnectedDevice' and count(parameter)=0]"
 			[Register ("getConnectedDevice", "()I", "GetGetConnectedDeviceHandler")]
 			get {
@@ -539,7 +539,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/property[last()]"
-		public virtual int ConnectingDevice {
+		public virtual unsafe int ConnectingDevice {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='getConnectingDevice' and count(parameter)=0]"
 			[Register ("getConnectingDevice", "()I", "GetGetConnectingDeviceHandler")]
 			get {
@@ -549,7 +549,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/property[last()]"
-		public virtual int DeviceList {
+		public virtual unsafe int DeviceList {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='getDeviceList' and count(parameter)=0]"
 			[Register ("getDeviceList", "()I", "GetGetDeviceListHandler")]
 			get {
@@ -559,7 +559,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 		}
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/property[last()]"
-		public virtual int StreamType {
+		public virtual unsafe int StreamType {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='getStreamType' and count(parameter)=0]"
 			[Register ("getStreamType", "()I", "GetGetStreamTypeHandler")]
 			get {
@@ -627,7 +627,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='connectHighestPriorityDevice' and count(parameter)=0]"
 		[Register ("connectHighestPriorityDevice", "()I", "GetConnectHighestPriorityDeviceHandler")]
-		public virtual int ConnectHighestPriorityDevice ()
+		public virtual unsafe int ConnectHighestPriorityDevice ()
 		{
 			const string __id = "connectHighestPriorityDevice.()I";
 
@@ -639,7 +639,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='disableDeviceSwitch' and count(parameter)=0]"
 		[Register ("disableDeviceSwitch", "()I", "GetDisableDeviceSwitchHandler")]
-		public virtual int DisableDeviceSwitch ()
+		public virtual unsafe int DisableDeviceSwitch ()
 		{
 			const string __id = "disableDeviceSwitch.()I";
 
@@ -651,7 +651,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='isDeviceChangabled' and count(parameter)=0]"
 		[Register ("isDeviceChangabled", "()I", "GetIsDeviceChangabledHandler")]
-		public virtual int IsDeviceChangabled ()
+		public virtual unsafe int IsDeviceChangabled ()
 		{
 			const string __id = "isDeviceChangabled.()I";
 
@@ -695,7 +695,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='recoverAudioFocus' and count(parameter)=0]"
 		[Register ("recoverAudioFocus", "()I", "GetRecoverAudioFocusHandler")]
-		public virtual int RecoverAudioFocus ()
+		public virtual unsafe int RecoverAudioFocus ()
 		{
 			const string __id = "recoverAudioFocus.()I";
 
@@ -707,7 +707,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='release' and count(parameter)=0]"
 		[Register ("release", "()V", "GetReleaseHandler")]
-		public virtual void Release ()
+		public virtual unsafe void Release ()
 		{
 			const string __id = "release.()V";
 
@@ -722,7 +722,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='requestReleaseAudioFocus' and count(parameter)=0]"
 		[Register ("requestReleaseAudioFocus", "()I", "GetRequestReleaseAudioFocusHandler")]
-		public virtual int RequestReleaseAudioFocus ()
+		public virtual unsafe int RequestReleaseAudioFocus ()
 		{
 			const string __id = "requestReleaseAudioFocus.()I";
 
@@ -857,7 +857,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='stopRing' and count(parameter)=0]"
 		[Register ("stopRing", "()I", "GetStopRingHandler")]
-		public virtual int StopRing ()
+		public virtual unsafe int StopRing ()
 		{
 			const string __id = "stopRing.()I";
 
@@ -869,7 +869,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='stopService' and count(parameter)=0]"
 		[Register ("stopService", "()I", "GetStopServiceHandler")]
-		public virtual int StopService ()
+		public virtual unsafe int StopService ()
 		{
 			const string __id = "stopService.()I";
 
@@ -897,7 +897,7 @@ namespace Com.Tencent.Rtmp.Sharp.Jni {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.tencent.rtmp.sharp.jni']/class[@name='TraeAudioSession']/method[@name='voiceCallPostprocess' and count(parameter)=0]"
 		[Register ("voiceCallPostprocess", "()I", "GetVoiceCallPostprocessHandler")]
-		public virtual int VoiceCallPostprocess ()
+		public virtual unsafe int VoiceCallPostprocess ()
 		{
 			const string __id = "voiceCallPostprocess.()I";
 

@@ -69,7 +69,7 @@ namespace Org.Android.Agoo.Common
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='org.android.agoo.common']/class[@name='MsgDO']/constructor[@name='MsgDO' and count(parameter)=0]"
         [Register(".ctor", "()V", "")]
-        public MsgDO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe MsgDO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A non-zero Handle here means the instance is being built from an existing Java
             // object, so creating a second Java peer must be skipped.
@@ -126,7 +126,7 @@ namespace Org.Android.Agoo.Common
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='org.android.agoo.common']/class[@name='MsgDO']/method[@name='getMsgInfo' and count(parameter)=0]"
-        public virtual string MsgInfo
+        public virtual unsafe string MsgInfo
         {
             // The third Register argument names GetGetMsgInfoHandler, which is how a managed
             // override of this getter gets bound to the Java method.

@@ -25,30 +25,30 @@ namespace CN.Sharesdk.Wechat.Moments
 		/// it. If it were collected while Java could still call it, the call would crash. Each
 		/// field is filled once, on first lookup of its handler.
 		/// </summary>
-		static System.Delegate cb_hasShareCallback;
-		static System.Delegate cb_getName;
-		static System.Delegate cb_getPlatformId;
-		static System.Delegate cb_getVersion;
-		static System.Delegate cb_checkAuthorize_ILjava_lang_Object_;
-		static System.Delegate cb_doAuthorize_arrayLjava_lang_String_;
-		static System.Delegate cb_doCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_;
-		static System.Delegate cb_doShare_Lcn_sharesdk_framework_Platform_ShareParams_;
-		static System.Delegate cb_filterFriendshipInfo_ILjava_util_HashMap_;
-		static System.Delegate cb_follow_Ljava_lang_String_;
-		static System.Delegate cb_getBilaterals_IILjava_lang_String_;
-		static System.Delegate cb_getFollowers_IILjava_lang_String_;
-		static System.Delegate cb_getFollowings_IILjava_lang_String_;
-		static System.Delegate cb_getFriendList_IILjava_lang_String_;
-		static System.Delegate cb_initDevInfo_Ljava_lang_String_;
-		static System.Delegate cb_setNetworkDevinfo;
-		static System.Delegate cb_timeline_IILjava_lang_String_;
-		static System.Delegate cb_userInfor_Ljava_lang_String_;
+		static global::System.Delegate cb_hasShareCallback;
+		static global::System.Delegate cb_getName;
+		static global::System.Delegate cb_getPlatformId;
+		static global::System.Delegate cb_getVersion;
+		static global::System.Delegate cb_checkAuthorize_ILjava_lang_Object_;
+		static global::System.Delegate cb_doAuthorize_arrayLjava_lang_String_;
+		static global::System.Delegate cb_doCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_;
+		static global::System.Delegate cb_doShare_Lcn_sharesdk_framework_Platform_ShareParams_;
+		static global::System.Delegate cb_filterFriendshipInfo_ILjava_util_HashMap_;
+		static global::System.Delegate cb_follow_Ljava_lang_String_;
+		static global::System.Delegate cb_getBilaterals_IILjava_lang_String_;
+		static global::System.Delegate cb_getFollowers_IILjava_lang_String_;
+		static global::System.Delegate cb_getFollowings_IILjava_lang_String_;
+		static global::System.Delegate cb_getFriendList_IILjava_lang_String_;
+		static global::System.Delegate cb_initDevInfo_Ljava_lang_String_;
+		static global::System.Delegate cb_setNetworkDevinfo;
+		static global::System.Delegate cb_timeline_IILjava_lang_String_;
+		static global::System.Delegate cb_userInfor_Ljava_lang_String_;
 
 		/// <summary>
 		/// Returns the JNI class handle from the cached peer members. The reference is owned by the
 		/// cache and must not be deleted by callers.
 		/// </summary>
-		internal static System.IntPtr class_ref {
+		internal static global::System.IntPtr class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
@@ -63,11 +63,11 @@ namespace CN.Sharesdk.Wechat.Moments
 		/// The runtime compares against this class and type to decide whether a call comes from
 		/// this class or from a managed subclass.
 		/// </summary>
-		protected override System.IntPtr ThresholdClass {
+		protected override global::System.IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
-		protected override System.Type ThresholdType {
+		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
 
@@ -75,15 +75,15 @@ namespace CN.Sharesdk.Wechat.Moments
 		/// The runtime uses this when it wraps a Java object that already exists. The transfer
 		/// argument says whether this peer now owns the reference and must release it.
 		/// </summary>
-		protected WechatMoments(System.IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) {
+		protected WechatMoments(global::System.IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) {
 		}
 
 		[Register(".ctor", "()V", "")]
-		public unsafe WechatMoments() : base(System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe WechatMoments() : base(global::System.IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			// A Java-side subclass or an activation may already have bound a Java object to this
 			// peer; creating a second one here would orphan the first, so construction stops when
 			// a handle is present.
-			if (Handle != System.IntPtr.Zero)
+			if (Handle != global::System.IntPtr.Zero)
 				return;
 
 			// Passing GetType() lets a managed subclass create an instance of its own Java class,
@@ -98,9 +98,9 @@ namespace CN.Sharesdk.Wechat.Moments
 			_members.InstanceMethods.FinishCreateInstance("()V", this, null);
 		}
 
-		static System.Delegate GetHasShareCallbackHandler() {
+		static global::System.Delegate GetHasShareCallbackHandler() {
 			if (cb_hasShareCallback == null)
-				cb_hasShareCallback = JNINativeWrapper.CreateDelegate(new System.Func<System.IntPtr, System.IntPtr, bool>(n_HasShareCallback));
+				cb_hasShareCallback = JNINativeWrapper.CreateDelegate(new global::System.Func<global::System.IntPtr, global::System.IntPtr, bool>(n_HasShareCallback));
 			return cb_hasShareCallback;
 		}
 
@@ -108,7 +108,7 @@ namespace CN.Sharesdk.Wechat.Moments
 		/// Java passes a borrowed reference to its own object, which is resolved to the existing
 		/// managed peer; no ownership is taken.
 		/// </summary>
-		static bool n_HasShareCallback(System.IntPtr jnienv, System.IntPtr native__this) {
+		static bool n_HasShareCallback(global::System.IntPtr jnienv, global::System.IntPtr native__this) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return self.HasShareCallback;
 		}
@@ -123,13 +123,13 @@ namespace CN.Sharesdk.Wechat.Moments
 			}
 		}
 
-		static System.Delegate GetGetNameHandler() {
+		static global::System.Delegate GetGetNameHandler() {
 			if (cb_getName == null)
-				cb_getName = JNINativeWrapper.CreateDelegate(new System.Func<System.IntPtr, System.IntPtr, System.IntPtr>(n_GetName));
+				cb_getName = JNINativeWrapper.CreateDelegate(new global::System.Func<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr>(n_GetName));
 			return cb_getName;
 		}
 
-		static System.IntPtr n_GetName(System.IntPtr jnienv, System.IntPtr native__this) {
+		static global::System.IntPtr n_GetName(global::System.IntPtr jnienv, global::System.IntPtr native__this) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java caller receives a new local string reference as the return value.
 			return JNIEnv.NewString(self.Name);
@@ -145,16 +145,16 @@ namespace CN.Sharesdk.Wechat.Moments
 			}
 		}
 
-		static System.Delegate GetGetPlatformIdHandler() {
+		static global::System.Delegate GetGetPlatformIdHandler() {
 			if (cb_getPlatformId == null)
-				cb_getPlatformId = JNINativeWrapper.CreateDelegate(new System.Func<System.IntPtr, System.IntPtr, int>(n_GetPlatformId));
+				cb_getPlatformId = JNINativeWrapper.CreateDelegate(new global::System.Func<global::System.IntPtr, global::System.IntPtr, int>(n_GetPlatformId));
 			return cb_getPlatformId;
 		}
 
 		/// <summary>
 		/// The value from the managed override goes straight back to Java as a JNI int.
 		/// </summary>
-		static int n_GetPlatformId(System.IntPtr jnienv, System.IntPtr native__this) {
+		static int n_GetPlatformId(global::System.IntPtr jnienv, global::System.IntPtr native__this) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return self.PlatformId;
 		}
@@ -170,13 +170,13 @@ namespace CN.Sharesdk.Wechat.Moments
 			}
 		}
 
-		static System.Delegate GetGetVersionHandler() {
+		static global::System.Delegate GetGetVersionHandler() {
 			if (cb_getVersion == null)
-				cb_getVersion = JNINativeWrapper.CreateDelegate(new System.Func<System.IntPtr, System.IntPtr, int>(n_GetVersion));
+				cb_getVersion = JNINativeWrapper.CreateDelegate(new global::System.Func<global::System.IntPtr, global::System.IntPtr, int>(n_GetVersion));
 			return cb_getVersion;
 		}
 
-		static int n_GetVersion(System.IntPtr jnienv, System.IntPtr native__this) {
+		static int n_GetVersion(global::System.IntPtr jnienv, global::System.IntPtr native__this) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return self.Version;
 		}
@@ -192,13 +192,13 @@ namespace CN.Sharesdk.Wechat.Moments
 		/// The delegate is created on first request only. Later requests return the cached
 		/// instance, so Java always keeps the same pointer.
 		/// </summary>
-		static System.Delegate GetCheckAuthorize_ILjava_lang_Object_Handler() {
+		static global::System.Delegate GetCheckAuthorize_ILjava_lang_Object_Handler() {
 			if (cb_checkAuthorize_ILjava_lang_Object_ == null)
-				cb_checkAuthorize_ILjava_lang_Object_ = JNINativeWrapper.CreateDelegate(new System.Func<System.IntPtr, System.IntPtr, int, System.IntPtr, bool>(n_CheckAuthorize_ILjava_lang_Object_));
+				cb_checkAuthorize_ILjava_lang_Object_ = JNINativeWrapper.CreateDelegate(new global::System.Func<global::System.IntPtr, global::System.IntPtr, int, global::System.IntPtr, bool>(n_CheckAuthorize_ILjava_lang_Object_));
 			return cb_checkAuthorize_ILjava_lang_Object_;
 		}
 
-		static bool n_CheckAuthorize_ILjava_lang_Object_(System.IntPtr jnienv, System.IntPtr native__this, int action, System.IntPtr native_extra) {
+		static bool n_CheckAuthorize_ILjava_lang_Object_(global::System.IntPtr jnienv, global::System.IntPtr native__this, int action, global::System.IntPtr native_extra) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The extra argument is a reference owned by the Java caller and may be null, so it is
 			// wrapped without taking ownership.
@@ -213,21 +213,21 @@ namespace CN.Sharesdk.Wechat.Moments
 			global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[2];
 			args[0] = new global::Java.Interop.JniArgumentValue(action);
 			// A null managed object is passed to Java as a null reference.
-			args[1] = new global::Java.Interop.JniArgumentValue(extra == null ? System.IntPtr.Zero : extra.Handle);
+			args[1] = new global::Java.Interop.JniArgumentValue(extra == null ? global::System.IntPtr.Zero : extra.Handle);
 			bool result = _members.InstanceMethods.InvokeVirtualBooleanMethod("checkAuthorize.(ILjava/lang/Object;)Z", this, args);
 			// Keeps the wrapper alive until the call returns, so its Java reference cannot be
 			// released while Java still uses it.
-			System.GC.KeepAlive(extra);
+			global::System.GC.KeepAlive(extra);
 			return result;
 		}
 
-		static System.Delegate GetDoAuthorize_arrayLjava_lang_String_Handler() {
+		static global::System.Delegate GetDoAuthorize_arrayLjava_lang_String_Handler() {
 			if (cb_doAuthorize_arrayLjava_lang_String_ == null)
-				cb_doAuthorize_arrayLjava_lang_String_ = JNINativeWrapper.CreateDelegate(new System.Action<System.IntPtr, System.IntPtr, System.IntPtr>(n_DoAuthorize_arrayLjava_lang_String_));
+				cb_doAuthorize_arrayLjava_lang_String_ = JNINativeWrapper.CreateDelegate(new global::System.Action<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr>(n_DoAuthorize_arrayLjava_lang_String_));
 			return cb_doAuthorize_arrayLjava_lang_String_;
 		}
 
-		static void n_DoAuthorize_arrayLjava_lang_String_(System.IntPtr jnienv, System.IntPtr native__this, System.IntPtr native_permission) {
+		static void n_DoAuthorize_arrayLjava_lang_String_(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_permission) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Java passes an array it owns, so it is read without taking ownership. A null array
 			// stays null.
@@ -242,7 +242,7 @@ namespace CN.Sharesdk.Wechat.Moments
 		[Register("doAuthorize", "([Ljava/lang/String;)V", "GetDoAuthorize_arrayLjava_lang_String_Handler")]
 		protected override unsafe void DoAuthorize(string[] permission) {
 			// The managed strings are copied into a new Java array created for this call.
-			System.IntPtr native_permission = JNIEnv.NewArray(permission);
+			global::System.IntPtr native_permission = JNIEnv.NewArray(permission);
 			try {
 				global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[1];
 				args[0] = new global::Java.Interop.JniArgumentValue(native_permission);
@@ -254,18 +254,18 @@ namespace CN.Sharesdk.Wechat.Moments
 				if (permission != null) {
 					JNIEnv.CopyArray(native_permission, permission);
 					JNIEnv.DeleteLocalRef(native_permission);
-					System.GC.KeepAlive(permission);
+					global::System.GC.KeepAlive(permission);
 				}
 			}
 		}
 
-		static System.Delegate GetDoCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_Handler() {
+		static global::System.Delegate GetDoCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_Handler() {
 			if (cb_doCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_ == null)
-				cb_doCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_ = JNINativeWrapper.CreateDelegate(new System.Action<System.IntPtr, System.IntPtr, System.IntPtr, System.IntPtr, int, System.IntPtr, System.IntPtr>(n_DoCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_));
+				cb_doCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_ = JNINativeWrapper.CreateDelegate(new global::System.Action<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr>(n_DoCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_));
 			return cb_doCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_;
 		}
 
-		static void n_DoCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_(System.IntPtr jnienv, System.IntPtr native__this, System.IntPtr native_url, System.IntPtr native_method, int customerAction, System.IntPtr native_values, System.IntPtr native_filePathes) {
+		static void n_DoCustomerProtocol_Ljava_lang_String_Ljava_lang_String_ILjava_util_HashMap_Ljava_util_HashMap_(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_url, global::System.IntPtr native_method, int customerAction, global::System.IntPtr native_values, global::System.IntPtr native_filePathes) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string url = JNIEnv.GetString(native_url, JniHandleOwnership.DoNotTransfer);
 			string method = JNIEnv.GetString(native_method, JniHandleOwnership.DoNotTransfer);
@@ -281,12 +281,12 @@ namespace CN.Sharesdk.Wechat.Moments
 			// Each argument becomes a new local reference. They are all released in the finally
 			// block, even when the Java call throws, because each thread's local-reference table
 			// is limited.
-			System.IntPtr native_url = JNIEnv.NewString(url);
-			System.IntPtr native_method = JNIEnv.NewString(method);
+			global::System.IntPtr native_url = JNIEnv.NewString(url);
+			global::System.IntPtr native_method = JNIEnv.NewString(method);
 			// Both dictionaries are copied into fresh Java HashMaps. Changes Java makes to those
 			// maps do not flow back into the managed dictionaries.
-			System.IntPtr native_values = JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle(values);
-			System.IntPtr native_filePathes = JavaDictionary<string, string>.ToLocalJniHandle(filePathes);
+			global::System.IntPtr native_values = JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle(values);
+			global::System.IntPtr native_filePathes = JavaDictionary<string, string>.ToLocalJniHandle(filePathes);
 			try {
 				global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[5];
 				args[0] = new global::Java.Interop.JniArgumentValue(native_url);
@@ -301,18 +301,18 @@ namespace CN.Sharesdk.Wechat.Moments
 				JNIEnv.DeleteLocalRef(native_values);
 				JNIEnv.DeleteLocalRef(native_filePathes);
 				// Keeps the managed dictionaries reachable until the Java call has returned.
-				System.GC.KeepAlive(values);
-				System.GC.KeepAlive(filePathes);
+				global::System.GC.KeepAlive(values);
+				global::System.GC.KeepAlive(filePathes);
 			}
 		}
 
-		static System.Delegate GetDoShare_Lcn_sharesdk_framework_Platform_ShareParams_Handler() {
+		static global::System.Delegate GetDoShare_Lcn_sharesdk_framework_Platform_ShareParams_Handler() {
 			if (cb_doShare_Lcn_sharesdk_framework_Platform_ShareParams_ == null)
-				cb_doShare_Lcn_sharesdk_framework_Platform_ShareParams_ = JNINativeWrapper.CreateDelegate(new System.Action<System.IntPtr, System.IntPtr, System.IntPtr>(n_DoShare_Lcn_sharesdk_framework_Platform_ShareParams_));
+				cb_doShare_Lcn_sharesdk_framework_Platform_ShareParams_ = JNINativeWrapper.CreateDelegate(new global::System.Action<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr>(n_DoShare_Lcn_sharesdk_framework_Platform_ShareParams_));
 			return cb_doShare_Lcn_sharesdk_framework_Platform_ShareParams_;
 		}
 
-		static void n_DoShare_Lcn_sharesdk_framework_Platform_ShareParams_(System.IntPtr jnienv, System.IntPtr native__this, System.IntPtr native__params) {
+		static void n_DoShare_Lcn_sharesdk_framework_Platform_ShareParams_(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native__params) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The parameters are wrapped as a borrowed reference; this peer must not release a
 			// reference that belongs to the Java caller.
@@ -325,20 +325,20 @@ namespace CN.Sharesdk.Wechat.Moments
 			global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[1];
 			// A null ShareParams reaches the Java method as null. Whether that is accepted is
 			// decided on the Java side.
-			args[0] = new global::Java.Interop.JniArgumentValue(@params == null ? System.IntPtr.Zero : @params.Handle);
+			args[0] = new global::Java.Interop.JniArgumentValue(@params == null ? global::System.IntPtr.Zero : @params.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod("doShare.(Lcn/sharesdk/framework/Platform$ShareParams;)V", this, args);
 			// Keeps the wrapper alive until after the call, so its handle is still valid while
 			// Java reads it.
-			System.GC.KeepAlive(@params);
+			global::System.GC.KeepAlive(@params);
 		}
 
-		static System.Delegate GetFilterFriendshipInfo_ILjava_util_HashMap_Handler() {
+		static global::System.Delegate GetFilterFriendshipInfo_ILjava_util_HashMap_Handler() {
 			if (cb_filterFriendshipInfo_ILjava_util_HashMap_ == null)
-				cb_filterFriendshipInfo_ILjava_util_HashMap_ = JNINativeWrapper.CreateDelegate(new System.Func<System.IntPtr, System.IntPtr, int, System.IntPtr, System.IntPtr>(n_FilterFriendshipInfo_ILjava_util_HashMap_));
+				cb_filterFriendshipInfo_ILjava_util_HashMap_ = JNINativeWrapper.CreateDelegate(new global::System.Func<global::System.IntPtr, global::System.IntPtr, int, global::System.IntPtr, global::System.IntPtr>(n_FilterFriendshipInfo_ILjava_util_HashMap_));
 			return cb_filterFriendshipInfo_ILjava_util_HashMap_;
 		}
 
-		static System.IntPtr n_FilterFriendshipInfo_ILjava_util_HashMap_(System.IntPtr jnienv, System.IntPtr native__this, int action, System.IntPtr native_res) {
+		static global::System.IntPtr n_FilterFriendshipInfo_ILjava_util_HashMap_(global::System.IntPtr jnienv, global::System.IntPtr native__this, int action, global::System.IntPtr native_res) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			IDictionary<string, Java.Lang.Object> res = JavaDictionary<string, Java.Lang.Object>.FromJniHandle(native_res, JniHandleOwnership.DoNotTransfer);
 			// The managed result is turned into a new local HashMap reference, which is handed to
@@ -350,7 +350,7 @@ namespace CN.Sharesdk.Wechat.Moments
 		protected override unsafe IDictionary<string, Java.Lang.Object> FilterFriendshipInfo(int action, IDictionary<string, Java.Lang.Object> res) {
 			// The managed map is copied into a new Java HashMap for this call only. It is released
 			// in the finally block whatever the outcome.
-			System.IntPtr native_res = JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle(res);
+			global::System.IntPtr native_res = JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle(res);
 			try {
 				global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[2];
 				args[0] = new global::Java.Interop.JniArgumentValue(action);
@@ -361,17 +361,17 @@ namespace CN.Sharesdk.Wechat.Moments
 				return JavaDictionary<string, Java.Lang.Object>.FromJniHandle(result.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				JNIEnv.DeleteLocalRef(native_res);
-				System.GC.KeepAlive(res);
+				global::System.GC.KeepAlive(res);
 			}
 		}
 
-		static System.Delegate GetFollow_Ljava_lang_String_Handler() {
+		static global::System.Delegate GetFollow_Ljava_lang_String_Handler() {
 			if (cb_follow_Ljava_lang_String_ == null)
-				cb_follow_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new System.Action<System.IntPtr, System.IntPtr, System.IntPtr>(n_Follow_Ljava_lang_String_));
+				cb_follow_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new global::System.Action<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr>(n_Follow_Ljava_lang_String_));
 			return cb_follow_Ljava_lang_String_;
 		}
 
-		static void n_Follow_Ljava_lang_String_(System.IntPtr jnienv, System.IntPtr native__this, System.IntPtr native_account) {
+		static void n_Follow_Ljava_lang_String_(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_account) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string account = JNIEnv.GetString(native_account, JniHandleOwnership.DoNotTransfer);
 			self.Follow(account);
@@ -381,7 +381,7 @@ namespace CN.Sharesdk.Wechat.Moments
 		protected override unsafe void Follow(string account) {
 			// The account string is copied into a Java string that exists only for this call and
 			// is released in finally.
-			System.IntPtr native_account = JNIEnv.NewString(account);
+			global::System.IntPtr native_account = JNIEnv.NewString(account);
 			try {
 				global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[1];
 				args[0] = new global::Java.Interop.JniArgumentValue(native_account);
@@ -391,16 +391,16 @@ namespace CN.Sharesdk.Wechat.Moments
 			}
 		}
 
-		static System.Delegate GetGetBilaterals_IILjava_lang_String_Handler() {
+		static global::System.Delegate GetGetBilaterals_IILjava_lang_String_Handler() {
 			if (cb_getBilaterals_IILjava_lang_String_ == null)
-				cb_getBilaterals_IILjava_lang_String_ = JNINativeWrapper.CreateDelegate(new System.Func<System.IntPtr, System.IntPtr, int, int, System.IntPtr, System.IntPtr>(n_GetBilaterals_IILjava_lang_String_));
+				cb_getBilaterals_IILjava_lang_String_ = JNINativeWrapper.CreateDelegate(new global::System.Func<global::System.IntPtr, global::System.IntPtr, int, int, global::System.IntPtr, global::System.IntPtr>(n_GetBilaterals_IILjava_lang_String_));
 			return cb_getBilaterals_IILjava_lang_String_;
 		}
 
 		/// <summary>
 		/// The two ints are passed in the same order Java sends them: count first, then cursor.
 		/// </summary>
-		static System.IntPtr n_GetBilaterals_IILjava_lang_String_(System.IntPtr jnienv, System.IntPtr native__this, int count, int cursor, System.IntPtr native_account) {
+		static global::System.IntPtr n_GetBilaterals_IILjava_lang_String_(global::System.IntPtr jnienv, global::System.IntPtr native__this, int count, int cursor, global::System.IntPtr native_account) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string account = JNIEnv.GetString(native_account, JniHandleOwnership.DoNotTransfer);
 			return JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle(self.GetBilaterals(count, cursor, account));
@@ -410,7 +410,7 @@ namespace CN.Sharesdk.Wechat.Moments
 		protected override unsafe IDictionary<string, Java.Lang.Object> GetBilaterals(int count, int cursor, string account) {
 			// Only the account string needs a local reference; count and cursor travel as plain
 			// ints.
-			System.IntPtr native_account = JNIEnv.NewString(account);
+			global::System.IntPtr native_account = JNIEnv.NewString(account);
 			try {
 				global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[3];
 				args[0] = new global::Java.Interop.JniArgumentValue(count);
@@ -424,13 +424,13 @@ namespace CN.Sharesdk.Wechat.Moments
 			}
 		}
 
-		static System.Delegate GetGetFollowers_IILjava_lang_String_Handler() {
+		static global::System.Delegate GetGetFollowers_IILjava_lang_String_Handler() {
 			if (cb_getFollowers_IILjava_lang_String_ == null)
-				cb_getFollowers_IILjava_lang_String_ = JNINativeWrapper.CreateDelegate(new System.Func<System.IntPtr, System.IntPtr, int, int, System.IntPtr, System.IntPtr>(n_GetFollowers_IILjava_lang_String_));
+				cb_getFollowers_IILjava_lang_String_ = JNINativeWrapper.CreateDelegate(new global::System.Func<global::System.IntPtr, global::System.IntPtr, int, int, global::System.IntPtr, global::System.IntPtr>(n_GetFollowers_IILjava_lang_String_));
 			return cb_getFollowers_IILjava_lang_String_;
 		}
 
-		static System.IntPtr n_GetFollowers_IILjava_lang_String_(System.IntPtr jnienv, System.IntPtr native__this, int count, int cursor, System.IntPtr native_account) {
+		static global::System.IntPtr n_GetFollowers_IILjava_lang_String_(global::System.IntPtr jnienv, global::System.IntPtr native__this, int count, int cursor, global::System.IntPtr native_account) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string account = JNIEnv.GetString(native_account, JniHandleOwnership.DoNotTransfer);
 			return JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle(self.GetFollowers(count, cursor, account));
@@ -438,7 +438,7 @@ namespace CN.Sharesdk.Wechat.Moments
 
 		[Register("getFollowers", "(IILjava/lang/String;)Ljava/util/HashMap;", "GetGetFollowers_IILjava_lang_String_Handler")]
 		protected override unsafe IDictionary<string, Java.Lang.Object> GetFollowers(int count, int cursor, string account) {
-			System.IntPtr native_account = JNIEnv.NewString(account);
+			global::System.IntPtr native_account = JNIEnv.NewString(account);
 			try {
 				global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[3];
 				args[0] = new global::Java.Interop.JniArgumentValue(count);
@@ -451,9 +451,9 @@ namespace CN.Sharesdk.Wechat.Moments
 			}
 		}
 
-		static System.Delegate GetGetFollowings_IILjava_lang_String_Handler() {
+		static global::System.Delegate GetGetFollowings_IILjava_lang_String_Handler() {
 			if (cb_getFollowings_IILjava_lang_String_ == null)
-				cb_getFollowings_IILjava_lang_String_ = JNINativeWrapper.CreateDelegate(new System.Func<System.IntPtr, System.IntPtr, int, int, System.IntPtr, System.IntPtr>(n_GetFollowings_IILjava_lang_String_));
+				cb_getFollowings_IILjava_lang_String_ = JNINativeWrapper.CreateDelegate(new global::System.Func<global::System.IntPtr, global::System.IntPtr, int, int, global::System.IntPtr, global::System.IntPtr>(n_GetFollowings_IILjava_lang_String_));
 			return cb_getFollowings_IILjava_lang_String_;
 		}
 
@@ -461,7 +461,7 @@ namespace CN.Sharesdk.Wechat.Moments
 		/// This method calls its second int "page" where GetFollowers calls it "cursor". Both
 		/// travel in the same second position, so only the names differ.
 		/// </summary>
-		static System.IntPtr n_GetFollowings_IILjava_lang_String_(System.IntPtr jnienv, System.IntPtr native__this, int count, int page, System.IntPtr native_account) {
+		static global::System.IntPtr n_GetFollowings_IILjava_lang_String_(global::System.IntPtr jnienv, global::System.IntPtr native__this, int count, int page, global::System.IntPtr native_account) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string account = JNIEnv.GetString(native_account, JniHandleOwnership.DoNotTransfer);
 			return JavaDictionary<string, Java.Lang.Object>.ToLocalJniHandle(self.GetFollowings(count, page, account));
@@ -469,7 +469,7 @@ namespace CN.Sharesdk.Wechat.Moments
 
 		[Register("getFollowings", "(IILjava/lang/String;)Ljava/util/HashMap;", "GetGetFollowings_IILjava_lang_String_Handler")]
 		protected override unsafe IDictionary<string, Java.Lang.Object> GetFollowings(int count, int page, string account) {
-			System.IntPtr native_account = JNIEnv.NewString(account);
+			global::System.IntPtr native_account = JNIEnv.NewString(account);
 			try {
 				global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[3];
 				args[0] = new global::Java.Interop.JniArgumentValue(count);
@@ -482,13 +482,13 @@ namespace CN.Sharesdk.Wechat.Moments
 			}
 		}
 
-		static System.Delegate GetGetFriendList_IILjava_lang_String_Handler() {
+		static global::System.Delegate GetGetFriendList_IILjava_lang_String_Handler() {
 			if (cb_getFriendList_IILjava_lang_String_ == null)
-				cb_getFriendList_IILjava_lang_String_ = JNINativeWrapper.CreateDelegate(new System.Action<System.IntPtr, System.IntPtr, int, int, System.IntPtr>(n_GetFriendList_IILjava_lang_String_));
+				cb_getFriendList_IILjava_lang_String_ = JNINativeWrapper.CreateDelegate(new global::System.Action<global::System.IntPtr, global::System.IntPtr, int, int, global::System.IntPtr>(n_GetFriendList_IILjava_lang_String_));
 			return cb_getFriendList_IILjava_lang_String_;
 		}
 
-		static void n_GetFriendList_IILjava_lang_String_(System.IntPtr jnienv, System.IntPtr native__this, int count, int page, System.IntPtr native_account) {
+		static void n_GetFriendList_IILjava_lang_String_(global::System.IntPtr jnienv, global::System.IntPtr native__this, int count, int page, global::System.IntPtr native_account) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string account = JNIEnv.GetString(native_account, JniHandleOwnership.DoNotTransfer);
 			self.GetFriendList(count, page, account);
@@ -497,7 +497,7 @@ namespace CN.Sharesdk.Wechat.Moments
 		[Register("getFriendList", "(IILjava/lang/String;)V", "GetGetFriendList_IILjava_lang_String_Handler")]
 		protected override unsafe void GetFriendList(int count, int page, string account) {
 			// A null account is passed to Java as null.
-			System.IntPtr native_account = JNIEnv.NewString(account);
+			global::System.IntPtr native_account = JNIEnv.NewString(account);
 			try {
 				global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[3];
 				args[0] = new global::Java.Interop.JniArgumentValue(count);
@@ -509,13 +509,13 @@ namespace CN.Sharesdk.Wechat.Moments
 			}
 		}
 
-		static System.Delegate GetInitDevInfo_Ljava_lang_String_Handler() {
+		static global::System.Delegate GetInitDevInfo_Ljava_lang_String_Handler() {
 			if (cb_initDevInfo_Ljava_lang_String_ == null)
-				cb_initDevInfo_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new System.Action<System.IntPtr, System.IntPtr, System.IntPtr>(n_InitDevInfo_Ljava_lang_String_));
+				cb_initDevInfo_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new global::System.Action<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr>(n_InitDevInfo_Ljava_lang_String_));
 			return cb_initDevInfo_Ljava_lang_String_;
 		}
 
-		static void n_InitDevInfo_Ljava_lang_String_(System.IntPtr jnienv, System.IntPtr native__this, System.IntPtr native_name) {
+		static void n_InitDevInfo_Ljava_lang_String_(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_name) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string name = JNIEnv.GetString(native_name, JniHandleOwnership.DoNotTransfer);
 			self.InitDevInfo(name);
@@ -524,7 +524,7 @@ namespace CN.Sharesdk.Wechat.Moments
 		[Register("initDevInfo", "(Ljava/lang/String;)V", "GetInitDevInfo_Ljava_lang_String_Handler")]
 		protected override unsafe void InitDevInfo(string name) {
 			// The name string is released in the finally block even if the Java method throws.
-			System.IntPtr native_name = JNIEnv.NewString(name);
+			global::System.IntPtr native_name = JNIEnv.NewString(name);
 			try {
 				global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[1];
 				args[0] = new global::Java.Interop.JniArgumentValue(native_name);
@@ -534,13 +534,13 @@ namespace CN.Sharesdk.Wechat.Moments
 			}
 		}
 
-		static System.Delegate GetSetNetworkDevinfoHandler() {
+		static global::System.Delegate GetSetNetworkDevinfoHandler() {
 			if (cb_setNetworkDevinfo == null)
-				cb_setNetworkDevinfo = JNINativeWrapper.CreateDelegate(new System.Action<System.IntPtr, System.IntPtr>(n_SetNetworkDevinfo));
+				cb_setNetworkDevinfo = JNINativeWrapper.CreateDelegate(new global::System.Action<global::System.IntPtr, global::System.IntPtr>(n_SetNetworkDevinfo));
 			return cb_setNetworkDevinfo;
 		}
 
-		static void n_SetNetworkDevinfo(System.IntPtr jnienv, System.IntPtr native__this) {
+		static void n_SetNetworkDevinfo(global::System.IntPtr jnienv, global::System.IntPtr native__this) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			self.SetNetworkDevinfo();
 		}
@@ -551,13 +551,13 @@ namespace CN.Sharesdk.Wechat.Moments
 			_members.InstanceMethods.InvokeVirtualVoidMethod("setNetworkDevinfo.()V", this, null);
 		}
 
-		static System.Delegate GetTimeline_IILjava_lang_String_Handler() {
+		static global::System.Delegate GetTimeline_IILjava_lang_String_Handler() {
 			if (cb_timeline_IILjava_lang_String_ == null)
-				cb_timeline_IILjava_lang_String_ = JNINativeWrapper.CreateDelegate(new System.Action<System.IntPtr, System.IntPtr, int, int, System.IntPtr>(n_Timeline_IILjava_lang_String_));
+				cb_timeline_IILjava_lang_String_ = JNINativeWrapper.CreateDelegate(new global::System.Action<global::System.IntPtr, global::System.IntPtr, int, int, global::System.IntPtr>(n_Timeline_IILjava_lang_String_));
 			return cb_timeline_IILjava_lang_String_;
 		}
 
-		static void n_Timeline_IILjava_lang_String_(System.IntPtr jnienv, System.IntPtr native__this, int count, int page, System.IntPtr native_account) {
+		static void n_Timeline_IILjava_lang_String_(global::System.IntPtr jnienv, global::System.IntPtr native__this, int count, int page, global::System.IntPtr native_account) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string account = JNIEnv.GetString(native_account, JniHandleOwnership.DoNotTransfer);
 			self.Timeline(count, page, account);
@@ -567,7 +567,7 @@ namespace CN.Sharesdk.Wechat.Moments
 		protected override unsafe void Timeline(int count, int page, string account) {
 			// Count and page are sent unchanged. Their range is checked only on the Java side, if
 			// at all.
-			System.IntPtr native_account = JNIEnv.NewString(account);
+			global::System.IntPtr native_account = JNIEnv.NewString(account);
 			try {
 				global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[3];
 				args[0] = new global::Java.Interop.JniArgumentValue(count);
@@ -579,9 +579,9 @@ namespace CN.Sharesdk.Wechat.Moments
 			}
 		}
 
-		static System.Delegate GetUserInfor_Ljava_lang_String_Handler() {
+		static global::System.Delegate GetUserInfor_Ljava_lang_String_Handler() {
 			if (cb_userInfor_Ljava_lang_String_ == null)
-				cb_userInfor_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new System.Action<System.IntPtr, System.IntPtr, System.IntPtr>(n_UserInfor_Ljava_lang_String_));
+				cb_userInfor_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate(new global::System.Action<global::System.IntPtr, global::System.IntPtr, global::System.IntPtr>(n_UserInfor_Ljava_lang_String_));
 			return cb_userInfor_Ljava_lang_String_;
 		}
 
@@ -589,7 +589,7 @@ namespace CN.Sharesdk.Wechat.Moments
 		/// The account is borrowed from the Java caller's frame and is read without taking
 		/// ownership.
 		/// </summary>
-		static void n_UserInfor_Ljava_lang_String_(System.IntPtr jnienv, System.IntPtr native__this, System.IntPtr native_account) {
+		static void n_UserInfor_Ljava_lang_String_(global::System.IntPtr jnienv, global::System.IntPtr native__this, global::System.IntPtr native_account) {
 			WechatMoments self = Java.Lang.Object.GetObject<WechatMoments>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string account = JNIEnv.GetString(native_account, JniHandleOwnership.DoNotTransfer);
 			self.UserInfor(account);
@@ -599,7 +599,7 @@ namespace CN.Sharesdk.Wechat.Moments
 		protected override unsafe void UserInfor(string account) {
 			// This follows the same pattern as Follow: one local string reference, always released
 			// after the call.
-			System.IntPtr native_account = JNIEnv.NewString(account);
+			global::System.IntPtr native_account = JNIEnv.NewString(account);
 			try {
 				global::Java.Interop.JniArgumentValue* args = stackalloc global::Java.Interop.JniArgumentValue[1];
 				args[0] = new global::Java.Interop.JniArgumentValue(native_account);

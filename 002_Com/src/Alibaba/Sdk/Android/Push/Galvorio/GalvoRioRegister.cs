@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Alibaba.Sdk.Android.Push.Galvorio {
-    [Register ("com/alibaba/sdk/android/push/galvorio/GalvoRioRegister", DoNotGenerateAcw = true)]
+    [global::Android.Runtime.Register ("com/alibaba/sdk/android/push/galvorio/GalvoRioRegister", DoNotGenerateAcw = true)]
     public class GalvoRioRegister : global::Java.Lang.Object {
 
         /// <summary>
@@ -12,7 +12,7 @@ namespace Com.Alibaba.Sdk.Android.Push.Galvorio {
         /// </summary>
         internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/alibaba/sdk/android/push/galvorio/GalvoRioRegister", typeof (GalvoRioRegister));
 
-        [Register ("isChannelRegister")]
+        [global::Android.Runtime.Register ("isChannelRegister")]
         public static bool IsChannelRegister {
             get {
                 // The id is the field name plus its JNI type; Z is boolean, and the getter and
@@ -46,7 +46,7 @@ namespace Com.Alibaba.Sdk.Android.Push.Galvorio {
         {
         }
 
-        [Register (".ctor", "()V", "")]
+        [global::Android.Runtime.Register (".ctor", "()V", "")]
         public unsafe GalvoRioRegister () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
@@ -63,7 +63,7 @@ namespace Com.Alibaba.Sdk.Android.Push.Galvorio {
             _members.InstanceMethods.FinishCreateInstance (__id, this, null);
         }
 
-        [Register ("register", "(Landroid/app/Application;)V", "")]
+        [global::Android.Runtime.Register ("register", "(Landroid/app/Application;)V", "")]
         public static unsafe void Register (global::Android.App.Application application)
         {
             const string __id = "register.(Landroid/app/Application;)V";
@@ -75,7 +75,7 @@ namespace Com.Alibaba.Sdk.Android.Push.Galvorio {
             GC.KeepAlive (application);
         }
 
-        [Register ("registerBundle", "(Landroid/app/Application;Z)V", "")]
+        [global::Android.Runtime.Register ("registerBundle", "(Landroid/app/Application;Z)V", "")]
         public static unsafe void RegisterBundle (global::Android.App.Application application, bool channelRegister)
         {
             const string __id = "registerBundle.(Landroid/app/Application;Z)V";

@@ -247,7 +247,7 @@ namespace Com.Galvorio.Hms.Support.Api.Game {
 		{
 			global::Com.Galvorio.Hms.Support.Api.Game.IGalvorioGameApi __this = global::Java.Lang.Object.GetObject<Com.Galvorio.Hms.Support.Api.Game.IGalvorioGameApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Galvorio.Hms.Api.GalvorioApiClient p0 = global::Java.Lang.Object.GetObject<Com.Galvorio.Hms.Api.GalvorioApiClient> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.App.Activity p1 = global::Java.Lang.Object.GetObject<Android.App.Activity> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Android.App.Activity p1 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.HideFloatWindow (p0, p1);
 		}
 #pragma warning restore 0169
@@ -288,7 +288,7 @@ namespace Com.Galvorio.Hms.Support.Api.Game {
 		{
 			global::Com.Galvorio.Hms.Support.Api.Game.IGalvorioGameApi __this = global::Java.Lang.Object.GetObject<Com.Galvorio.Hms.Support.Api.Game.IGalvorioGameApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Galvorio.Hms.Api.GalvorioApiClient p0 = global::Java.Lang.Object.GetObject<Com.Galvorio.Hms.Api.GalvorioApiClient> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.App.Activity p1 = global::Java.Lang.Object.GetObject<Android.App.Activity> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Android.App.Activity p1 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Galvorio.Hms.Support.Api.Game.IGameLoginHandler p3 = global::Java.Lang.Object.GetObject<Com.Galvorio.Hms.Support.Api.Game.IGameLoginHandler> (native_p3, JniHandleOwnership.DoNotTransfer);
 			global::Com.Galvorio.Hms.Support.Api.Client.PendingResult __ret = __this.Login (p0, p1, p2, p3);
 			return JNIEnv.ToLocalJniHandle (__ret);
@@ -389,7 +389,7 @@ namespace Com.Galvorio.Hms.Support.Api.Game {
 		{
 			global::Com.Galvorio.Hms.Support.Api.Game.IGalvorioGameApi __this = global::Java.Lang.Object.GetObject<Com.Galvorio.Hms.Support.Api.Game.IGalvorioGameApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Galvorio.Hms.Api.GalvorioApiClient p0 = global::Java.Lang.Object.GetObject<Com.Galvorio.Hms.Api.GalvorioApiClient> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Android.App.Activity p1 = global::Java.Lang.Object.GetObject<Android.App.Activity> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Android.App.Activity p1 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Galvorio.Hms.Support.Api.Client.PendingResult __ret = __this.ShowFloatWindow (p0, p1);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}

@@ -84,7 +84,7 @@ namespace Com.Galvorio.Hms.Support.Api.Sns
         /// Maps this constructor to the Java no-argument constructor ()V.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public GalvorioSnsApiImpl() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe GalvorioSnsApiImpl() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
 

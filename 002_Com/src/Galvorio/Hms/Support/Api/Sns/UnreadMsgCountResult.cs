@@ -23,7 +23,7 @@ namespace Com.Galvorio.Hms.Support.Api.Sns {
         }
 
         [Register (".ctor", "()V", "")]
-        public UnreadMsgCountResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe UnreadMsgCountResult () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string id = "()V";
             if (Handle != IntPtr.Zero)

@@ -131,7 +131,7 @@ namespace Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Cutout
 			// this base wrapper.
 			global::Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Cutout.BuoyCutoutHelper __this = global::Java.Lang.Object.GetObject<global::Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Cutout.BuoyCutoutHelper> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			// A null jstring comes back as null, so an override must accept a null packageName.
-			string packageName = global::Android.Runtime.JNIEnv.GetString (native_packageName, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string packageName = global::Android.Runtime.JNIEnv.GetString (native_packageName, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			int __ret = __this.GetAppUseNotchMode (packageName);
 			return __ret;
 		}
@@ -372,7 +372,7 @@ namespace Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Cutout
 		{
 			global::Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Cutout.BuoyCutoutHelper __this = global::Java.Lang.Object.GetObject<global::Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Cutout.BuoyCutoutHelper> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context? context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string packageName = global::Android.Runtime.JNIEnv.GetString (native_packageName, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string packageName = global::Android.Runtime.JNIEnv.GetString (native_packageName, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.IsAdaptNotchArea (context, packageName);
 			return __ret;
 		}
@@ -412,7 +412,7 @@ namespace Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Cutout
 		{
 			global::Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Cutout.BuoyCutoutHelper __this = global::Java.Lang.Object.GetObject<global::Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Cutout.BuoyCutoutHelper> (jnienv, native__this, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context? context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
-			string packageName = global::Android.Runtime.JNIEnv.GetString (native_packageName, Android.Runtime.JniHandleOwnership.DoNotTransfer);
+			string packageName = global::Android.Runtime.JNIEnv.GetString (native_packageName, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.IsAppUseNotchArea (context, packageName);
 			return __ret;
 		}

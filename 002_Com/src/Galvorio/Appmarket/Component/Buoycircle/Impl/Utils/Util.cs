@@ -23,7 +23,7 @@ namespace Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Utils
         }
 
         [Register(".ctor", "()V", "")]
-        public Util()
+        public unsafe Util()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means a Java instance already backs this object, so no second one

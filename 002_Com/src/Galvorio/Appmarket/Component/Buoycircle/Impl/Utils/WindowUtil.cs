@@ -24,7 +24,7 @@ namespace Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Utils
         }
 
         [Register(".ctor", "()V", "")]
-        public WindowUtil()
+        public unsafe WindowUtil()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means a Java instance already backs this object, so no second one

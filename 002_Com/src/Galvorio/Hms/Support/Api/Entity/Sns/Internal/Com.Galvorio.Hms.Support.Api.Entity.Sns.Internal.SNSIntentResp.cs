@@ -95,17 +95,17 @@ namespace Com.Galvorio.Hms.Support.Api.Entity.Sns.Internal
         static void n_SetIntent_Landroid_content_Intent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
         {
             var __this = Java.Lang.Object.GetObject<SNSIntentResp> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-            var p0 = Java.Lang.Object.GetObject<Android.Content.Intent> (native_p0, JniHandleOwnership.DoNotTransfer);
+            var p0 = Java.Lang.Object.GetObject<global::Android.Content.Intent> (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.Intent = p0;
         }
 
-        public virtual unsafe Android.Content.Intent Intent {
+        public virtual unsafe global::Android.Content.Intent Intent {
             [Register ("getIntent", "()Landroid/content/Intent;", "GetGetIntentHandler")]
             get {
                 var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod ("getIntent.()Landroid/content/Intent;", this, null);
                 // TransferLocalRef frees the local reference once it is wrapped, so repeated reads
                 // do not fill the JNI local reference table.
-                return Java.Lang.Object.GetObject<Android.Content.Intent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+                return Java.Lang.Object.GetObject<global::Android.Content.Intent> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
             }
             [Register ("setIntent", "(Landroid/content/Intent;)V", "GetSetIntent_Landroid_content_Intent_Handler")]
             set {

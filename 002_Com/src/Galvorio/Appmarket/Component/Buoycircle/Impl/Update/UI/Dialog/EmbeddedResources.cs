@@ -34,7 +34,7 @@ namespace Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Update.UI.Dialog
 			return JNIEnv.ToLocalJniHandle (global::Java.Lang.Object.GetObject<Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Update.UI.Dialog.AbstractDialog> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).Activity);
 		}
 
-		protected virtual global::Android.App.Activity Activity {
+		protected virtual unsafe global::Android.App.Activity Activity {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.appmarket.component.buoycircle.impl.update.ui.dialog']/class[@name='AbstractDialog']/method[@name='getActivity' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getActivity", "()Landroid/app/Activity;", "GetGetActivityHandler")]
 			get {
@@ -65,7 +65,7 @@ namespace Com.Galvorio.Appmarket.Component.Buoycircle.Impl.Update.UI.Dialog
 		/// <summary>
 		/// The value is returned as the Java int, with no check on this side.
 		/// </summary>
-		protected virtual int DialogThemeId {
+		protected virtual unsafe int DialogThemeId {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.galvorio.appmarket.component.buoycircle.impl.update.ui.dialog']/class[@name='AbstractDialog']/method[@name='getDialogThemeId' and count(parameter)=0]"
 			[global::Android.Runtime.Register ("getDialogThemeId", "()I", "GetGetDialogThemeIdHandler")]
 			get {
