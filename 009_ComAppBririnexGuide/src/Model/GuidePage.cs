@@ -1,4 +1,5 @@
 using Android.Runtime;
+using Java.Interop;
 using System;
 using System.Collections.Generic;
 

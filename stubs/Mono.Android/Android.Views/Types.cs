@@ -68,7 +68,7 @@ namespace Android.Views
     }
 
     [Register("android/view/WindowManager$LayoutParams", DoNotGenerateAcw = true)]
-    public partial class WindowManagerLayoutParams : Java.Lang.Object
+    public partial class WindowManagerLayoutParams : ViewGroup.LayoutParams
     {
         protected WindowManagerLayoutParams(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }

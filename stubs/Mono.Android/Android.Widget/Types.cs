@@ -12,7 +12,7 @@ namespace Android.Widget
         protected FrameLayout(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         [Register("android/widget/FrameLayout$LayoutParams", DoNotGenerateAcw = true)]
-        public partial class LayoutParams : Java.Lang.Object
+        public partial class LayoutParams : ViewGroup.MarginLayoutParams
         {
             protected LayoutParams(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
         }

@@ -1,0 +1,150 @@
+// Stand-in for Mono.Android: the members through which Android starts and ends activities, and its
+// main thread, joined to the host program (stubs/AndroidHost) that does Android's part.
+// AndroidHostBridge and Intent.ComponentType are not in the real assembly: Context.StartActivity
+// raises ActivityStartRequested (the host creates the activity the intent names, sets its Intent and
+// runs OnCreate/OnStart/OnResume), Activity.Finish raises ActivityFinishRequested (the host runs
+// OnPause/OnStop/OnDestroy). Application.SynchronizationContext is the one main (UI) thread: work
+// posted to it runs there in order.
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using Android.Content;
+
+namespace Android.App
+{
+    public static class AndroidHostBridge
+    {
+        static readonly MainLooper Looper = new MainLooper();
+
+        /// <summary>Raised by Context.StartActivity: the host starts the activity of intent.ComponentType.</summary>
+        public static event Action<Context, Intent>? ActivityStartRequested;
+
+        /// <summary>Raised by Activity.Finish: the host ends the activity.</summary>
+        public static event Action<Activity>? ActivityFinishRequested;
+
+        /// <summary>The running application (set by the host once it has made it); Application.Context.</summary>
+        public static Application? Application { get; set; }
+
+        public static SynchronizationContext MainThread => Looper;
+
+        public static bool IsMainThread => Looper.IsCurrent;
+
+        internal static void StartActivity(Context context, Intent intent)
+        {
+            if (ActivityStartRequested == null)
+                Console.WriteLine("[Android] no host to start " + intent.ComponentType?.FullName);
+            ActivityStartRequested?.Invoke(context, intent);
+        }
+
+        internal static void Finish(Activity activity) => ActivityFinishRequested?.Invoke(activity);
+
+        sealed class MainLooper : SynchronizationContext
+        {
+            readonly BlockingCollection<(SendOrPostCallback, object?)> queue = new BlockingCollection<(SendOrPostCallback, object?)>();
+            Thread? thread;
+
+            public bool IsCurrent => Thread.CurrentThread == thread;
+
+            void EnsureStarted()
+            {
+                lock (queue)
+                {
+                    if (thread != null)
+                        return;
+                    thread = new Thread(Loop) { IsBackground = true, Name = "main" };
+                    thread.Start();
+                }
+            }
+
+            void Loop()
+            {
+                SetSynchronizationContext(this);
+                foreach (var (callback, state) in queue.GetConsumingEnumerable())
+                {
+                    try
+                    {
+                        callback(state);
+                    }
+                    catch (Exception e)
+                    {
+                        Console.Error.WriteLine("[Android] uncaught exception on the main thread: " + e);
+                    }
+                }
+            }
+
+            public override void Post(SendOrPostCallback d, object? state)
+            {
+                EnsureStarted();
+                queue.Add((d, state));
+            }
+
+            /// <summary>Runs d on the main thread and waits for it; its exception is thrown here.</summary>
+            public override void Send(SendOrPostCallback d, object? state)
+            {
+                if (IsCurrent)
+                {
+                    d(state);
+                    return;
+                }
+                ExceptionDispatchInfo? error = null;
+                using var done = new ManualResetEventSlim();
+                Post(_ =>
+                {
+                    try { d(state); }
+                    catch (Exception e) { error = ExceptionDispatchInfo.Capture(e); }
+                    finally { done.Set(); }
+                }, null);
+                done.Wait();
+                error?.Throw();
+            }
+
+            public override SynchronizationContext CreateCopy() => this;
+        }
+    }
+
+    public partial class Application
+    {
+        static Context? fallbackContext;
+
+        /// <summary>The application the host made; a plain context before that.</summary>
+        public static Context Context => AndroidHostBridge.Application
+            ?? (fallbackContext ??= Java.Interop.JniStandIn.Obj<Context>(typeof(Application), "getApplicationContext"));
+
+        public static SynchronizationContext SynchronizationContext => AndroidHostBridge.MainThread;
+    }
+
+    public partial class Activity
+    {
+        public virtual Intent? Intent { get; set; }
+
+        public virtual bool IsFinishing { get; private set; }
+
+        public virtual void Finish()
+        {
+            if (IsFinishing)
+                return;
+            IsFinishing = true;
+            AndroidHostBridge.Finish(this);
+        }
+
+        public virtual void OnBackPressed() => Finish();
+    }
+}
+
+namespace Android.Content
+{
+    public partial class Context
+    {
+        public virtual void StartActivity(Intent intent) => Android.App.AndroidHostBridge.StartActivity(this, intent);
+    }
+
+    public partial class Intent
+    {
+        public Intent(Context packageContext, Type type) { ComponentType = type; }
+
+        /// <summary>The activity (or service) class the intent names; not in the real assembly (it has Component).</summary>
+        public Type? ComponentType { get; set; }
+    }
+}

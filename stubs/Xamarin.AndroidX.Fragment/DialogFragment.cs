@@ -1,0 +1,70 @@
+// Stand-in for Xamarin.AndroidX.Fragment (AndroidX.Fragment.App.DialogFragment): a fragment shown
+// as a dialog. Plain: no dialog is shown; calls into Java are recorded in
+// Java.Interop.JniRuntimeLog.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.Fragment.App
+{
+    [Register("androidx/fragment/app/DialogFragment", DoNotGenerateAcw = true)]
+    public partial class DialogFragment : Fragment
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("androidx/fragment/app/DialogFragment", typeof(DialogFragment));
+
+        public override JniPeerMembers JniPeerMembers => _members;
+
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected override Type ThresholdType => _members.ManagedPeerType;
+
+        protected DialogFragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        [Register(".ctor", "()V", "")]
+        public unsafe DialogFragment() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            const string __id = "()V";
+            if (Handle != IntPtr.Zero)
+                return;
+            var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), null);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+            _members.InstanceMethods.FinishCreateInstance(__id, this, null);
+        }
+
+        public virtual unsafe Android.App.Dialog? Dialog {
+            [Register("getDialog", "()Landroid/app/Dialog;", "GetGetDialogHandler")]
+            get => GetObject<Android.App.Dialog>(_members.InstanceMethods.InvokeVirtualObjectMethod("getDialog.()Landroid/app/Dialog;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+        }
+
+        public virtual unsafe bool Cancelable {
+            [Register("isCancelable", "()Z", "GetIsCancelableHandler")]
+            get => _members.InstanceMethods.InvokeVirtualBooleanMethod("isCancelable.()Z", this, null);
+            [Register("setCancelable", "(Z)V", "GetSetCancelable_ZHandler")]
+            set {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+                __args[0] = new JniArgumentValue(value);
+                _members.InstanceMethods.InvokeVirtualVoidMethod("setCancelable.(Z)V", this, __args);
+            }
+        }
+
+        [Register("dismiss", "()V", "GetDismissHandler")]
+        public virtual unsafe void Dismiss() => _members.InstanceMethods.InvokeVirtualVoidMethod("dismiss.()V", this, null);
+
+        [Register("dismissAllowingStateLoss", "()V", "GetDismissAllowingStateLossHandler")]
+        public virtual unsafe void DismissAllowingStateLoss() => _members.InstanceMethods.InvokeVirtualVoidMethod("dismissAllowingStateLoss.()V", this, null);
+
+        [Register("show", "(Landroidx/fragment/app/FragmentTransaction;Ljava/lang/String;)I", "GetShow_Landroidx_fragment_app_FragmentTransaction_Ljava_lang_String_Handler")]
+        public virtual unsafe int Show(FragmentTransaction transaction, string? tag)
+        {
+            IntPtr native_tag = JNIEnv.NewString(tag);
+            try {
+                JniArgumentValue* __args = stackalloc JniArgumentValue[2];
+                __args[0] = new JniArgumentValue(transaction == null ? IntPtr.Zero : transaction.Handle);
+                __args[1] = new JniArgumentValue(native_tag);
+                return _members.InstanceMethods.InvokeVirtualInt32Method("show.(Landroidx/fragment/app/FragmentTransaction;Ljava/lang/String;)I", this, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef(native_tag);
+            }
+        }
+    }
+}

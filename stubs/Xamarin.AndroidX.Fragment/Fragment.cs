@@ -1,0 +1,44 @@
+// Stand-in for Xamarin.AndroidX.Fragment (AndroidX.Fragment.App.Fragment): the androidx fragment
+// peer. Plain: no fragment lifecycle runs here; calls into Java are recorded in
+// Java.Interop.JniRuntimeLog.
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidX.Fragment.App
+{
+    [Register("androidx/fragment/app/Fragment", DoNotGenerateAcw = true)]
+    public partial class Fragment : Java.Lang.Object
+    {
+        static readonly JniPeerMembers _members = new XAPeerMembers("androidx/fragment/app/Fragment", typeof(Fragment));
+
+        public override JniPeerMembers JniPeerMembers => _members;
+
+        protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+
+        protected override Type ThresholdType => _members.ManagedPeerType;
+
+        protected Fragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        [Register(".ctor", "()V", "")]
+        public unsafe Fragment() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            const string __id = "()V";
+            if (Handle != IntPtr.Zero)
+                return;
+            var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), null);
+            SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
+            _members.InstanceMethods.FinishCreateInstance(__id, this, null);
+        }
+
+        public unsafe FragmentActivity? Activity {
+            [Register("getActivity", "()Landroidx/fragment/app/FragmentActivity;", "")]
+            get => GetObject<FragmentActivity>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getActivity.()Landroidx/fragment/app/FragmentActivity;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+        }
+
+        public unsafe bool IsAdded {
+            [Register("isAdded", "()Z", "")]
+            get => _members.InstanceMethods.InvokeNonvirtualBooleanMethod("isAdded.()Z", this, null);
+        }
+    }
+}
