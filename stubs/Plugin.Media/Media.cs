@@ -1,0 +1,56 @@
+// Stand-in for Xam.Plugin.Media: this machine has no camera and no gallery to pick from, so a photo or
+// video pick gives no file (null, as when the user cancels) and taking a photo gives none either.
+using System;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using Plugin.Media.Abstractions;
+
+namespace Plugin.Media.Abstractions
+{
+    public class StoreCameraMediaOptions
+    {
+        public string Directory { get; set; }
+        public string Name { get; set; }
+        public bool SaveToAlbum { get; set; }
+    }
+
+    public class MediaFile : IDisposable
+    {
+        readonly Func<Stream> _streamGetter;
+        public MediaFile(string path, Func<Stream> streamGetter) { Path = path; _streamGetter = streamGetter; }
+        public string Path { get; }
+        public Stream GetStream() => _streamGetter();
+        public void Dispose() { }
+    }
+
+    public interface IMedia
+    {
+        Task<bool> Initialize();
+        bool IsCameraAvailable { get; }
+        bool IsTakePhotoSupported { get; }
+        bool IsPickPhotoSupported { get; }
+        Task<MediaFile> PickPhotoAsync(CancellationToken token = default);
+        Task<MediaFile> PickVideoAsync(CancellationToken token = default);
+        Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options, CancellationToken token = default);
+    }
+}
+
+namespace Plugin.Media
+{
+    public static class CrossMedia
+    {
+        public static IMedia Current { get; } = new MediaImplementation();
+    }
+
+    public class MediaImplementation : IMedia
+    {
+        public Task<bool> Initialize() => Task.FromResult(true);
+        public bool IsCameraAvailable => false;
+        public bool IsTakePhotoSupported => true;
+        public bool IsPickPhotoSupported => true;
+        public Task<MediaFile> PickPhotoAsync(CancellationToken token = default) => Task.FromResult<MediaFile>(null);
+        public Task<MediaFile> PickVideoAsync(CancellationToken token = default) => Task.FromResult<MediaFile>(null);
+        public Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options, CancellationToken token = default) => Task.FromResult<MediaFile>(null);
+    }
+}
