@@ -17,7 +17,7 @@ namespace ExoPlayerVideo
     /// Not an Android Service but a single object that owns the overlay window and handles its
     /// touches. It derives from Java.Lang.Object so it can act as a Java touch listener.
     /// </summary>
-    public class FloatingWidgetService : Java.Lang.Object, View.IOnTouchListener
+    public partial class FloatingWidgetService : Java.Lang.Object, View.IOnTouchListener
     {
         public bool IsFloat { get; set; }
         // 点击的最大距离控制
@@ -64,7 +64,7 @@ namespace ExoPlayerVideo
                 Height = viewWidth * 9 / 16,
                 Flags = WindowManagerFlags.NotTouchModal,
                 Format = Format.Translucent,
-                X = Application.Context.Resources.DisplayMetrics.HeightPixels / 2 - viewWidth,
+                X = Application.Context.Resources.DisplayMetrics.WidthPixels / 2 - viewWidth,
             };
 
             layoutParams.Y = Application.Context.Resources.DisplayMetrics.HeightPixels / 2 - layoutParams.Height - Utils.DpToPixels(24);

@@ -252,7 +252,7 @@ namespace ExoPlayerVideo
         {
             var manufacturer = Build.Manufacturer;
             var deviceName = Build.Fingerprint;
-            return !(TextUtils.IsEmpty(manufacturer) || !(deviceName.ToUpper().Contains(ROM_NUBIA) || deviceName.ToUpper().Contains(ROM_ZTE))) ||
+            return !(TextUtils.IsEmpty(manufacturer) || !(manufacturer.ToUpper().Contains(ROM_NUBIA) || manufacturer.ToUpper().Contains(ROM_ZTE))) ||
                     !(TextUtils.IsEmpty(deviceName) || !(deviceName.ToUpper().Contains(ROM_NUBIA) || deviceName.ToUpper().Contains(ROM_ZTE)));
         }
 

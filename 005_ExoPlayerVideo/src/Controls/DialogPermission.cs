@@ -8,7 +8,6 @@ using System;
 using AndroidX.Fragment.App;
 using Android.Content.Res;
 using Plugin.CurrentActivity;
-using Mvx.Share;
 using Android.Widget;
 using ExoPlayerVideo.ExoPlayer;
 

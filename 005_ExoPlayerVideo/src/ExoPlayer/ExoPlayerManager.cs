@@ -11,7 +11,6 @@ using Android.Text;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
-using ExoPlayerVideo.Services.FloatingWidget;
 using AndroidX.Core.Content;
 using Com.App.Bririnex.Guide;
 using Com.App.Bririnex.Guide.Core;
@@ -35,6 +34,7 @@ using MvxStandardTemplate.Share;
 using Plugin.CurrentActivity;
 using Timer = System.Timers.Timer;
 using Uri = Android.Net.Uri;
+using Format = Com.Google.Android.Exoplayer2.Format;
 
 namespace ExoPlayerVideo.ExoPlayer
 {
@@ -411,10 +411,8 @@ namespace ExoPlayerVideo.ExoPlayer
         {
             try
             {
-                // RendererException is read for every error type, so for other types this report
-                // can throw and is skipped by the catch.
                 trackVideo?.TrackVideoPlayError(ExoPlayerLayoutManager.Instance.FirstFloor.VideoId, (int)(SimpleExoPlayer.CurrentPosition / 1000), p0.Type.ToString(),
-                p0.RendererException.Message, ExoPlayerLayoutManager.Instance.IsFullScreen, ExoPlayerLayoutManager.Instance.FirstFloor.VideoType == 2, SimpleExoPlayer.IsCurrentWindowDynamic);
+                p0.Message, ExoPlayerLayoutManager.Instance.IsFullScreen, ExoPlayerLayoutManager.Instance.FirstFloor.VideoType == 2, SimpleExoPlayer.IsCurrentWindowDynamic);
             }
             catch { }
 
@@ -1158,7 +1156,7 @@ namespace ExoPlayerVideo.ExoPlayer
             {
                 mDefaultTrackSelector = null;
                 // Release failures are swallowed so the rest of the teardown still runs.
-                SimpleExoPlayer.AddListener(null);
+                SimpleExoPlayer.RemoveListener(this);
                 SimpleExoPlayer.Release();
                 SimpleExoPlayer = null;
                 imaAdsLoader?.Release();

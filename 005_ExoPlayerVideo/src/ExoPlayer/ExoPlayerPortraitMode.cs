@@ -25,7 +25,6 @@ using Android.Net;
 using Com.Google.Android.Exoplayer2.Util;
 using Android.Views;
 using Com.Google.Android.Exoplayer2.Metadata.Id3;
-using Mvx.Share;
 using Plugin.CurrentActivity;
 using Exception = System.Exception;
 using Uri = Android.Net.Uri;
@@ -290,7 +289,7 @@ namespace ExoPlayerVideo.ExoPlayer
                     // Milliseconds to whole seconds, e.g. 12345 becomes 12.
                     int p = (int)(SimpleExoPlayer.CurrentPosition / 1000);
                     trackVideo.TrackVideoPlayError(videoId, p, p0.Type.ToString(),
-                       p0.RendererException.Message, true,
+                       p0.Message, true,
                        true,
                        SimpleExoPlayer.IsCurrentWindowDynamic);
                 }
@@ -457,7 +456,7 @@ namespace ExoPlayerVideo.ExoPlayer
 
                 // Dropping the selector means the next PreparePlayer builds its own.
                 mDefaultTrackSelector = null;
-                SimpleExoPlayer.AddListener(null);
+                SimpleExoPlayer.RemoveListener(this);
                 SimpleExoPlayer.Release();
                 SimpleExoPlayer = null;
                 imaAdsLoader?.Release();

@@ -114,9 +114,28 @@ namespace Android.App
     {
         public virtual void OnTerminate() { }
 
-        public void RegisterActivityLifecycleCallbacks(IActivityLifecycleCallbacks callback) => J.Void(this, "registerActivityLifecycleCallbacks", callback);
+        static readonly List<IActivityLifecycleCallbacks> lifecycleCallbacks = new List<IActivityLifecycleCallbacks>();
 
-        public void UnregisterActivityLifecycleCallbacks(IActivityLifecycleCallbacks callback) => J.Void(this, "unregisterActivityLifecycleCallbacks", callback);
+        /// <summary>Kept, so that the activities' base lifecycle methods report to them (see Activity).</summary>
+        public void RegisterActivityLifecycleCallbacks(IActivityLifecycleCallbacks callback)
+        {
+            J.Void(this, "registerActivityLifecycleCallbacks", callback);
+            lock (lifecycleCallbacks) lifecycleCallbacks.Add(callback);
+        }
+
+        public void UnregisterActivityLifecycleCallbacks(IActivityLifecycleCallbacks callback)
+        {
+            J.Void(this, "unregisterActivityLifecycleCallbacks", callback);
+            lock (lifecycleCallbacks) lifecycleCallbacks.Remove(callback);
+        }
+
+        internal static void Dispatch(Action<IActivityLifecycleCallbacks> call)
+        {
+            IActivityLifecycleCallbacks[] callbacks;
+            lock (lifecycleCallbacks) callbacks = lifecycleCallbacks.ToArray();
+            foreach (var callback in callbacks)
+                call(callback);
+        }
     }
 
     public partial class Service

@@ -14,12 +14,14 @@ namespace Android.App
         public Activity() { }
         protected Activity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        protected virtual void OnCreate(Bundle? savedInstanceState) { }
-        protected virtual void OnStart() { }
-        protected virtual void OnResume() { }
-        protected virtual void OnPause() { }
-        protected virtual void OnStop() { }
-        protected virtual void OnDestroy() { }
+        // As on Android, the base lifecycle methods report to the application's registered
+        // ActivityLifecycleCallbacks.
+        protected virtual void OnCreate(Bundle? savedInstanceState) { Application.Dispatch(c => c.OnActivityCreated(this, savedInstanceState)); }
+        protected virtual void OnStart() { Application.Dispatch(c => c.OnActivityStarted(this)); }
+        protected virtual void OnResume() { Application.Dispatch(c => c.OnActivityResumed(this)); }
+        protected virtual void OnPause() { Application.Dispatch(c => c.OnActivityPaused(this)); }
+        protected virtual void OnStop() { Application.Dispatch(c => c.OnActivityStopped(this)); }
+        protected virtual void OnDestroy() { Application.Dispatch(c => c.OnActivityDestroyed(this)); }
     }
 
     [Register("android/app/Service", DoNotGenerateAcw = true)]
