@@ -7,7 +7,7 @@ namespace MvxStandardTemplate
     /// AppConstants.AppTemplate do not reach these fields. The expression-bodied properties below
     /// are evaluated on every read.
     /// </summary>
-    public class Colors
+    public partial class Colors
     {
         public static Color MainColor = AppConstants.AppTemplate.MainColor;
 

@@ -35,6 +35,7 @@ namespace MvxStandardTemplate
             Mvx.IoCProvider.RegisterSingleton<IUserDialogs>(() => UserDialogs.Instance);
 
             //注册应用配置服务
+            Mvx.IoCProvider.RegisterSingleton(Plugin.Settings.CrossSettings.Current);
             Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IAppSettings, AppSettings>();
 
             // RegisterType makes a new converter on each resolve, unlike the singletons above.

@@ -1,6 +1,5 @@
 using MvvmCross.Forms.Core;
 using Newtonsoft.Json;
-using MvxStandardTemplate.Forms.Views;
 using Xamarin.Forms.Xaml;
 
 namespace MvxStandardTemplate

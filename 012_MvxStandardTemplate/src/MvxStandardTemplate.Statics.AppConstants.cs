@@ -2,7 +2,7 @@ using System;
 using MvvmCross;
 using MvxStandardTemplate.Config;
 using MvxStandardTemplate.Services;
-using MvxStandardTemplate.Services.Location;
+using MvxStandardTemplate.ViewModels;
 using MvxStandardTemplate.Services.Me;
 using MvxStandardTemplate.Services.Video;
 using Xamarin.Essentials;
@@ -76,7 +76,9 @@ namespace MvxStandardTemplate
             Calletra,
             Telvalin,
             Velmenix,
-            Melmedex
+            Melmedex,
+            Oxford,
+            Main
         }
         public const int TrackVideoInterval = 10; // 10 seconds
 

@@ -45,7 +45,7 @@ namespace Acr.UserDialogs
         public ToastConfig SetMessageTextColor(Color color) { MessageTextColor = color; return this; }
     }
 
-    public static class UserDialogs
+    public static partial class UserDialogs
     {
         public static IUserDialogs Instance { get; set; } = new ConsoleUserDialogs();
     }

@@ -9,14 +9,14 @@ using FFImageLoading.Work;
 
 namespace FFImageLoading
 {
-    public class ImageService
+    public partial class ImageService
     {
         public static ImageService Instance { get; } = new ImageService();
 
         static readonly HttpClient Http = new HttpClient();
 
         public TaskParameter LoadUrl(string url, TimeSpan? cacheDuration = null) =>
-            new TaskParameter(() => Http.GetByteArrayAsync(url));
+            new TaskParameter(() => Http.GetByteArrayAsync(url)) { Path = url };
 
         public TaskParameter LoadFile(string filepath) =>
             new TaskParameter(() => File.ReadAllBytesAsync(filepath));
@@ -56,7 +56,7 @@ namespace FFImageLoading
 
 namespace FFImageLoading.Work
 {
-    public class TaskParameter
+    public partial class TaskParameter
     {
         internal TaskParameter(Func<Task<byte[]>> load) { Load = load; }
         internal Func<Task<byte[]>> Load { get; }

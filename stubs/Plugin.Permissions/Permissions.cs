@@ -7,7 +7,7 @@ using Plugin.Permissions.Abstractions;
 
 namespace Plugin.Permissions.Abstractions
 {
-    public enum Permission { Unknown, Camera, Microphone, Photos, Storage }
+    public enum Permission { Unknown, Camera, Microphone, Phone, Photos, Storage }
 
     public enum PermissionStatus { Denied, Granted, Unknown }
 
@@ -38,7 +38,7 @@ namespace Plugin.Permissions
         public static IPermissions Current { get; } = new PermissionsImplementation();
     }
 
-    public class PermissionsImplementation : IPermissions
+    public partial class PermissionsImplementation : IPermissions
     {
         /// <summary>Statuses a test has set; a permission not listed is granted.</summary>
         public static Dictionary<Permission, PermissionStatus> Statuses { get; } = new Dictionary<Permission, PermissionStatus>();

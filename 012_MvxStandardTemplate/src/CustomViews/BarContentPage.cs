@@ -10,7 +10,7 @@ namespace MvxStandardTemplate.CustomViews
     /// OneWayToSource, so values set on the page are written to the bound source and never read
     /// back from it.
     /// </summary>
-    public class BarContentPage : MvxContentPage
+    public partial class BarContentPage : MvxContentPage
     {
         public bool HideBar
         {

@@ -1,7 +1,6 @@
 using FFImageLoading.Forms;
 using MvxStandardTemplate.Converters;
 using MvxStandardTemplate.Effects;
-using MvxStandardTemplate.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

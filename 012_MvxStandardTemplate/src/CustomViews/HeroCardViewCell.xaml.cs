@@ -1,5 +1,4 @@
 using FFImageLoading.Forms;
-using MvxStandardTemplate.Models.Chat;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

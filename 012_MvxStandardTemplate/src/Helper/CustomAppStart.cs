@@ -3,7 +3,6 @@ using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
 using MvxStandardTemplate.Model;
 using MvxStandardTemplate.Services;
-using MvxStandardTemplate.Services.Tracker;
 using MvxStandardTemplate.ViewModels;
 using System;
 using System.Threading;
@@ -141,7 +140,7 @@ namespace MvxStandardTemplate.Helper
                         AppConstants.NavigationService.Navigate<NewsDetailViewModel, NewsListModel>(new NewsListModel { Id = int.Parse(appStartModel.ID) });
                         break;
                     case StartType.Conference:
-                        AppConstants.NavigationService.Navigate<ConferenceDetailViewModel, Conference.ConferenceListModel>(new Conference.ConferenceListModel { Id = int.Parse(appStartModel.ID) });
+                        AppConstants.NavigationService.Navigate<ConferenceDetailViewModel, Model.Conference.ConferenceListModel>(new Model.Conference.ConferenceListModel { Id = int.Parse(appStartModel.ID) });
                         break;
 
                     case StartType.Open:

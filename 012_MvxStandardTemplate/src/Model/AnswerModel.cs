@@ -1,5 +1,4 @@
 using MvvmCross.ViewModels;
-using MvxStandardTemplate.Services.Answer;
 
 namespace MvxStandardTemplate.Model
 {

@@ -1,7 +1,6 @@
 namespace MvxStandardTemplate.Model
 {
     using Helper;
-    using Services.Tag;
     using System.Collections.Generic;
 
     /// <summary>
@@ -29,7 +28,7 @@ namespace MvxStandardTemplate.Model
         {
             get
             {
-                return Icon?.GetCDNUrl(h: 20);
+                return Icon?.GetCDNUrl(height: 20);
             }
         }
         public string Channel { get; set; }

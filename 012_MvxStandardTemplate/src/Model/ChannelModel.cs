@@ -14,7 +14,7 @@ namespace MvxStandardTemplate.Model
             get
             {
                 // Requests a CDN image 48 high; a null Icon yields null.
-                return Icon?.GetCDNUrl(h: 48);
+                return Icon?.GetCDNUrl(height: 48);
             }
         }
         public string Channel { get; set; }

@@ -1,4 +1,3 @@
-using MvxStandardTemplate.Services.Answer;
 using static MvxStandardTemplate.AppConstants;
 
 namespace MvxStandardTemplate.Model

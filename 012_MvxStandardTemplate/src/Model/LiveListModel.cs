@@ -15,6 +15,7 @@ namespace MvxStandardTemplate.Model
     public class LiveListModel
     {
         public int Id { get; set; }
+        public bool UIImageLoaded { get; set; }
         public int FormId { get; set; }
         public int? FormEntityId { get; set; }
         public ItemType? FormEntityType { get; set; }
@@ -79,7 +80,7 @@ namespace MvxStandardTemplate.Model
         {
             Id = item.Id;
             // Requests a CDN image 200 high.
-            LiveImage = item.ImageURL.GetCDNUrl(h:200);
+            LiveImage = item.ImageURL.GetCDNUrl(height:200);
             // Casts the integer state straight to the enum, so an unknown number passes through
             // unchecked.
             LiveState = (LiveState)item.LiveState;

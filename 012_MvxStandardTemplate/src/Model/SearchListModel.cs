@@ -17,7 +17,7 @@ namespace MvxStandardTemplate.Model
         /// <summary>
         /// Requests a CDN image 126 wide; a null ImageUrl is passed to GetCDNUrl as is.
         /// </summary>
-        public string ImageUrlCDN { get => ImageUrl.GetCDNUrl(w:126);}
+        public string ImageUrlCDN { get => ImageUrl.GetCDNUrl(width:126);}
         public int OccurrenceTimes { get; set; }
         public string SearchResultType { get; set; }
         public string ShortDescription { get; set; }

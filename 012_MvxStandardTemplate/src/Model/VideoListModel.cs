@@ -56,6 +56,9 @@ namespace MvxStandardTemplate.Model
         public List<string> Tags { get; set; }
 
         public bool EnableQA { get; set; }
+        public string UserName { get; set; }
+        public string UserImage { get; set; }
+        public string LivingTime { get; set; }
     }
 
 

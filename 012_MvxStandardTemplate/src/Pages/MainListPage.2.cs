@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MvxStandardTemplate.Pages
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	[XamlFilePath("Pages\\MainListPage.xaml")]
 	public partial class MainListPage : BarContentPage
 	{

@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MvxStandardTemplate.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MainListPage : BarContentPage
     {
         private void __InitComponentRuntime() {

@@ -149,10 +149,10 @@ namespace MvxStandardTemplate.Pages
                 Padding = new Thickness(6d, 5d),
                 HorizontalOptions = LayoutOptions.EndAndExpand
             };
-            moreButton.SetValue(Effects.Border.ColorProperty, Color.FromRgb(235, 235, 235));
-            moreButton.SetValue(Effects.Border.OnProperty, true);
-            moreButton.SetValue(Effects.Border.RadiusProperty, 3d);
-            moreButton.SetValue(Effects.Border.WidthProperty, 1d);
+            moreButton.SetValue(MvxStandardTemplate.Effects.Border.ColorProperty, Color.FromRgb(235, 235, 235));
+            moreButton.SetValue(MvxStandardTemplate.Effects.Border.OnProperty, true);
+            moreButton.SetValue(MvxStandardTemplate.Effects.Border.RadiusProperty, 3d);
+            moreButton.SetValue(MvxStandardTemplate.Effects.Border.WidthProperty, 1d);
             var moreTap = new TapGestureRecognizer();
             moreTap.SetBinding(TapGestureRecognizer.CommandProperty, "ToLiveListCommand");
             moreButton.GestureRecognizers.Add(moreTap);

@@ -1,5 +1,4 @@
-using MvxStandardTemplate.WhiteLabel;
-using AppConstants = MvxStandardTemplate.Model.AppConstants;
+using AppConstants = MvxStandardTemplate.AppConstants;
 using MvxStandardTemplate.CustomViews;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -5,20 +5,15 @@ using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Services;
 using Plugin.Share;
 using Plugin.Share.Abstractions;
-using MvxStandardTemplate.Core.Pages;
 using Plugin.Media;
 using Plugin.Permissions.Abstractions;
 using Plugin.Permissions;
-using MvxStandardTemplate.Core.Helper;
 using MvvmCross.Commands;
 using MvvmCross.Base;
 using static MvxStandardTemplate.AppConstants;
 using MvxStandardTemplate.CustomViews;
 using MvxStandardTemplate.Converters;
 using MvxStandardTemplate.Behaviors;
-using MvxStandardTemplate.ViewModels.SearchList;
-using MvxStandardTemplate.RequestResult;
-using MvxStandardTemplate.Core.RequestResult.Search;
 using MvxStandardTemplate.Helper;
 
 namespace MvxStandardTemplate.Pages

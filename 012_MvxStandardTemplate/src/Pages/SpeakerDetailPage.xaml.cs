@@ -1,6 +1,5 @@
 using MvxStandardTemplate.Converters;
 using MvxStandardTemplate.CustomViews;
-using MvxStandardTemplate.Models;
 using MvxStandardTemplate.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

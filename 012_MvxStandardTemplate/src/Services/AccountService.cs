@@ -3,6 +3,7 @@ using Flurl;
 using Flurl.Http;
 using MvvmCross;
 using Newtonsoft.Json;
+using NullValueHandling = Flurl.NullValueHandling;
 using Polly;
 using MvxStandardTemplate.Helper;
 using MvxStandardTemplate.Model;

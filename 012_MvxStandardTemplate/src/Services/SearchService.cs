@@ -1,5 +1,4 @@
 using Flurl.Http;
-using MvxStandardTemplate.Core.Helper;
 using MvxStandardTemplate.Helper;
 using MvxStandardTemplate.Model;
 using Newtonsoft.Json.Linq;

@@ -12,7 +12,7 @@ namespace MvxStandardTemplate.Services
     /// ticks per key and fires an action once its counter passes 10, then resets it to 0. That
     /// gives one heartbeat about every 11 seconds per item.
     /// </summary>
-    public class TrackerService : ITrackerService
+    public partial class TrackerService : ITrackerService
     {
         private System.Timers.Timer _timer;
 

@@ -69,9 +69,9 @@ namespace MvxStandardTemplate.Services
             }
         }
 
-        public async Task<ApiResult<CategoryUnitsDto>> GetVideoUnitsByCategoryAsync(int categoryId, int pageIndex)
+        public async Task<ApiResult<List<VideoDto>>> GetVideoUnitsByCategoryAsync(int categoryId, int pageIndex)
         {
-            ApiResult<CategoryUnitsDto> items = null;
+            ApiResult<List<VideoDto>> items = null;
             try
             {
                 items = await Policy
@@ -89,7 +89,7 @@ namespace MvxStandardTemplate.Services
                         return await cli.Request().AppendPathSegment($"api/v3/video/Categories/{categoryId}/Units").SetQueryParams(new
                         {
                             pageIndex,
-                        }, NullValueHandling.Ignore).GetJsonAsync<ApiResult<CategoryUnitsDto>>();
+                        }, NullValueHandling.Ignore).GetJsonAsync<ApiResult<List<VideoDto>>>();
                     }
                 });
                 return items;
@@ -97,7 +97,7 @@ namespace MvxStandardTemplate.Services
             catch (Exception e)
             {
                 if (items == null)
-                    items = new ApiResult<CategoryUnitsDto>();
+                    items = new ApiResult<List<VideoDto>>();
                 items.GetExceptionMessage(e);
                 return items;
             }

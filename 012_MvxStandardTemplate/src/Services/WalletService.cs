@@ -3,7 +3,6 @@ using Flurl.Http;
 using Polly;
 using MvxStandardTemplate.Helper;
 using MvxStandardTemplate.Model;
-using MvxStandardTemplate.Services.Tracker;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

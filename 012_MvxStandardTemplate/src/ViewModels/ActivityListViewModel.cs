@@ -10,7 +10,6 @@ using MvxStandardTemplate.Model;
 using MvxStandardTemplate.Services;
 using Xamarin.Forms;
 using Xamarin.Essentials;
-using MvxStandardTemplate.Services.BlogHome;
 
 namespace MvxStandardTemplate.ViewModels
 {

@@ -162,7 +162,7 @@ namespace MvxStandardTemplate.ViewModels
                         list.Add(new ConferenceListModel
                         {
                             Id = item.Id,
-                            PosterUrl = item.PosterUrl == null ? null : ImageCDNHelper.GetCDNUrl(item.PosterUrl, imgSize: 200),
+                            PosterUrl = item.PosterUrl == null ? null : ImageCDNHelper.GetCDNUrl(item.PosterUrl, height: 200),
                             StartTime = item.StartTime,
                             EndTime = item.EndTime,
                             Title = item.Name

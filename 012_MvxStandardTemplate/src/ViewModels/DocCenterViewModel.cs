@@ -57,7 +57,7 @@ namespace MvxStandardTemplate.ViewModels
                 // An empty result shows the empty view and leaves the old list unchanged.
                 if(result.Result == null|| result.Result.Count == 0)
                 {
-                    ShowEmptyView("暂无内容", "empty");
+                    ShowEmptyView("暂无内容", "empty", true);
                     return;
                 }
                 Tags.Clear();

@@ -2,7 +2,7 @@ using Acr.UserDialogs;
 using AiForms.Dialogs;
 using AiForms.Dialogs.Abstractions;
 using SkiaSharp;
-using AppConstants = MvxStandardTemplate.Model.AppConstants;
+using AppConstants = MvxStandardTemplate.AppConstants;
 using DeviceInfo = Xamarin.Essentials.DeviceInfo;
 using System;
 using System.Collections.Generic;

@@ -6,7 +6,6 @@ using MvvmCross.Navigation;
 using MvxStandardTemplate.Helper;
 using MvxStandardTemplate.Model;
 using MvxStandardTemplate.Services;
-using MvxStandardTemplate.Views;
 
 namespace MvxStandardTemplate.ViewModels
 {

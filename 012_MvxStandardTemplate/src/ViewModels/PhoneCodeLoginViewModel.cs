@@ -12,7 +12,7 @@ using MvxStandardTemplate.Services;
 using PanCardView.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using static AppConstants;
+using static MvxStandardTemplate.AppConstants;
 
 namespace MvxStandardTemplate.ViewModels
 {
@@ -211,7 +211,7 @@ namespace MvxStandardTemplate.ViewModels
                 IsPhoneLogin = true;
                 // "区号" is a sentinel meaning no region chosen yet; SendVerificationCommand
                 // compares RegionNum against this exact string to block sending.
-                if (!string.IsNullOrEmpty(AppSettings.LastRegion)) RegionNum = AppSettings.LastRegion;
+                if (!string.IsNullOrEmpty(AppConstants.AppSettings.LastRegion)) RegionNum = AppConstants.AppSettings.LastRegion;
                 else RegionNum = "区号";
                 AccountPlaceholder = TranslationHelper.Translate("RegisterPhone");
             }
@@ -260,9 +260,9 @@ namespace MvxStandardTemplate.ViewModels
             Codes.AddRange(codes);
             // A remembered region wins over the device locale, so the locale lookup below only
             // runs on first use.
-            if (!string.IsNullOrEmpty(AppSettings.LastRegion))
+            if (!string.IsNullOrEmpty(AppConstants.AppSettings.LastRegion))
             {
-                RegionNum = AppSettings.LastRegion;
+                RegionNum = AppConstants.AppSettings.LastRegion;
                 return;
             }
 
@@ -289,7 +289,7 @@ namespace MvxStandardTemplate.ViewModels
             StatusBarHeight = DeviceService.StatusBarHeight;
             // 0 opens the register flow, 1 the forgot-password flow, and any other value the
             // change-password flow for the last signed-in phone.
-            switch (AppSettings.IsVerficate)
+            switch (AppConstants.AppSettings.IsVerficate)
             {
                 case 0:
                     ShowService = true;
@@ -316,7 +316,7 @@ namespace MvxStandardTemplate.ViewModels
                     // The page is disabled and a placeholder code is filled in, so the code entry
                     // is not part of this flow.
                     VerificationCode = "1234";
-                    PhoneNumber = AppSettings.LastPhone;
+                    PhoneNumber = AppConstants.AppSettings.LastPhone;
                     Countdown = new Countdown();
                     Countdown.Completed += Countdown_Completed;
                     Title = TranslationHelper.Translate("ChangePassword");
@@ -518,7 +518,7 @@ namespace MvxStandardTemplate.ViewModels
             base.ViewAppeared();
             // Re-applies the saved region each time the page appears, overriding any region picked
             // but not yet used to sign in.
-            if (!string.IsNullOrEmpty(AppSettings.LastRegion)) RegionNum = AppSettings.LastRegion;
+            if (!string.IsNullOrEmpty(AppConstants.AppSettings.LastRegion)) RegionNum = AppConstants.AppSettings.LastRegion;
         }
 
         public override void ViewDisappeared()

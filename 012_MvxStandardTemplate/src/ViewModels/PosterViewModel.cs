@@ -8,7 +8,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Forms;
-using static AppConstants;
+using static MvxStandardTemplate.AppConstants;
 
 namespace MvxStandardTemplate.ViewModels
 {
@@ -103,7 +103,7 @@ namespace MvxStandardTemplate.ViewModels
             Width = DeviceService.Size.Width;
             // Rows use a 3:4 portrait ratio; on a 360 wide screen that is 360 * 4 / 3.0 = 480.
             RowHeight = DeviceService.Size.Width * 4 / 3.0;
-            TemplateImage = AppSettings.TemplateUrl;
+            TemplateImage = AppConstants.AppSettings.TemplateUrl;
             StatusBarHeight = DeviceService.StatusBarHeight;
         }
 
@@ -310,7 +310,7 @@ namespace MvxStandardTemplate.ViewModels
                 // path always uses the Android app link, unlike the branch below.
                 if (DeviceService.IsCacheImageExist(false))
                 {
-                    DeviceService.Share(new ShareModel { ShareType = ShareType.Poster, ShareTitle = "秀一秀 " + AppSettings.TenantDroidAppLink });
+                    DeviceService.Share(new ShareModel { ShareType = ShareType.Poster, ShareTitle = "秀一秀 " + AppConstants.AppSettings.TenantDroidAppLink });
                     return;
                 }
 
@@ -357,11 +357,11 @@ namespace MvxStandardTemplate.ViewModels
                         var shareModel = new ShareModel { ShareType = ShareType.Poster };
                         if (Device.RuntimePlatform == Device.iOS)
                         {
-                            shareModel.ShareTitle = "秀一秀 " + AppSettings.TenantiOSAppLink;
+                            shareModel.ShareTitle = "秀一秀 " + AppConstants.AppSettings.TenantiOSAppLink;
                         }
                         else
                         {
-                            shareModel.ShareTitle = "秀一秀 " + AppSettings.TenantDroidAppLink;
+                            shareModel.ShareTitle = "秀一秀 " + AppConstants.AppSettings.TenantDroidAppLink;
                         }
                         DeviceService.Share(shareModel);
                     }

@@ -4,9 +4,7 @@ using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
-using MvxStandardTemplate.Entitys;
 using MvxStandardTemplate.Helper;
-using MvxStandardTemplate.Repository;
 using MvxStandardTemplate.Resources;
 using Xamarin.Forms;
 

@@ -196,7 +196,7 @@ namespace MvxStandardTemplate.ViewModels
                     await CommonHelper.Login("请先登录");
                     return;
                 }
-                await UserDialogsHelper.ShowAlertAsync(result.ErrorDto.ErrorMessage, okText: TranslationHelper.Translate("OK"));
+                await UserDialogsHelper.ShowAlertAsync(result.ErrorDto.ErrorMessage, null, okText: TranslationHelper.Translate("OK"));
             }
         }
 

@@ -5,7 +5,6 @@ using Acr.UserDialogs;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
-using MvxStandardTemplate.Contracts;
 using MvxStandardTemplate.Model;
 using MvxStandardTemplate.Services;
 using Xamarin.Forms;

@@ -3,7 +3,6 @@ using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
-using MvxStandardTemplate.Contracts;
 using MvxStandardTemplate.Helper;
 using MvxStandardTemplate.Model;
 using MvxStandardTemplate.Services;

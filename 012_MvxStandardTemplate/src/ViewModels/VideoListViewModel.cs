@@ -9,7 +9,6 @@ using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
 using MvxStandardTemplate.Helper;
 using MvxStandardTemplate.Model;
-using MvxStandardTemplate.Request;
 using MvxStandardTemplate.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;

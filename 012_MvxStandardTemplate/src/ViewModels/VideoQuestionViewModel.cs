@@ -132,7 +132,7 @@ namespace MvxStandardTemplate.ViewModels
             if (askQuestionResult?.InputType == AppConstants.InputType.Publish)
             {
                 await PostQuestion();
-                ReadHistoryHelper.TrackClickEvent("QA", videoId, IsLive ? AppConstants.ItemType.live : AppConstants.ItemType.video);
+                ReadHistoryHelper.TrackClickEvent("QA", videoId, IsLive ? AppConstants.ItemType.Panel : AppConstants.ItemType.NormalVideo);
             }
         });
 

@@ -269,7 +269,7 @@ namespace MvxStandardTemplate.ViewModels
             {
                 if (result.ErrorDto.MembershipOutputModel != null)
                 {
-                    await CommonHelper.Forbidden(this, result.ErrorDto.MembershipOutputModel.Description, Link: result.ErrorDto.MembershipOutputModel.Link);
+                    await CommonHelper.Forbidden(this, result.ErrorDto.MembershipOutputModel.Description, link: result.ErrorDto.MembershipOutputModel.Link);
                 }
                 else
                 {

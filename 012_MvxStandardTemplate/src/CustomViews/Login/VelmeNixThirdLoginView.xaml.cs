@@ -1,5 +1,4 @@
 namespace MvxStandardTemplate.CustomViews.Login {
-    using FontAwesome;
 
     using MvxStandardTemplate.Converters;
 
@@ -7,7 +6,6 @@ namespace MvxStandardTemplate.CustomViews.Login {
     using Xamarin.Forms.Xaml;
 
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("CustomViews\\Login\\VelmeNixThirdLoginView.xaml")]
     public partial class VelmeNixThirdLoginView : ContentView {
         /// <summary>
         /// Bindings resolve against an inherited BindingContext exposing LoginCommand, Allowed,

@@ -2,7 +2,6 @@ using Microsoft.AppCenter.Analytics;
 using MvvmCross;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.ViewModels;
-using MvxStandardTemplate.Consts;
 using MvxStandardTemplate.ViewModels;
 using Xamarin.Forms;
 

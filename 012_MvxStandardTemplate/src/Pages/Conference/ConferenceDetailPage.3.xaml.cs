@@ -6,7 +6,6 @@ using MvxStandardTemplate.ViewModels;
 
 namespace MvxStandardTemplate.Pages.Conference
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ConferenceDetailPage : BarContentPage
     {
         private View CreateHallView()

@@ -16,7 +16,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MvxStandardTemplate.Pages.Conference
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ConferenceDetailPage : BarContentPage
     {
         /// <summary>

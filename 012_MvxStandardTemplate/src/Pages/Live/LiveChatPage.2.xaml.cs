@@ -14,7 +14,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MvxStandardTemplate.Pages.Live
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LiveChatPage : MvxStandardTemplate.CustomViews. BarContentPage
     {
         /// <summary>

@@ -3,10 +3,6 @@ using FFImageLoading.Transformations;
 using Lottie.Forms;
 using Microsoft.AspNetCore.SignalR.Client;
 using MvvmCross.Commands;
-using MvxStandardTemplate.Core.Models;
-using MvxStandardTemplate.Core.Repository;
-using MvxStandardTemplate.Core.Service;
-using MvxStandardTemplate.Core.ViewModels;
 using MvxStandardTemplate.CustomViews;
 using MvxStandardTemplate.Effects;
 using Plugin.Settings;
@@ -15,7 +11,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MvxStandardTemplate.Pages.Live
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LiveChatPage : BarContentPage
     {
         /// <summary>

@@ -9,7 +9,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MvxStandardTemplate.Pages.Live
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LiveChatPage : BarContentPage
     {
         /// <summary>

@@ -3,7 +3,6 @@ using FFImageLoading.Transformations;
 using MvxStandardTemplate.CustomViews;
 using MvxStandardTemplate.Effects;
 using MvxStandardTemplate.Helper;
-using MvxStandardTemplate.ViewModels.Live;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -13,19 +12,11 @@ namespace MvxStandardTemplate.Pages.Live
     public partial class LiveChatPage : BarContentPage
     {
         /// <summary>
-        /// Chat page
-        /// </summary>
-        public LiveChatPage()
-        {
-            InitializeComponent();
-        }
-
-        /// <summary>
         /// Builds the cell for image messages: avatar on the right, name and speaker badge above
         /// the picture, picture below. Bindings resolve against each message item, not the page's
         /// view model.
         /// </summary>
-        private DataTemplate CreateImageMessageTemplate()
+        private DataTemplate CreateSendImageMessageTemplate()
         {
             return new DataTemplate(() =>
             {

@@ -10,7 +10,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MvxStandardTemplate.Pages.Live
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LiveChatPage : CustomViews.BarContentPage
     {
         private LiveChatViewModel viewModel;

@@ -1,4 +1,3 @@
-using MvxStandardTemplate.Models;
 using MvxStandardTemplate.ViewModels;
 using MvvmCross.Forms.Presenters.Attributes;
 using MvvmCross.Forms.Views;
@@ -6,10 +5,10 @@ using MvvmCross.ViewModels;
 using MvxStandardTemplate.CustomViews;
 using Xamarin.Essentials;
 using FFImageLoading.Forms;
+using Xamarin.Forms;
 using Application = Xamarin.Forms.Application;
 
 using AiForms.Renderers;
-using MvxStandardTemplate.Core.ViewModels;
 using FFImageLoading.Work;
 
 namespace MvxStandardTemplate.Pages.Live
@@ -45,7 +44,5 @@ namespace MvxStandardTemplate.Pages.Live
         }
 
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")] private MvxStandardTemplate.CustomViews.HtmlLabel detailLabel;
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Forms.Build.Tasks.XamlG", "2.0.0.0")] private Xamarin.Forms.Label caretDown;
     }
 }

@@ -9,7 +9,6 @@ using FFImageLoading.Transformations;
 
 namespace MvxStandardTemplate.Pages.Live
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LiveInfoPage : BarContentPage
     {
         private static DataTemplate CreateSpeakerTemplate()

@@ -6,8 +6,6 @@ using MvvmCross.Logging;
 using MvvmCross.Navigation;
 using MvvmCross.ViewModels;
 using MvxStandardTemplate.CustomViews;
-using MvxStandardTemplate.Pages.Relation;
-using MvxStandardTemplate.Widgets;
 using PanCardView;
 using PanCardView.Enums;
 using PanCardView.EventArgs;
@@ -18,7 +16,6 @@ using Xamarin.Forms.Xaml;
 
 namespace MvxStandardTemplate.Pages.Live
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LiveInfoPage : BarContentPage
     {
         /// <summary>

@@ -8,16 +8,11 @@ using MvxStandardTemplate.Converters;
 using MvxStandardTemplate.CustomViews;
 using MvxStandardTemplate.Effects;
 using MvxStandardTemplate.Helper;
-using MvxStandardTemplate.Model.Bot;
-using MvxStandardTemplate.Pages.Bot;
-using MvxStandardTemplate.Utility;
-using MvxStandardTemplate.ViewModel.Bot;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace MvxStandardTemplate.Pages.Live
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LiveTXVideoPage : BarContentPage
     {
         /// <summary>
@@ -517,42 +512,6 @@ namespace MvxStandardTemplate.Pages.Live
             lstChat = chatList;
 
             Content = rootGrid;
-        }
-
-        public void ImgMatermark_Success(object sender, FFImageLoading.Forms.CachedImageEvents.SuccessEventArgs e)
-        {
-            var mark = sender as CachedImage;
-            if (mark == null)
-                return;
-            var imgWidth = e.ImageInformation.OriginalWidth;
-            var imgHeight = e.ImageInformation.OriginalHeight;
-            // Width over height, e.g. 200x100 gives 2.0 and 100x100 gives 1.0.
-            double scale = (double)imgWidth / imgHeight;
-            // Wide marks of ratio 1.3 or more get a fixed 90 width and smaller heights, so 200x100
-            // becomes 90x45. Other marks get a fixed 70 height, so 100x100 becomes 70x70.
-            if (scale >= 1.3)
-            {
-                mark.WidthRequest = 90;
-                mark.HeightRequest = 90 / scale;
-            }
-            else
-            {
-                mark.HeightRequest = 70;
-                mark.WidthRequest = 70 * scale;
-            }
-           
-        }
-
-        private void TapGestureRecognizer_Tapped(object sender, EventArgs e)
-        {
-            switchPushType();
-        }
-
-        private void CheckAtMsg_Clicked(object sender, EventArgs e)
-        {
-            btnCheckAtMsg.IsVisible = false;
-            // If the view model is null, the button is still hidden but no scroll happens.
-            _liveVideoViewModel?.ScrollToMsg(_liveVideoViewModel.AtMsgId);
         }
     }
 }

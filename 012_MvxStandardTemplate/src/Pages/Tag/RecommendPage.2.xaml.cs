@@ -2,13 +2,11 @@ using FFImageLoading.Cache;
 using FFImageLoading.Forms;
 using MvxStandardTemplate.CustomViews;
 using MvxStandardTemplate.Helper;
-using MvxStandardTemplate.ViewModels.Tag;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace MvxStandardTemplate.Pages.Tag
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class RecommendPage : BarContentPage
     {
         public RecommendPage()

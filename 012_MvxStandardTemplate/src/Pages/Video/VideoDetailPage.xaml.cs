@@ -4,7 +4,6 @@ using MvxStandardTemplate.Behaviors;
 using MvxStandardTemplate.CustomViews;
 using MvxStandardTemplate.Converters;
 using MvxStandardTemplate.Services;
-using MvxStandardTemplate.AppConfiguration;
 using MvxStandardTemplate.ViewModels;
 
 namespace MvxStandardTemplate.Pages.Video

@@ -3,14 +3,12 @@ using Flurl.Http;
 using MvvmCross;
 using MvxStandardTemplate.Helper;
 using MvxStandardTemplate.ViewModels;
-using MvxStandardTemplate.ViewModels.Navigation;
 using Polly;
 using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Threading.Tasks;
 using static MvxStandardTemplate.AppConstants;
-using static MvxStandardTemplate.AppConstants.AppTemplate;
 
 namespace MvxStandardTemplate.Services.Live
 {
@@ -22,6 +20,7 @@ namespace MvxStandardTemplate.Services.Live
     public class LiveService : ILiveService
     {
         private readonly IAppSettings _appSettings;
+        static string Base_API_Url => AppConstants.AppTemplate.Base_API_Url;
         public LiveService(IAppSettings appSettings)
         {
             _appSettings = appSettings;

@@ -7,6 +7,8 @@ using Microsoft.Bot.Connector.DirectLine;
 
 namespace MvxStandardTemplate.Services.Me
 {
+    using Activity = Microsoft.Bot.Connector.DirectLine.Activity;
+
     public class BotService : IBotService
     {
         /// <summary>

@@ -54,7 +54,7 @@ namespace MvxStandardTemplate.Services.Me
     /// </summary>
     public class ChallengeErrorDto
     {
-        public int TenantAuthType { get; set; }
+        public AppConstants.AuthType TenantAuthType { get; set; }
         public bool IsValidEmail { get; set; }
         public bool IsValidPhone { get; set; }
         public bool EmailInDomain { get; set; }
@@ -189,6 +189,7 @@ namespace MvxStandardTemplate.Services.Me
     {
         public string Token { get; set; }
         public bool InstantToken { get; set; }
+        public bool AuthRequired { get; set; }
     }
 
     public class UserDto

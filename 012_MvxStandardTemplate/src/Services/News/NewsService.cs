@@ -4,6 +4,7 @@ using Flurl.Http;
 using MvvmCross;
 using MvxStandardTemplate.Helper;
 using Newtonsoft.Json;
+using NullValueHandling = Flurl.NullValueHandling;
 using Polly;
 using System;
 using System.Collections.Generic;

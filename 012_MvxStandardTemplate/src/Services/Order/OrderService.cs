@@ -3,6 +3,7 @@ using Flurl;
 using Flurl.Http;
 using MvxStandardTemplate.Helper;
 using Newtonsoft.Json;
+using NullValueHandling = Flurl.NullValueHandling;
 using Polly;
 using System;
 using System.Collections.Generic;

@@ -9,12 +9,12 @@ using System.Net.Http;
 using Xamarin.Forms;
 using Newtonsoft.Json;
 
-namespace MvxStandardTemplate.Services.Tracker
+namespace MvxStandardTemplate.Services
 {
     /// <summary>
     /// Reports app launches; the result is success whenever the post does not throw.
     /// </summary>
-    class TrackerService : ITrackerService
+    partial class TrackerService : ITrackerService
     {
         private readonly IAppSettings _appSettings;
 

@@ -1,0 +1,25 @@
+using Xamarin.Essentials;
+
+namespace MvxStandardTemplate.Helper
+{
+    public static class WebViewHelper
+    {
+        /// <summary>
+        /// Opens a web address in the phone's browser.
+        /// </summary>
+        public static void OpenLink(string url)
+        {
+            _ = Browser.OpenAsync(url, BrowserLaunchMode.SystemPreferred);
+        }
+
+        /// <summary>
+        /// Puts the text on the clipboard; a tip, when given, is shown as a toast.
+        /// </summary>
+        public static void CopyLink(string text, string tip = null)
+        {
+            _ = Clipboard.SetTextAsync(text);
+            if (tip != null)
+                UserDialogsHelper.ShowToast(tip);
+        }
+    }
+}

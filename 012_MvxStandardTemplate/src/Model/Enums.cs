@@ -1,0 +1,58 @@
+namespace MvxStandardTemplate.Model
+{
+    /// <summary>
+    /// What a deep link or push opens; the name is the path's first segment ({InAppLink}{StartType}/{id}).
+    /// </summary>
+    public enum StartType
+    {
+        Open,
+        Live,
+        Play,
+        Unit,
+        Activity,
+        AzureSchool,
+        Notification,
+        QA,
+        News,
+        File,
+        Conference,
+        Ad,
+        AdLink
+    }
+
+    public enum FormType
+    {
+        Text,
+        Number,
+        Email,
+        Radio,
+        Checkbox,
+        OnlyCheckbox
+    }
+
+    /// <summary>
+    /// A chat message is sending until the bot answers for it or the send fails.
+    /// </summary>
+    public enum MessageState
+    {
+        Sending,
+        Succeed,
+        Faild
+    }
+
+    public enum UploadVideoStatus
+    {
+        PreUpload,
+        Uploading,
+        Uploaded,
+        Faild
+    }
+
+    public enum ShareType
+    {
+        Video,
+        News,
+        Live,
+        Poster
+    }
+}
