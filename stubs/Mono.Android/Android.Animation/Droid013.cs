@@ -66,6 +66,8 @@ namespace Android.Animation
     public partial class StateListAnimator : Java.Lang.Object
     {
         protected StateListAnimator(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public StateListAnimator() { }
     }
 }
 

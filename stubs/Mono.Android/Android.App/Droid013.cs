@@ -36,6 +36,18 @@ namespace Android.App
         public LaunchMode LaunchMode { get; set; }
     }
 
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
+    public sealed partial class IntentFilterAttribute : Attribute
+    {
+        public IntentFilterAttribute(string[] actions) { Actions = actions; }
+
+        public string[] Actions { get; }
+        public string[]? Categories { get; set; }
+        public string? DataScheme { get; set; }
+        public string? DataHost { get; set; }
+        public int Priority { get; set; }
+    }
+
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
     public sealed partial class ApplicationAttribute : Attribute
     {

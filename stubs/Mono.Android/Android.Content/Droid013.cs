@@ -121,18 +121,6 @@ namespace Android.Content
         public void AddAction(string? action) => J.Void(this, "addAction", action);
     }
 
-    [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-    public sealed partial class IntentFilterAttribute : Attribute
-    {
-        public IntentFilterAttribute(string[] actions) { Actions = actions; }
-
-        public string[] Actions { get; }
-        public string[]? Categories { get; set; }
-        public string? DataScheme { get; set; }
-        public string? DataHost { get; set; }
-        public int Priority { get; set; }
-    }
-
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
     public sealed partial class BroadcastReceiverAttribute : Attribute
     {
@@ -255,6 +243,20 @@ namespace Android.Content
         public IDialogInterfaceOnKeyListenerInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
 
         public bool OnKey(IDialogInterface? dialog, [GeneratedEnum] Keycode keyCode, KeyEvent? e) => J.Bool(this, "onKey", dialog, keyCode, e);
+    }
+
+    [Register("android/content/DialogInterface$OnDismissListener", "", "Android.Content.IDialogInterfaceOnDismissListenerInvoker")]
+    public partial interface IDialogInterfaceOnDismissListener : IJavaObject, IJavaPeerable
+    {
+        void OnDismiss(IDialogInterface? dialog);
+    }
+
+    [Register("android/content/DialogInterface$OnDismissListener", DoNotGenerateAcw = true)]
+    internal partial class IDialogInterfaceOnDismissListenerInvoker : Java.Lang.Object, IDialogInterfaceOnDismissListener
+    {
+        public IDialogInterfaceOnDismissListenerInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+
+        public void OnDismiss(IDialogInterface? dialog) => J.Void(this, "onDismiss", dialog);
     }
 
     public partial class DialogClickEventArgs : EventArgs

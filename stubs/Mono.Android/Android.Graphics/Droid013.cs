@@ -133,6 +133,10 @@ namespace Android.Graphics
 
             public int InSampleSize { get; set; }
 
+            public bool InPurgeable { get; set; }
+
+            public bool InInputShareable { get; set; }
+
             public int OutWidth => J.Int(this, "outWidth");
 
             public int OutHeight => J.Int(this, "outHeight");
@@ -314,6 +318,8 @@ namespace Android.Graphics
         public int Right { get; set; }
 
         public int Bottom { get; set; }
+
+        public void Set(int left, int top, int right, int bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
 
         public int Width() => Right - Left;
 

@@ -48,6 +48,10 @@ namespace Android.OS
     public partial class Bundle
     {
         public Bundle() { }
+
+        public void PutString(string? key, string? value) => J.Void(this, "putString", key, value);
+
+        public string? GetString(string? key) => J.Str(this, "getString", key);
     }
 
     [Register("android/os/Looper", DoNotGenerateAcw = true)]

@@ -79,6 +79,8 @@ namespace Android.Text
     public partial class TextUtils
     {
         public static bool IsEmpty(string? str) => string.IsNullOrEmpty(str);
+
+        public static bool IsEmpty(Java.Lang.ICharSequence? str) => str == null || string.IsNullOrEmpty(str.ToString());
     }
 
     [Flags]

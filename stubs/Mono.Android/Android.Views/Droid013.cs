@@ -149,6 +149,8 @@ namespace Android.Views
 
         public View(Context? context, IAttributeSet? attrs, int defStyleAttr) { }
 
+        public View(Context? context, IAttributeSet? attrs, int defStyleAttr, int defStyleRes) { }
+
         /// <summary>One peer of T per id: the views the layout's ids name.</summary>
         public T? FindViewById<T>(int id) where T : View
         {
@@ -194,6 +196,20 @@ namespace Android.Views
         public virtual bool Enabled { get => J.Bool(this, "isEnabled"); set => J.Void(this, "setEnabled", value); }
 
         public virtual bool Clickable { get => J.Bool(this, "isClickable"); set => J.Void(this, "setClickable", value); }
+
+        public virtual bool LongClickable { get => J.Bool(this, "isLongClickable"); set => J.Void(this, "setLongClickable", value); }
+
+        public virtual string? ContentDescription { get => J.Str(this, "getContentDescription"); set => J.Void(this, "setContentDescription", value); }
+
+        public virtual bool VerticalScrollBarEnabled { get => J.Bool(this, "isVerticalScrollBarEnabled"); set => J.Void(this, "setVerticalScrollBarEnabled", value); }
+
+        public virtual bool HorizontalScrollBarEnabled { get => J.Bool(this, "isHorizontalScrollBarEnabled"); set => J.Void(this, "setHorizontalScrollBarEnabled", value); }
+
+        public virtual View? RootView => J.Obj<View>(this, "getRootView");
+
+        public virtual bool CanScrollVertically(int direction) => J.Bool(this, "canScrollVertically", direction);
+
+        public virtual bool CanScrollHorizontally(int direction) => J.Bool(this, "canScrollHorizontally", direction);
 
         public virtual bool Focusable { get => J.Bool(this, "isFocusable"); set => J.Void(this, "setFocusable", value); }
 
@@ -413,6 +429,8 @@ namespace Android.Views
         public ViewGroup(Context? context, IAttributeSet? attrs) : base(context, attrs) { }
 
         public ViewGroup(Context? context, IAttributeSet? attrs, int defStyleAttr) : base(context, attrs, defStyleAttr) { }
+
+        public ViewGroup(Context? context, IAttributeSet? attrs, int defStyleAttr, int defStyleRes) : base(context, attrs, defStyleAttr, defStyleRes) { }
 
         public virtual int ChildCount => J.Int(this, "getChildCount");
 

@@ -109,6 +109,12 @@ namespace Java.Lang
 
         public StringBuilder Append(string? s) { Buffer.Append(s); return this; }
 
+        public StringBuilder Append(int i) { Buffer.Append(i); return this; }
+
+        public StringBuilder Append(long l) { Buffer.Append(l); return this; }
+
+        public StringBuilder Append(char c) { Buffer.Append(c); return this; }
+
         public void SetLength(int newLength) => Buffer.Length = newLength;
 
         public override string ToString() => Buffer.ToString();
@@ -118,6 +124,8 @@ namespace Java.Lang
     public partial class IllegalArgumentException : RuntimeException
     {
         public IllegalArgumentException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public IllegalArgumentException() { }
 
         public IllegalArgumentException(string? message) : base(message) { }
     }
