@@ -78,7 +78,11 @@ namespace MvxStandardTemplate
             Velmenix,
             Melmedex,
             Oxford,
-            Main
+            Main,
+            // White-label codes the Android head still tests for; no config of this version has them.
+            NorneLor_Primary,
+            DordeNex,
+            ABL
         }
         public const int TrackVideoInterval = 10; // 10 seconds
 
@@ -296,8 +300,17 @@ namespace MvxStandardTemplate
             Playing,
             Pause,
             End,
-            Quit
+            Quit,
+            // The Android head's names (another version) for Buffering, End and Quit.
+            Loading = Buffering,
+            Complete = End,
+            Jump = Quit
         }
+
+        // The player layout's type and state codes under the Android head's names (another version):
+        // 005's VideoType.OnlyAudio and PlayerStates values.
+        public enum ExoPlayerType { PlayNewsAudio = 7 }
+        public enum ExoPlayerUIState { Loading = 1, Playing = 2, Pause = 3, Completion = 6 }
 
         public enum InputType
         {

@@ -263,7 +263,7 @@ namespace MvxStandardTemplate.Droid
             // Below API 23 this does nothing, so status bar icon colours stay unchanged there.
             if ((int)Build.VERSION.SdkInt >= 23)
             {
-                window.DecorView.SystemUiVisibility = systemUiFlags;
+                window.DecorView.SystemUiVisibility = (StatusBarVisibility)systemUiFlags;
             }
         }
 

@@ -79,7 +79,7 @@ namespace MvxStandardTemplate.Droid
             catch (Exception e)
             {
                 Toast.MakeText(Application.Context, "保存失败", ToastLength.Short).Show();
-                Helper.CommonHelper.TrackError("CopyFile", e);
+                CommonHelper.TrackError("CopyFile", e);
             }
         }
 

@@ -131,13 +131,13 @@ namespace MvxStandardTemplate.Droid
         public void TrackVideoHeartbeat(int id, int progress, int videoDuration, bool isFullScreen, bool isLive, bool isLiving, int videoLength, string title, DateTime createTime, int videoStatus, string videoQuality)
         {
             //创建在线观看统计
-            ReadHistoryHelper.TrackVideoHeartbeat(id, isLive ? AppConstants.ItemType.Live : AppConstants.ItemType.Video, title, createTime, videoDuration, progress, isFullScreen, isLiving, videoLength, videoStatus, videoQuality);
+            ReadHistoryHelper.TrackVideoHeartbeat(id, isLive ? AppConstants.ItemType.Panel : AppConstants.ItemType.NormalVideo, title, createTime, videoDuration, progress, isFullScreen, isLiving, videoLength, videoStatus, videoQuality);
         }
 
         public void TrackVideoPlayError(int id, int progress, string errorCode, string errorMsg, bool isFullScreen = false, bool isLive = false, bool isLiving = false)
         {
             //统计播放器错误
-            ReadHistoryHelper.TrackError(id, progress, errorCode, errorMsg, isLive ? AppConstants.ItemType.Live : AppConstants.ItemType.Video, isFullScreen, isLiving);
+            ReadHistoryHelper.TrackError(id, progress, errorCode, errorMsg, isLive ? AppConstants.ItemType.Panel : AppConstants.ItemType.NormalVideo, isFullScreen, isLiving);
         }
 
         public void TrackProgressChanged(double progress)

@@ -107,11 +107,9 @@ public static class ContentEndpoints
         api.MapGet("api/v3/search/tags", (bool? onlyTopMost, int pageIndex, string searchText) => S.Ok(S.Page(
             S.Db.Tags.Where(t => (onlyTopMost != true || t.TopMost) && S.Has(t.Content, searchText)).OrderBy(t => t.Index), pageIndex, 20).Select(Channel)));
 
-        api.MapGet("api/v3/video/Categories/{id:int}/Units", (HttpContext h, int id, int pageIndex) =>
-            S.Db.Categories.FirstOrDefault(c => c.Id == id) is not { } c ? S.NotFound() : S.Ok(new
-            {
-                category = c, units = S.Page(S.Db.Units.Where(u => u.CategoryId == id).OrderByDescending(u => u.Time), pageIndex, 20).Select(u => UnitItem(u, S.Me(h))).ToList()
-            }));
+        // A list of the category's videos, each with its category (what VideoUnitsViewModel reads).
+        api.MapGet("api/v3/video/Categories/{id:int}/Units", (HttpContext h, int id, int pageIndex) => !S.Db.Categories.Any(c => c.Id == id) ? S.NotFound()
+            : S.Ok(S.Page(S.Db.Units.Where(u => u.CategoryId == id).OrderByDescending(u => u.Time), pageIndex, 20).Select(u => UnitItem(u, S.Me(h))).ToList()));
         api.MapGet("api/v3/video/Playlists", (HttpContext h, int pageIndex, bool? onlyHome, string searchText) => S.Ok(S.Page(
             S.Db.Playlists.Where(p => (onlyHome != true || p.IsHomeRecommended) && S.Has(p.Name, searchText)), pageIndex, 20).Select(p => PlaylistDto(p, S.Me(h)))));
         // Featured playlists, maxNumberOfBanners a page, each with its first maxNumberOfCategories videos.

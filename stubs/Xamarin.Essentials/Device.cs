@@ -1,6 +1,7 @@
 // Stand-in for the Android part of Xamarin.Essentials: the display (a phone's, which the host may set),
 // the device model (this machine's name), the main thread (the action runs at once), the clipboard
-// (kept in memory) and the browser (prints the address a phone would open).
+// (kept in memory), the browser (prints the address a phone would open) and the share sheet (prints
+// what it would share).
 using System;
 using System.Threading.Tasks;
 
@@ -61,6 +62,23 @@ namespace Xamarin.Essentials
         public static Task OpenAsync(string uri, BrowserLaunchMode launchMode)
         {
             Console.WriteLine("[Browser] open: " + uri);
+            return Task.CompletedTask;
+        }
+    }
+
+    public class ShareTextRequest
+    {
+        public string Title { get; set; }
+        public string Subject { get; set; }
+        public string Text { get; set; }
+        public string Uri { get; set; }
+    }
+
+    public static class Share
+    {
+        public static Task RequestAsync(ShareTextRequest request)
+        {
+            Console.WriteLine($"[Share] title: {request.Title}, subject: {request.Subject}, text: {request.Text}, uri: {request.Uri}");
             return Task.CompletedTask;
         }
     }

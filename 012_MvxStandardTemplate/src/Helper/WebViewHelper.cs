@@ -21,5 +21,13 @@ namespace MvxStandardTemplate.Helper
             if (tip != null)
                 UserDialogsHelper.ShowToast(tip);
         }
+
+        /// <summary>
+        /// Opens the phone's share sheet for a web address, with an optional title and subject.
+        /// </summary>
+        public static void ShareLink(string url, string title = null, string subject = null)
+        {
+            _ = Xamarin.Essentials.Share.RequestAsync(new ShareTextRequest { Uri = url, Title = title, Subject = subject });
+        }
     }
 }

@@ -54,7 +54,7 @@ namespace MvxStandardTemplate.Droid.Effects
             }
         }
 
-        void Control_LongClick(object sender, View.LongClickEventArgs e)
+        void Control_LongClick(object sender, Android.Views.View.LongClickEventArgs e)
         {
             System.Console.WriteLine("Invoking long click command");
             ICommand longClickCommand = LongPressedEffect.GetLongClickCommand(base.Element);

@@ -21,10 +21,8 @@ using AndroidX.Core.Content;
 using MvxStandardTemplate.Droid.Helpers;
 using FFImageLoading;
 using MvxStandardTemplate.Pages.Live;
-using MvxStandardTemplate.Droid.CustomControls;
 using MvxStandardTemplate.Model;
 using Android.Text;
-using MvxStandardTemplate.Droid.Extensions;
 using MvxStandardTemplate.Pages.Video;
 using MvxStandardTemplate.ViewModels;
 using MvxStandardTemplate.Share;
@@ -601,7 +599,7 @@ namespace MvxStandardTemplate.Droid.Pages
             }
         }
 
-        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        protected override void OnActivityResult(int requestCode, Android.App.Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
 

@@ -8,7 +8,6 @@ using MvvmCross.Platforms.Android.Views.Fragments;
 using MvxStandardTemplate.ViewModels;
 using Google.Android.Material.BottomSheet;
 using Android.Views.InputMethods;
-using MvxStandardTemplate.Droid.Extensions;
 using ExoPlayerVideo;
 
 namespace MvxStandardTemplate.Droid.Pages

@@ -272,7 +272,7 @@ namespace MvxStandardTemplate.Droid.Pages
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Android.OS.Bundle savedInstanceState)
         {
-            base.OnCreate(savedInstanceState);
+            base.OnCreateView(inflater, container, savedInstanceState);
             Dialog.Window.SetGravity(GravityFlags.Center);
             Dialog.Window.SetLayout(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
             Dialog.Window.SetBackgroundDrawable(new Android.Graphics.Drawables.ColorDrawable(Android.Graphics.Color.Transparent));

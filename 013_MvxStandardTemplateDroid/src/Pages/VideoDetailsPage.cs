@@ -16,14 +16,12 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Google.Android.Material.Tabs;
 using MvvmCross.Platforms.Android.Views;
-using MvxStandardTemplate.EventBus;
 using MvxStandardTemplate.Model;
 using ExoPlayerVideo;
 using ExoPlayerVideo.ExoPlayer;
 using Android.Graphics;
 using AndroidX.Fragment.App;
 using AndroidX.ViewPager.Widget;
-using MvxStandardTemplate.Pages.Dialog;
 using MvxStandardTemplate.Pages.Video;
 using MvxStandardTemplate.Services;
 using MvxStandardTemplate.Services.Me;
@@ -459,7 +457,7 @@ namespace MvxStandardTemplate.Droid.Pages
             // first one.
             if (videoInfoViewModel.Events != null)
             {
-                var leadEvent = videoInfoViewModel.Events.Where(x => x.Discriminator == nameof(LeadEvent)).ToList();
+                var leadEvent = videoInfoViewModel.Events.Where(x => x.Discriminator == "LeadEvent").ToList();
                 if (leadEvent?.Count > 0)
                 {
                     foreach (var item in leadEvent)
@@ -518,7 +516,7 @@ namespace MvxStandardTemplate.Droid.Pages
             }
             if (videoInfoViewModel.Events != null)
             {
-                var leadEvent = videoInfoViewModel.Events.Where(x => x.Discriminator == nameof(LeadEvent)).ToList();
+                var leadEvent = videoInfoViewModel.Events.Where(x => x.Discriminator == "LeadEvent").ToList();
                 if (leadEvent?.Count > 0)
                 {
                     foreach (var leadItem in leadEvent)
@@ -685,7 +683,7 @@ namespace MvxStandardTemplate.Droid.Pages
             return base.OnKeyDown(keyCode, e);
         }
 
-        protected override void OnActivityResult(int requestCode, Result resultCode, Intent data)
+        protected override void OnActivityResult(int requestCode, Android.App.Result resultCode, Intent data)
         {
             base.OnActivityResult(requestCode, resultCode, data);
             // Request code 10 is the return from the overlay-permission screen.

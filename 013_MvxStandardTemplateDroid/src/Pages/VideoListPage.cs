@@ -34,7 +34,7 @@ namespace MvxStandardTemplate.Droid.Pages
             // set to the status bar height so the content starts below it.
             var statusbarSpaceLp = (LinearLayout.LayoutParams)statusbar_space.LayoutParameters;
             statusbarSpaceLp.Height = CommonHelper.GetStatusBarHeight;
-             statusbar_space.SetBackgroundColor(Controls.Colors.StatusbarColor.ToAndroid());
+             statusbar_space.SetBackgroundColor(Colors.StatusbarColor.ToAndroid());
             rvSubject = rootView.FindViewById<MvvmCross.DroidX.RecyclerView.MvxRecyclerView>(Resource.Id.recyclerView);
             // The RecyclerView's own size must not depend on the adapter content.
             rvSubject.HasFixedSize = true;

@@ -14,7 +14,6 @@ using MvvmCross.Platforms.Android.Binding.Binders;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
 using MvxStandardTemplate.Droid.Adapters;
 using MvxStandardTemplate.ViewModels;
-using Controls;
 
 namespace MvxStandardTemplate.Droid.Pages
 {

@@ -3,7 +3,7 @@ using MvxStandardTemplate.Droid.Renderer;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
-[assembly: ExportRenderer(typeof(Button), typeof(ButtonNoPaddingRenderer))]
+[assembly: ExportRenderer(typeof(MvxStandardTemplate.CustomViews.ButtonNoPaddingView), typeof(ButtonNoPaddingRenderer))]
 namespace MvxStandardTemplate.Droid.Renderer
 {
     /// <summary>

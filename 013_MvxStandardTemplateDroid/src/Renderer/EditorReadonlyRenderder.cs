@@ -5,7 +5,7 @@ using MvxStandardTemplate.Droid.Renderer;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
-[assembly: ExportRenderer(typeof(Editor), typeof(EditorReadonlyRenderder))]
+[assembly: ExportRenderer(typeof(MvxStandardTemplate.CustomViews.EditorReadonly), typeof(EditorReadonlyRenderder))]
 namespace MvxStandardTemplate.Droid.Renderer
 {
     /// <summary>

@@ -58,7 +58,7 @@ namespace MvxStandardTemplate.Droid.Renderer
 
         private int ComputeUsableHeight()
         {
-            Rect r = new Rect();
+            Android.Graphics.Rect r = new Android.Graphics.Rect();
             mChildOfContent.GetWindowVisibleDisplayFrame(r);
             return (r.Bottom - r.Top);
         }

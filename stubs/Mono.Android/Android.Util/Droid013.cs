@@ -155,6 +155,17 @@ namespace Android.Text.Method
         public IMovementMethodInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 
+    [Register("android/text/method/KeyListener", "", "Android.Text.Method.IKeyListenerInvoker")]
+    public partial interface IKeyListener : IJavaObject, IJavaPeerable
+    {
+    }
+
+    [Register("android/text/method/KeyListener", DoNotGenerateAcw = true)]
+    internal partial class IKeyListenerInvoker : Java.Lang.Object, IKeyListener
+    {
+        public IKeyListenerInvoker(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
+    }
+
     [Register("android/text/method/LinkMovementMethod", DoNotGenerateAcw = true)]
     public partial class LinkMovementMethod : Java.Lang.Object, IMovementMethod
     {

@@ -167,6 +167,12 @@ namespace Android.Widget
 
         public virtual Android.Text.Method.IMovementMethod? MovementMethod { get => J.Obj<Android.Text.Method.IMovementMethod>(this, "getMovementMethod"); set => J.Void(this, "setMovementMethod", value); }
 
+        public virtual int LineCount => J.Int(this, "getLineCount");
+
+        public virtual int LineHeight => J.Int(this, "getLineHeight");
+
+        public virtual Android.Text.Method.IKeyListener? KeyListener { get => J.Obj<Android.Text.Method.IKeyListener>(this, "getKeyListener"); set => J.Void(this, "setKeyListener", value); }
+
         public virtual ImeAction ImeOptions { get => (ImeAction) J.Int(this, "getImeOptions"); set => J.Void(this, "setImeOptions", value); }
 
         public virtual InputTypes InputType { get => (InputTypes) J.Int(this, "getInputType"); set => J.Void(this, "setInputType", value); }

@@ -1,0 +1,40 @@
+using Android.App;
+using Android.Content.PM;
+using Android.OS;
+using Android.Runtime;
+using MvvmCross.Forms.Platforms.Android.Views;
+using Plugin.Permissions;
+using Xamarin.Forms;
+
+namespace MvxStandardTemplate.Droid
+{
+    /// <summary>
+    /// The activity the Forms pages run in. Before the base runs Forms.Init, loads the Forms app
+    /// and runs the app start (once), the Android parts of the packages the Forms app uses are
+    /// initialised; permission results and Back go to them too.
+    /// </summary>
+    [Activity(Theme = "@style/MainTheme", ScreenOrientation = ScreenOrientation.Portrait, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
+    public class MainActivity : MvxFormsAppCompatActivity
+    {
+        public override void InitializeForms(Bundle bundle)
+        {
+            Xamarin.Essentials.Platform.Init(this, bundle);
+            Rg.Plugins.Popup.Popup.Init(this);
+            Forms.Init(this, bundle);
+            XF.Material.Droid.Material.Init(this, bundle);
+            base.InitializeForms(bundle);
+        }
+
+        public override void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)
+        {
+            Xamarin.Essentials.Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            PermissionsImplementation.Current.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+            base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+        }
+
+        public override void OnBackPressed()
+        {
+            Rg.Plugins.Popup.Popup.SendBackPressed(base.OnBackPressed);
+        }
+    }
+}
