@@ -9,7 +9,7 @@ public static class PayEndpoints
         var s = S.Db.Skus.FirstOrDefault(x => x.Id == o.SkuId);
         return new
         {
-            o.Id, o.SkuId, o.PriceThatTime, o.Paid, o.PriceWhenPaid, payTime = o.Paid ? o.PayTime : (DateTime?)null, o.CreationTime,
+            o.Id, o.SkuId, o.PriceThatTime, o.Paid, o.PriceWhenPaid, o.PayTime, o.CreationTime, // PayTime: the app reads a DateTime, unset while unpaid
             sku = s == null ? null : new { s.Id, s.Price, s.UnitId, s.PlaylistId, s.IsPhysical, s.ProductType, s.RelatedProductName, s.RelatedProductImage }
         };
     }

@@ -40,7 +40,8 @@ namespace MvxStandardTemplate.Services
                     // The token is read inside the lambda so the retry sends the refreshed value.
                     using var cli = new FlurlClient(AppConstants.AppTemplate.Base_API_Url)
                         .WithTimeout(30)
-                        .WithOAuthBearerToken(AppConstants.AppSettings.AccountToken);
+                        .WithOAuthBearerToken(AppConstants.AppSettings.AccountToken)
+                        .AllowAnyHttpStatus();
 
                     return await cli.Request()
                         .AppendPathSegment($"api/wallet/CompletePopup/WeChat/{outTradeNo}")

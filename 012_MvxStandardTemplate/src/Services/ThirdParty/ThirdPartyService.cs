@@ -78,7 +78,7 @@ namespace MvxStandardTemplate.Services.ThirdParty
                     {
                         case HttpStatusCode.NotFound:
                             if (items.ErrorDto == null) items.ErrorDto = new BaseErrorDto { ErrorMessage = "暂不支持此登录方式，请尝试其它登录方式" };
-                            else items.ErrorDto.ErrorMessage = "登暂不支持此登录方式，请尝试其它登录方式";
+                            else items.ErrorDto.ErrorMessage = "暂不支持此登录方式，请尝试其它登录方式";
                             break;
 
                         // A 401 reaching here means the single retry also failed; SignOut asks the
@@ -198,7 +198,7 @@ namespace MvxStandardTemplate.Services.ThirdParty
                     {
                         case HttpStatusCode.NotFound:
                             if (items.ErrorDto == null) items.ErrorDto = new BaseErrorDto { ErrorMessage = "暂不支持此登录方式，请尝试其它登录方式" };
-                            else items.ErrorDto.ErrorMessage = "登暂不支持此登录方式，请尝试其它登录方式";
+                            else items.ErrorDto.ErrorMessage = "暂不支持此登录方式，请尝试其它登录方式";
                             break;
 
                         // 409 gets its own message telling the user to contact an administrator,
