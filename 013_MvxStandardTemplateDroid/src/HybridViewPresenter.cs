@@ -10,9 +10,9 @@ namespace MvxStandardTemplate.Droid
 {
     /// <summary>
     /// Shows a view model whose class carries [MvxViewWithXamarinForms] as its Forms page (in
-    /// MainActivity) even where this head also has a native activity for it (LiveDetail,
-    /// VideoDetail), and any other as its native activity, the MvxActivity&lt;TViewModel&gt; of this
-    /// head; one with no activity here falls back to its Forms page.
+    /// MainActivity), and any other as its native activity, the MvxActivity&lt;TViewModel&gt; of this
+    /// head, even where the Forms app also has a page for it (LiveDetail, VideoDetail); one with
+    /// no activity here falls back to its Forms page.
     /// </summary>
     public class HybridViewPresenter : MvxFormsAndroidViewPresenter
     {

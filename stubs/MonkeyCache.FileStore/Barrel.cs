@@ -64,7 +64,8 @@ namespace MonkeyCache.FileStore
             {
                 Key = key,
                 Contents = JsonConvert.SerializeObject(data, jsonSerializationSettings),
-                ExpirationDate = DateTime.UtcNow.Add(expireIn),
+                // A span past the calendar's end (TimeSpan.MaxValue) never expires, as in MonkeyCache.
+                ExpirationDate = expireIn > DateTime.MaxValue - DateTime.UtcNow ? DateTime.MaxValue : DateTime.UtcNow.Add(expireIn),
                 ETag = eTag
             };
             lock (Gate)

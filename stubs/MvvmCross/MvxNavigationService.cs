@@ -24,6 +24,8 @@ namespace MvvmCross.Navigation
         Task<TResult> Navigate<TViewModel, TParameter, TResult>(TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
             where TViewModel : IMvxViewModel<TParameter, TResult>;
 
+        Task<bool> Navigate<TParameter>(IMvxViewModel<TParameter> viewModel, TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default);
+
         Task<bool> Close(IMvxViewModel viewModel, CancellationToken cancellationToken = default);
 
         Task<bool> Close<TResult>(IMvxViewModelResult<TResult> viewModel, TResult result, CancellationToken cancellationToken = default);
@@ -66,6 +68,15 @@ namespace MvvmCross.Navigation
         {
             var request = new MvxViewModelRequest(typeof(TViewModel));
             return ShowForResult<TResult>(ViewModelLoader.LoadViewModel(request, param, null), cancellationToken);
+        }
+
+        /// <summary>Navigates to a view model already made: Prepare(param) and Initialize as for one made here.</summary>
+        public Task<bool> Navigate<TParameter>(IMvxViewModel<TParameter> viewModel, TParameter param, IMvxBundle presentationBundle = null, CancellationToken cancellationToken = default)
+        {
+            viewModel.Prepare();
+            viewModel.Prepare(param);
+            viewModel.InitializeTask = viewModel.Initialize();
+            return Show(viewModel, cancellationToken);
         }
 
         /// <summary>Shows the view model's view, then waits for its Initialize to finish.</summary>

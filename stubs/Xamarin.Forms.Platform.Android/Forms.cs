@@ -104,7 +104,9 @@ namespace Xamarin.Forms.Platform.Android
 
         public Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken) => Http.GetStreamAsync(uri, cancellationToken);
 
-        public IIsolatedStorageFile GetUserStoreForApplication() => throw new NotSupportedException("No isolated storage in the Android stand-in");
+        /// <summary>The app's own files folder (Forms keeps its image cache there).</summary>
+        public IIsolatedStorageFile GetUserStoreForApplication()
+            => new AppFolderStorage(Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "IsolatedStorage"));
 
         public void OpenUriAction(Uri uri) => Console.WriteLine("[Forms] open uri: " + uri);
 
@@ -128,6 +130,28 @@ namespace Xamarin.Forms.Platform.Android
 #pragma warning restore CS0618
 
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) => new SizeRequest();
+    }
+
+    /// <summary>A folder as the isolated storage of Forms.</summary>
+    internal class AppFolderStorage : IIsolatedStorageFile
+    {
+        readonly string _root;
+
+        public AppFolderStorage(string root) => Directory.CreateDirectory(_root = root);
+
+        string Full(string path) => Path.Combine(_root, path);
+
+        public Task CreateDirectoryAsync(string path) => Task.FromResult(Directory.CreateDirectory(Full(path)));
+
+        public Task<bool> GetDirectoryExistsAsync(string path) => Task.FromResult(Directory.Exists(Full(path)));
+
+        public Task<bool> GetFileExistsAsync(string path) => Task.FromResult(File.Exists(Full(path)));
+
+        public Task<DateTimeOffset> GetLastWriteTimeAsync(string path) => Task.FromResult(new DateTimeOffset(File.GetLastWriteTimeUtc(Full(path))));
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access) => Task.FromResult<Stream>(new FileStream(Full(path), mode, access));
+
+        public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share) => Task.FromResult<Stream>(new FileStream(Full(path), mode, access, share));
     }
 
     /// <summary>Animation frames every 16 ms on the main thread.</summary>

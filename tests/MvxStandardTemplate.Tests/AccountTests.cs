@@ -25,6 +25,18 @@ namespace MvxStandardTemplate.Tests
             Assert.Equal(3, result.Result.Token.Split('.').Length);
         }
 
+        /// <summary>DeleteAccount goes to the config's AuthApiUrl, which Melmedex has not (null): no server is reached.</summary>
+        [Fact]
+        public async Task DeletingTheAccountFailsUnderMelmedexAndTheUserStaysSignedIn()
+        {
+            var phone = await ServerApp.SignUpAsync();
+
+            var result = await AccountService().DeleteAccount();
+
+            Assert.Equal((false, "服务器连接异常，请稍后重试"), (result.IsSucceed, result.ErrorMessage));
+            Assert.Equal(phone, (await AccountService().GetUserProfileAsync()).Result.Phone);
+        }
+
         [Fact]
         public async Task SignInWithAWrongPasswordGivesTheServersMessage()
         {

@@ -1,3 +1,5 @@
+using System.Net.Http;
+using System.Net.Http.Headers;
 using System.Threading.Tasks;
 using MvxStandardTemplate.Services;
 using MvxStandardTemplate.Services.Live;
@@ -11,12 +13,20 @@ namespace MvxStandardTemplate.Tests
     [Collection(ServerApp.Session)]
     public class ApiResultTests
     {
+        /// <summary>
+        /// Melmedex deletes no account from the app (AccountTests); the user is deleted by the tenant's account
+        /// service (stubs/Server's Destroy, called as the apps with an auth API call it).
+        /// </summary>
         [Fact]
         public async Task ADeletedUsersTokenSignsOutAndIsNotReplaced()
         {
             await ServerApp.SignUpAsync();
-            Assert.True((await ServerApp.Resolve<IAccountService>().DeleteAccount()).IsSucceed);
             var token = ServerApp.Settings.AccountToken;
+            using (var http = new HttpClient())
+            {
+                http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+                (await http.DeleteAsync(ServerApp.Host + "api/v1/account/Destroy")).EnsureSuccessStatusCode();
+            }
 
             var profile = await ServerApp.Resolve<IAccountService>().GetUserProfileAsync();
 

@@ -33,7 +33,7 @@ namespace MvxStandardTemplate.Tests
                 {
                     initialized = true;
                     var repo = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
-                    // The app's name, which picks the config (Telvalin, staging), comes from 013's manifest as on a phone.
+                    // The app's name, which picks the config (Melmedex, staging), comes from 013's manifest as on a phone.
                     Xamarin.Essentials.AppInfo.ManifestPath = Path.Combine(repo, "013_MvxStandardTemplateDroid", "AndroidManifest.xml");
                     Plugin.Settings.SettingsImplementation.Folder = Path.Combine(Path.GetTempPath(), "MvxStandardTemplate.Tests", "settings");
                     MonkeyCache.FileStore.Barrel.ApplicationId = "MvxStandardTemplate.Tests";
@@ -42,8 +42,8 @@ namespace MvxStandardTemplate.Tests
                     new MvxApp().Initialize();
                     if (!ioc.CanResolve(typeof(IMvxNavigationService)))
                         ioc.RegisterSingleton<IMvxNavigationService>(new MvxNavigationService(new MvxViewModelLoader()));
-                    // The organisation code that Telvalin's first page asks for.
-                    ioc.Resolve<IAppSettings>().TenancyName = "test";
+                    // The tenancy name that signing in stores: Melmedex's own ("default").
+                    ioc.Resolve<IAppSettings>().TenancyName = AppConstants.AppTemplate.TenancyName;
                 }
             }
             return Mvx.IoCProvider.Resolve<T>();

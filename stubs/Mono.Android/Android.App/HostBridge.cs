@@ -27,6 +27,9 @@ namespace Android.App
         /// <summary>The running application (set by the host once it has made it); Application.Context.</summary>
         public static Application? Application { get; set; }
 
+        /// <summary>The installed app's package (the manifest's package attribute, set by the host); Context.PackageName.</summary>
+        public static string? PackageName { get; set; }
+
         public static SynchronizationContext MainThread => Looper;
 
         public static bool IsMainThread => Looper.IsCurrent;

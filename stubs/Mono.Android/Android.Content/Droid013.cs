@@ -29,7 +29,7 @@ namespace Android.Content
 
         public virtual Android.Content.Res.AssetManager Assets => J.Obj<Android.Content.Res.AssetManager>(this, "getAssets");
 
-        public virtual string PackageName => J.Str(this, "getPackageName");
+        public virtual string PackageName => Android.App.AndroidHostBridge.PackageName ?? J.Str(this, "getPackageName");
 
         public virtual Android.Content.PM.PackageManager PackageManager => J.Obj<Android.Content.PM.PackageManager>(this, "getPackageManager");
 

@@ -1,0 +1,15 @@
+using MvxStandardTemplate.CustomViews;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace MvxStandardTemplate.Pages.Me
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class UploadVideoPage : BarContentPage
+    {
+        public UploadVideoPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

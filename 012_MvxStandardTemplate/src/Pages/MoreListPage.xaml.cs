@@ -1,0 +1,15 @@
+using MvxStandardTemplate.CustomViews;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace MvxStandardTemplate.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class MoreListPage : BarContentPage
+    {
+        public MoreListPage()
+        {
+            InitializeComponent();
+        }
+    }
+}

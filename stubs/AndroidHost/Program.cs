@@ -1,0 +1,147 @@
+// Stand-in for Android's part of running the app (the launcher, the activity manager and the main
+// thread): reads 013's AndroidManifest.xml as a phone would, creates the [Application] class and
+// calls OnCreate, creates the activity marked MainLauncher and runs OnCreate/OnStart/OnResume, starts
+// each activity that the app asks for (Context.StartActivity) the same way and ends each that
+// finishes (Activity.Finish), all on the main thread; it prints each activity shown (the Forms
+// platform stand-in prints each Forms page). Argument: [seconds]: it runs for the seconds given
+// (default 30), until no activity is left, or until the app crashes (exit code 1). Tests may start
+// the app in their own process the same way (Phone.Start).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Xml.Linq;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Java.Interop;
+
+namespace AndroidHost
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            Phone.Start();
+            Phone.Ended.Wait(TimeSpan.FromSeconds(args.Length > 0 ? int.Parse(args[0]) : 30));
+            return Phone.Crashed ? 1 : 0;
+        }
+    }
+
+    public static class Phone
+    {
+        static readonly List<Activity> activities = new List<Activity>();
+
+        /// <summary>Set when no activity is left or the app crashed.</summary>
+        public static ManualResetEventSlim Ended { get; } = new ManualResetEventSlim();
+
+        public static bool Crashed { get; private set; }
+
+        /// <summary>The activities not yet destroyed, the one on top last.</summary>
+        public static IReadOnlyList<Activity> Activities
+        {
+            get { lock (activities) return activities.ToList(); }
+        }
+
+        /// <summary>Installs and launches the app: the work is posted to the main thread, so this returns at once.</summary>
+        public static void Start()
+        {
+            XNamespace android = "http://schemas.android.com/apk/res/android";
+            var manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml")).Root;
+            AndroidHostBridge.PackageName = manifest.Attribute("package").Value;
+            Print($"app {manifest.Element("application").Attribute(android + "label").Value} ({AndroidHostBridge.PackageName})");
+
+            var head = typeof(MvxStandardTemplate.Droid.MainApplication).Assembly;
+            AndroidHostBridge.ActivityStartRequested += (context, intent) => OnMainThread(() => StartActivity(intent));
+            AndroidHostBridge.ActivityFinishRequested += activity => OnMainThread(() => End(activity));
+            OnMainThread(() =>
+            {
+                var appType = head.GetTypes().Single(t => t.IsDefined(typeof(ApplicationAttribute)));
+                var app = (Application)Activator.CreateInstance(appType, JniStandIn.New(appType), JniHandleOwnership.DoNotTransfer);
+                AndroidHostBridge.Application = app;
+                app.OnCreate();
+                StartActivity(new Intent(app, head.GetTypes().Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)));
+            });
+        }
+
+        static void Print(string line) => Console.WriteLine("[Android] " + line);
+
+        /// <summary>Posts to the main thread; an exception there ends the app, as on a phone.</summary>
+        static void OnMainThread(Action action) => AndroidHostBridge.MainThread.Post(_ =>
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception e)
+            {
+                Print("app crashed: " + ((e as TargetInvocationException)?.InnerException ?? e));
+                Crashed = true;
+                Ended.Set();
+            }
+        }, null);
+
+        /// <summary>The activity named by the intent comes up on top; the one below is paused, then stopped.</summary>
+        static void StartActivity(Intent intent)
+        {
+            var activity = (Activity)Activator.CreateInstance(intent.ComponentType);
+            activity.Intent = intent;
+            var below = Activities.LastOrDefault();
+            if (below != null)
+                Call(below, "OnPause");
+            lock (activities) activities.Add(activity);
+            Print("activity " + activity.GetType().Name);
+            Call(activity, "OnCreate", (Bundle)null);
+            // One that finishes in OnCreate (a launcher handing over) is not started, as on Android.
+            if (!activity.IsFinishing)
+            {
+                Call(activity, "OnStart");
+                Call(activity, "OnResume");
+            }
+            if (below == null)
+                return;
+            Call(below, "OnStop");
+            // NoHistory: left for another activity, it is finished.
+            if (below.GetType().GetCustomAttribute<ActivityAttribute>()?.NoHistory == true)
+                below.Finish();
+        }
+
+        /// <summary>The activity is destroyed; if it was on top, the one below comes back.</summary>
+        static void End(Activity activity)
+        {
+            var top = activity == Activities.LastOrDefault();
+            lock (activities)
+            {
+                if (!activities.Remove(activity))
+                    return;
+            }
+            if (top)
+            {
+                Call(activity, "OnPause");
+                if (Activities.LastOrDefault() is Activity back)
+                {
+                    Print("activity " + back.GetType().Name);
+                    Call(back, "OnRestart");
+                    Call(back, "OnStart");
+                    Call(back, "OnResume");
+                }
+                Call(activity, "OnStop");
+            }
+            Call(activity, "OnDestroy");
+            if (Activities.Count == 0)
+            {
+                Print("no activity left");
+                Ended.Set();
+            }
+        }
+
+        /// <summary>Runs a lifecycle method (protected in Activity), as Android calls it.</summary>
+        static void Call(Activity activity, string method, params object[] args)
+            => typeof(Activity).GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
+                .First(m => m.Name == method && m.GetParameters().Length == args.Length)
+                .Invoke(activity, args);
+    }
+}
