@@ -16,7 +16,7 @@ namespace MvxStandardTemplate.Tests
     /// <summary>
     /// Home and browsing screens (B1) of the running app (AppFixture) against stubs/Server's seed. The
     /// root page's tabs load on messages that RootViewModel sends; where the manifest's app
-    /// (Telvalin) names no tab for a page's message, the test sends it as the root does.
+    /// (Melmedex) names no tab for a page's message, the test sends it as the root does.
     /// </summary>
     [Collection("App")]
     public class HomeScreenTests
