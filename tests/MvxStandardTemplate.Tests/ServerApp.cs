@@ -37,7 +37,8 @@ namespace MvxStandardTemplate.Tests
                     Xamarin.Essentials.AppInfo.ManifestPath = Path.Combine(repo, "013_MvxStandardTemplateDroid", "AndroidManifest.xml");
                     Plugin.Settings.SettingsImplementation.Folder = Path.Combine(Path.GetTempPath(), "MvxStandardTemplate.Tests", "settings");
                     MonkeyCache.FileStore.Barrel.ApplicationId = "MvxStandardTemplate.Tests";
-                    FormsTestPlatform.Init();
+                    // Forms' platform as the app's host sets it up (stubs/Xamarin.Forms.Platform.Android).
+                    Xamarin.Forms.Forms.Init(null, null);
                     var ioc = MvxIoCProvider.Initialize();
                     new MvxApp().Initialize();
                     if (!ioc.CanResolve(typeof(IMvxNavigationService)))
