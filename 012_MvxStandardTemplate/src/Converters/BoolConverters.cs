@@ -46,11 +46,11 @@ namespace MvxStandardTemplate.Converters
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotSupportedException();
     }
 
-    public class FloatGreaterOneValueConverter : IValueConverter
+    /// <summary>
+    /// True for a number above 1, as IntToBoolIsShowDurationTimeConverter.
+    /// </summary>
+    public class FloatGreaterOneValueConverter : IntToBoolIsShowDurationTimeConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => value != null && System.Convert.ToDouble(value) > 1;
-
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotSupportedException();
     }
 
     public class StringToBoolConverter : IValueConverter

@@ -24,11 +24,11 @@ namespace MvxStandardTemplate.Converters
         public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotSupportedException();
     }
 
-    public class ReceiveAdToColorConverter : IValueConverter
+    /// <summary>
+    /// The ad-consent tick, coloured as the agreement tick.
+    /// </summary>
+    public class ReceiveAdToColorConverter : AgreedToColorConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => value is bool b && b ? Colors.MainColor : Colors.EntryPlaceHolderColor;
-
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotSupportedException();
     }
 
     public class SelectedToColorConverter : IValueConverter
@@ -58,11 +58,8 @@ namespace MvxStandardTemplate.Converters
     /// <summary>
     /// The content-type tab whose type is the parameter (Panel, Unit, News, Document) is highlighted.
     /// </summary>
-    public class SearchTypeToColorConverter : IValueConverter
+    public class SearchTypeToColorConverter : QuestionTypeSelectedToColorConverter
     {
-        public object Convert(object value, Type targetType, object parameter, CultureInfo culture) => value?.ToString() == parameter?.ToString() ? Colors.MainColor : Colors.SubTitleColor;
-
-        public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) => throw new NotSupportedException();
     }
 
     /// <summary>
