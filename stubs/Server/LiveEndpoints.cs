@@ -129,11 +129,12 @@ public static class LiveEndpoints
             return Results.NoContent();
         });
 
-        // Chat: the hub of this server, one room per live; the history is newest first.
+        // Chat: the hub of this server, one room per live; the history is newest first, paged from 1 as the app asks
+        // (LiveChatViewModel.LoadMoreCommand), for all messages and for the speakers-only list alike.
         api.MapGet("api/v3/im/setting/{id:int}", (HttpContext h, int id) => FindLive(id) == null ? S.NotFound()
             : S.Ok(new { livePanelBlobContainer = "live-panel", realTimeChatUrl = $"https://{h.Request.Host}/hubs/chat", realTimeChatRoomId = ChatHub.Room(id) }));
         api.MapGet("api/v3/im/{id:int}", (int id, int pageIndex, int? pageSize, bool? onlySpeaker) => S.Ok(S.Page(S.Db.Chat
-            .Where(m => m.PanelId == id && (onlySpeaker != true || m.IsSpeakerTalking)).OrderByDescending(m => m.Id), pageIndex, pageSize ?? 20).Select(m => new
+            .Where(m => m.PanelId == id && (onlySpeaker != true || m.IsSpeakerTalking)).OrderByDescending(m => m.Id), pageIndex - 1, pageSize ?? 20).Select(m => new
             {
                 m.Id, m.CreationTime, user = S.Person(m.UserId), m.DisplayName, m.DisplayAvatar, m.Message, m.AttachmentUrl, m.AttachmentDisplayName, m.MediaTimeLength, m.IsSpeakerTalking
             })));

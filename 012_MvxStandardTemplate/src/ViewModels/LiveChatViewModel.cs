@@ -633,8 +633,8 @@ namespace MvxStandardTemplate.ViewModels
         string fileName;
         /// <summary>
         /// Loads one page of history for the current view (all messages or speakers only).
-        /// pageIndex 0 is the newest page, and LoadMoreCommand increments a separate index for each
-        /// view.
+        /// Pages count from 1, the newest first; LoadMoreCommand increments a separate index for
+        /// each view (starting at 0) before it fetches, so its first request is the newest page.
         /// </summary>
         public async Task GetMessage(int pageIndex = 0)
         {
@@ -668,6 +668,7 @@ namespace MvxStandardTemplate.ViewModels
                     var model = new MessageModel
                     {
                         Id = item.Id,
+                        MessageId = item.Id.ToString(),
                         Message = item.Message,
                         DisplayName = item.DisplayName,
                         MediaTimeLength = item.MediaTimeLength,
@@ -677,6 +678,7 @@ namespace MvxStandardTemplate.ViewModels
                     // become audio. Everything else is treated as a photo.
                     if (!string.IsNullOrWhiteSpace(model.Message))
                     {
+                        model.MessageType = AppConstants.MessageType.Text;
                         model.ShowActionCommand = ShowActionCommand;
                     }
                     else if (item.MediaTimeLength.HasValue && item.MediaTimeLength.Value.TotalSeconds > 0)

@@ -164,9 +164,10 @@ namespace MvxStandardTemplate.ViewModels
 
             CurrentSearchType = "All";
 
-            // A new search clears the list and zeroes the page counter and the per-type totals
-            // before the request.
-            _pageNumber = TotalCount = DocumentCounts = UnitCounts = NewsCounts = PanelCounts = PlaylistCounts = 0;
+            // A new search clears the list, starts at the first page (search pages from 1, events
+            // from 0) and zeroes the per-type totals before the request.
+            _pageNumber = _searchMode == "Events" ? 0 : 1;
+            TotalCount = DocumentCounts = UnitCounts = NewsCounts = PanelCounts = PlaylistCounts = 0;
 
             await SearchData(text);
         }));
