@@ -3,6 +3,7 @@ using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
 using MvvmCross.Forms.Platforms.Android.Views;
+using MvxStandardTemplate.Helper;
 using Plugin.Permissions;
 using Xamarin.Forms;
 
@@ -23,6 +24,18 @@ namespace MvxStandardTemplate.Droid
             Forms.Init(this, bundle);
             XF.Material.Droid.Material.Init(this, bundle);
             base.InitializeForms(bundle);
+        }
+
+        /// <summary>
+        /// A launch with an in-app link (a push's) starts the app with it, or opens its page when
+        /// the app has started.
+        /// </summary>
+        protected override void RunAppStart(Bundle bundle)
+        {
+            if (Intent.Data == null)
+                base.RunAppStart(bundle);
+            else
+                InAppLinkHelper.NavigationWithAppLink(Intent.Data.ToString());
         }
 
         public override void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Permission[] grantResults)

@@ -8,7 +8,8 @@ namespace MvxStandardTemplate.Droid
 {
     /// <summary>
     /// The launcher: sets MvvmCross up once (Setup) and hands over to the Forms host activity,
-    /// which runs the app start. NoHistory keeps it out of the back stack.
+    /// which runs the app start, passing on the in-app link it was launched with (a push's).
+    /// NoHistory keeps it out of the back stack.
     /// </summary>
     [Activity(MainLauncher = true, NoHistory = true, Theme = "@style/MainTheme", ScreenOrientation = ScreenOrientation.Portrait)]
     public class SplashActivity : Activity
@@ -18,7 +19,7 @@ namespace MvxStandardTemplate.Droid
             base.OnCreate(savedInstanceState);
             MvxSetup.RegisterSetupType<Setup>();
             MvxSetup.Instance().EnsureInitialized();
-            StartActivity(new Intent(this, typeof(MainActivity)));
+            StartActivity(new Intent(this, typeof(MainActivity)).SetData(Intent.Data));
             Finish();
         }
     }

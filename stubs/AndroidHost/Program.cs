@@ -63,7 +63,8 @@ namespace AndroidHost
                 var app = (Application)Activator.CreateInstance(appType, JniStandIn.New(appType), JniHandleOwnership.DoNotTransfer);
                 AndroidHostBridge.Application = app;
                 app.OnCreate();
-                StartActivity(new Intent(app, head.GetTypes().Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)));
+                AndroidHostBridge.Launcher = head.GetTypes().Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true);
+                StartActivity(new Intent(app, AndroidHostBridge.Launcher));
             });
         }
 

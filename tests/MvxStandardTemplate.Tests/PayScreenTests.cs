@@ -26,12 +26,15 @@ namespace MvxStandardTemplate.Tests
             Assert.Equal(new[] { 600, 3000, 9800 }, recharge.Crads.Select(c => c.Amount));
             Assert.Equal(0D, recharge.Balance);
 
-            // Android pays by WeChat: the server makes a prepaid order, then WeChat's return ("Recharge")
-            // has the app ask the server, which has no payment confirmed.
-            app.OnMain(() => recharge.PrepayCommand.Execute(null));
-            app.Until(() => Session.Shown(app, "loading hidden"), "the prepaid order");
-            app.OnMain(() => Xamarin.Forms.MessagingCenter.Send(App.AppInstance, "Recharge"));
-
+            // Android pays by WeChat: the server makes a prepaid order for 30 yuan, WeChat answers unpaid (the
+            // user cancelled) through the app's WXPayEntryActivity, whose "Recharge" has the app ask the
+            // server, which has no payment confirmed.
+            app.OnMain(() =>
+            {
+                recharge.SelectedCommand.Execute(recharge.Crads[1]);
+                recharge.PrepayCommand.Execute(null);
+            });
+            app.Until(() => app.Printed("[Android] activity WXPayEntryActivity"), "WeChat's answer");
             app.Until(() => Session.Shown(app, "充值失败，请关注"), "the answer to an unpaid top-up");
             Assert.Equal(0D, recharge.Balance);
             app.OnMain(() => recharge.CloseCommand.Execute(null));

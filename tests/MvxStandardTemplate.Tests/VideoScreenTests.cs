@@ -1,6 +1,9 @@
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
+using ExoPlayerVideo.ExoPlayer;
 using Google.Android.Material.Tabs;
+using Java.Interop;
 using MvxStandardTemplate.Droid;
 using MvxStandardTemplate.Droid.Pages;
 using MvxStandardTemplate.Model;
@@ -139,6 +142,36 @@ namespace MvxStandardTemplate.Tests
             Assert.Equal("陈老师", speaker.Speaker.SpeakerName);
             Assert.Equal("首席架构师", speaker.Speaker.Title);
             Assert.NotEmpty(speaker.Speakers);
+        }
+
+        /// <summary>
+        /// The video page hands unit 1's stream to the player, which prepares a media source of it; a tap
+        /// on a line of the subtitles tab seeks the player to that line.
+        /// </summary>
+        [Fact]
+        public async Task TheVideoPagePlaysItsStreamAndASubtitleLineSeeksTheVideo()
+        {
+            var before = JniRuntimeLog.Calls.Count;
+            await app.Open<VideoDetailViewModel, VideoListModel>(new VideoListModel { Id = 1, VideoImage = "https://api.bopodastaging.example/static/unit1.jpg" });
+            var page = app.Until(() => app.TopActivity as VideoDetailsPage, "the video page");
+            var player = app.Until(() => ExoPlayerLayoutManager.Instance.FirstFloor == page.FindViewById<ExoPlayerLayout>(Resource.Id.VideoPlay)
+                ? ExoPlayerManager.Instance.SimpleExoPlayer : null, "the player");
+            var calls = JniRuntimeLog.Calls.Skip(before).ToList();
+            Assert.Contains(calls, c => c.Target == player.Handle && c.Member.StartsWith("prepare."));
+            Assert.Contains(calls, c => c.JniType.EndsWith("MediaSource") && c.Args.Length > 0 && c.Args[0] is System.IntPtr h
+                && Java.Lang.Object.GetObject<Java.Lang.Object>(h, Android.Runtime.JniHandleOwnership.DoNotTransfer) is Android.Net.Uri uri && uri.ToString() == Unit1Stream);
+
+            var tabs = page.FindViewById<TabLayout>(Resource.Id.tabLayout);
+            app.Until(() => tabs.TabCount == 4, "the tabs");
+            app.OnMain(() => tabs.GetTabAt(3).Select());
+            var subtitles = app.Until(() => typeof(VideoDetailsPage).GetField("videoSubtitleViewModel", BindingFlags.NonPublic | BindingFlags.Instance)
+                .GetValue(page) is VideoSubtitleViewModel vm && vm.SubtitleContent.Count == 2 ? vm : null, "the subtitle lines");
+            app.OnMain(() =>
+            {
+                subtitles.SelectedSubtitle = subtitles.SubtitleContent[1];
+                subtitles.ToVideoPositonCommand.Execute();
+            });
+            Assert.Contains(JniRuntimeLog.Calls.Skip(before), c => c.Target == player.Handle && c.Member.StartsWith("seekTo.") && (long)c.Args[0] == 5000);
         }
     }
 }

@@ -470,8 +470,22 @@ namespace MvxStandardTemplate.Droid.Pages
                     }
                 }
             }
+            SetPlayerSource();
             // Starts from the saved watch length, so playback resumes where the viewer stopped.
             exoPlayerLayout.ClickToStart(ViewModel.VideoListModel.WatchLength);
+        }
+
+        /// <summary>
+        /// Hands the video the view model now holds (stream, cover, title, subtitles, ad tag) to the
+        /// player.
+        /// </summary>
+        private void SetPlayerSource()
+        {
+            exoPlayerLayout.SetUrl(ViewModel.VideoUrl);
+            exoPlayerLayout.SetImageUrl(ViewModel.VideoImage);
+            exoPlayerLayout.SetVideoTitle(ViewModel.VideoTitle);
+            exoPlayerLayout.SetSubtitles(ViewModel.Subtitles);
+            exoPlayerLayout.SetAds(ViewModel.VmapAddress);
         }
 
         private async void ChangePlayerItem(VideoListModel item)
@@ -563,6 +577,7 @@ namespace MvxStandardTemplate.Droid.Pages
             // The full stream is now owned, so the trial-link mode is turned off before
             // restarting.
             exoPlayerLayout.IsTrySeeLink = false;
+            SetPlayerSource();
             exoPlayerLayout.EventPreparePlay();
             exoPlayerLayout.ClickToStart();
         }

@@ -30,6 +30,9 @@ namespace Android.App
         /// <summary>The installed app's package (the manifest's package attribute, set by the host); Context.PackageName.</summary>
         public static string? PackageName { get; set; }
 
+        /// <summary>The installed app's launcher activity (set by the host); PackageManager.GetLaunchIntentForPackage.</summary>
+        public static Type? Launcher { get; set; }
+
         public static SynchronizationContext MainThread => Looper;
 
         public static bool IsMainThread => Looper.IsCurrent;

@@ -331,7 +331,9 @@ namespace Android.Content.PM
     {
         public virtual PackageInfo? GetPackageInfo(string packageName, [GeneratedEnum] PackageInfoFlags flags) => J.Obj<PackageInfo>(this, "getPackageInfo", packageName, flags);
 
-        public virtual Intent? GetLaunchIntentForPackage(string packageName) => J.Obj<Intent>(this, "getLaunchIntentForPackage", packageName);
+        /// <summary>The installed app's launcher, as the host has it; null for another package.</summary>
+        public virtual Intent? GetLaunchIntentForPackage(string packageName)
+            => packageName == Android.App.AndroidHostBridge.PackageName ? new Intent(Android.App.Application.Context, Android.App.AndroidHostBridge.Launcher!) : null;
     }
 
     [Register("android/content/pm/PackageManager", DoNotGenerateAcw = true)]
