@@ -52,6 +52,7 @@ namespace AndroidHost
             XNamespace android = "http://schemas.android.com/apk/res/android";
             var manifest = XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml")).Root;
             AndroidHostBridge.PackageName = manifest.Attribute("package").Value;
+            AndroidHostBridge.Manifest = manifest;
             Print($"app {manifest.Element("application").Attribute(android + "label").Value} ({AndroidHostBridge.PackageName})");
 
             var head = typeof(MvxStandardTemplate.Droid.MainApplication).Assembly;
@@ -62,6 +63,8 @@ namespace AndroidHost
                 var appType = head.GetTypes().Single(t => t.IsDefined(typeof(ApplicationAttribute)));
                 var app = (Application)Activator.CreateInstance(appType, JniStandIn.New(appType), JniHandleOwnership.DoNotTransfer);
                 AndroidHostBridge.Application = app;
+                // .NET's Personal folder is the app's files folder, as on Android (here .NET takes it from XDG_DOCUMENTS_DIR).
+                System.Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", app.FilesDir.Path);
                 app.OnCreate();
                 StartActivity(new Intent(app, head.GetTypes().Single(t => t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true)));
             });

@@ -1,5 +1,6 @@
 // Stand-in for ExoPlayer (Com.Google.Android.Exoplayer2, core): the player, its factory, events and
-// constants. Plain: no media is played; calls are recorded in Java.Interop.JniRuntimeLog.
+// constants. Plain: no media is played; calls are recorded in Java.Interop.JniRuntimeLog. The
+// player's listeners and state: PlayerState.cs.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -71,11 +72,6 @@ namespace Com.Google.Android.Exoplayer2
 
         protected SimpleExoPlayer(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public virtual bool PlayWhenReady {
-            get => Jni.Bool(_members, this, "getPlayWhenReady.()Z");
-            set => Jni.Void(_members, this, "setPlayWhenReady.(Z)V", value);
-        }
-
         public virtual long CurrentPosition => Jni.Long(_members, this, "getCurrentPosition.()J");
 
         public virtual long Duration => Jni.Long(_members, this, "getDuration.()J");
@@ -101,17 +97,9 @@ namespace Com.Google.Android.Exoplayer2
 
         public virtual int GetRendererType(int index) => Jni.Int(_members, this, "getRendererType.(I)I", index);
 
-        public virtual void Prepare(IMediaSource? mediaSource) => Jni.Void(_members, this, "prepare.(Lcom/google/android/exoplayer2/source/MediaSource;)V", mediaSource);
-
         public virtual void SeekTo(long positionMs) => Jni.Void(_members, this, "seekTo.(J)V", positionMs);
 
-        public virtual void AddListener(IPlayerEventListener? listener) => Jni.Void(_members, this, "addListener.(Lcom/google/android/exoplayer2/Player$EventListener;)V", listener);
-
-        public virtual void RemoveListener(IPlayerEventListener? listener) => Jni.Void(_members, this, "removeListener.(Lcom/google/android/exoplayer2/Player$EventListener;)V", listener);
-
         public virtual void AddVideoListener(Video.IVideoListener? listener) => Jni.Void(_members, this, "addVideoListener.(Lcom/google/android/exoplayer2/video/VideoListener;)V", listener);
-
-        public virtual void Release() => Jni.Void(_members, this, "release.()V");
     }
 
     [Register("com/google/android/exoplayer2/ExoPlayerFactory", DoNotGenerateAcw = true)]

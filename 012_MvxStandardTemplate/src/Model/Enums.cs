@@ -17,7 +17,8 @@ namespace MvxStandardTemplate.Model
         File,
         Conference,
         Ad,
-        AdLink
+        // The start ad's tap (StartupAdPage) names it AdLink; the start (CustomAppStart) handles it as Ad.
+        AdLink = Ad
     }
 
     public enum FormType

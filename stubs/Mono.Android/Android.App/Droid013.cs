@@ -215,7 +215,7 @@ namespace Android.App
 
             public Builder SetMessage(string? message) { J.Void(this, "setMessage", message); return this; }
 
-            public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> handler) { J.Void(this, "setItems", items, null); return this; }
+            public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> handler) { J.Void(this, "setItems", items, null); this.items = (items, handler); return this; }
 
             public Builder SetPositiveButton(string text, EventHandler<DialogClickEventArgs> handler) { J.Void(this, "setPositiveButton", text, null); return this; }
 
@@ -223,9 +223,9 @@ namespace Android.App
 
             public Builder SetCancelable(bool cancelable) { J.Void(this, "setCancelable", cancelable); return this; }
 
-            public AlertDialog Create() => J.Obj<AlertDialog>(this, "create");
+            public AlertDialog Create() => With(J.Obj<AlertDialog>(this, "create"));
 
-            public AlertDialog Show() => J.Obj<AlertDialog>(this, "show");
+            public AlertDialog Show() { var dialog = Create(); dialog.Show(); return dialog; }
         }
     }
 

@@ -30,6 +30,9 @@ namespace Android.App
         /// <summary>The installed app's package (the manifest's package attribute, set by the host); Context.PackageName.</summary>
         public static string? PackageName { get; set; }
 
+        /// <summary>The installed app's AndroidManifest.xml (set by the host); PackageManager.GetPackageInfo.</summary>
+        public static System.Xml.Linq.XElement? Manifest { get; set; }
+
         public static SynchronizationContext MainThread => Looper;
 
         public static bool IsMainThread => Looper.IsCurrent;

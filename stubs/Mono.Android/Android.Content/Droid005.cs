@@ -1,20 +1,10 @@
-// Stand-in for Mono.Android (Android.Content, Android.Content.PM): the members the player library
+// Stand-in for Mono.Android (Android.Content.PM): the members the player library
 // (005) uses beyond Droid013.cs. Plain: calls are recorded in Java.Interop.JniRuntimeLog (JniStandIn)
 // and object calls give new peers.
 using System;
 using Android.Graphics.Drawables;
 using Android.Runtime;
 using J = Java.Interop.JniStandIn;
-
-namespace Android.Content
-{
-    public partial class Context
-    {
-        public virtual Java.IO.File? FilesDir => J.Obj<Java.IO.File>(this, "getFilesDir");
-
-        public virtual Java.IO.File? GetExternalFilesDir(string? type) => J.Obj<Java.IO.File>(this, "getExternalFilesDir", type);
-    }
-}
 
 namespace Android.Content.PM
 {

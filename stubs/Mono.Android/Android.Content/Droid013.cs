@@ -35,13 +35,7 @@ namespace Android.Content
 
         public virtual ContentResolver ContentResolver => J.Obj<ContentResolver>(this, "getContentResolver");
 
-        public virtual Java.IO.File? ExternalCacheDir => J.Obj<Java.IO.File>(this, "getExternalCacheDir");
-
-        public virtual Java.IO.File? CacheDir => J.Obj<Java.IO.File>(this, "getCacheDir");
-
         public virtual Context? ApplicationContext => J.Obj<Context>(this, "getApplicationContext");
-
-        public virtual Java.Lang.Object? GetSystemService(string name) => J.Obj<Java.Lang.Object>(this, "getSystemService", name);
 
         public virtual ISharedPreferences? GetSharedPreferences(string? name, [GeneratedEnum] FileCreationMode mode) => J.Obj<ISharedPreferences>(this, "getSharedPreferences", name, mode);
 
@@ -170,7 +164,10 @@ namespace Android.Content
     {
         protected ClipboardManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public string? Text { get => J.Str(this, "getText"); set => J.Void(this, "setText", value); }
+        string? text;
+
+        /// <summary>What was put on the clipboard (kept: one clipboard manager per app, see Context.GetSystemService).</summary>
+        public string? Text { get { J.Void(this, "getText"); return text; } set { J.Void(this, "setText", value); text = value; } }
     }
 
     public partial interface ISharedPreferences
@@ -329,8 +326,6 @@ namespace Android.Content.PM
 
     public partial class PackageManager
     {
-        public virtual PackageInfo? GetPackageInfo(string packageName, [GeneratedEnum] PackageInfoFlags flags) => J.Obj<PackageInfo>(this, "getPackageInfo", packageName, flags);
-
         public virtual Intent? GetLaunchIntentForPackage(string packageName) => J.Obj<Intent>(this, "getLaunchIntentForPackage", packageName);
     }
 
@@ -345,7 +340,7 @@ namespace Android.Content.PM
     {
         protected PackageInfo(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public string? VersionName => J.Str(this, "versionName");
+        public string? VersionName { get; set; }
 
         public string? PackageName => J.Str(this, "packageName");
     }

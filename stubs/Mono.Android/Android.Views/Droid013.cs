@@ -519,10 +519,6 @@ namespace Android.Views
 
     public partial class MotionEvent
     {
-        public MotionEventActions Action => (MotionEventActions) J.Int(this, "getAction");
-
-        public MotionEventActions ActionMasked => (MotionEventActions) J.Int(this, "getActionMasked");
-
         public float GetX() => J.Float(this, "getX");
 
         public float GetY() => J.Float(this, "getY");
