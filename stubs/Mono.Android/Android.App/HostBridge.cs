@@ -33,6 +33,9 @@ namespace Android.App
         /// <summary>The installed app's launcher activity (set by the host); PackageManager.GetLaunchIntentForPackage.</summary>
         public static Type? Launcher { get; set; }
 
+        /// <summary>The installed app's AndroidManifest.xml (set by the host); PackageManager.GetPackageInfo.</summary>
+        public static System.Xml.Linq.XElement? Manifest { get; set; }
+
         public static SynchronizationContext MainThread => Looper;
 
         public static bool IsMainThread => Looper.IsCurrent;
