@@ -139,8 +139,8 @@ public static class AccountEndpoints
                 notification = new { groupTags = t.GroupTags },
                 blob = new { connection = Program.BlobConnection, assetBlobContainer = "assets", resourceBlobContainer = "resources", resourceCdnDomain = "", resourceImageCdnDomain = "" },
                 eventHub = new { eventHubEndpoint = "", eventHubName = "", signalrFunctionApi = $"https://{h.Request.Host}/hubs/viewers" },
-                aiAssistant = new { avatarUrl = t.AssistantAvatarUrl, assistantName = t.AssistantName, botServiceSecret = "" },
-                brareFenSdk = new { shareId = "", shareSecret = "", tenantDroidAppLink = "", androidLatestVersion = "", weixinMiniProgramAppId = "", weixinMiniProgramAppSecret = "", weixinMiniProgramOriginalId = "" },
+                aiAssistant = new { avatarUrl = t.AssistantAvatarUrl, assistantName = t.AssistantName, botServiceSecret = t.BotServiceSecret ?? "" },
+                brareFenSdk = new { shareId = "", shareSecret = "", tenantDroidAppLink = t.DroidAppLink ?? "", androidLatestVersion = "", weixinMiniProgramAppId = "", weixinMiniProgramAppSecret = "", weixinMiniProgramOriginalId = "" },
                 hasSKU = S.Db.Skus.Count > 0, hasShowAndShowTemplate = S.Db.Images.Any(i => i.Tags == "show"), enablePostShare = false, enableMiniProgramShare = false,
                 appPayAppId = "", clientIp = h.Connection.RemoteIpAddress?.ToString(), allowAnnoymous = t.AllowAnnoymous, allowInteraction = t.AllowInteraction,
                 showWatchUserNumber = t.ShowWatchUserNumber, videoCommentIsOn = t.VideoCommentIsOn

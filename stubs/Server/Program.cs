@@ -1,6 +1,6 @@
 // Stands in for the app's backend: an ASP.NET Core app with the REST API and SignalR hubs the app calls, its data in
-// memory (seed.json). It serves HTTPS under the host names of the app's Config classes (hosts.sh maps them to
-// 127.0.0.1) with a self-signed certificate made at start and written as PEM, for the client's SSL_CERT_FILE.
+// memory (seed.json). It serves HTTPS under the host names of the app's Config classes and its school site (hosts.sh
+// maps them to 127.0.0.1) with a self-signed certificate made at start and written as PEM, for the client's SSL_CERT_FILE.
 // Environment: SERVER_URLS (default https://127.0.0.1:443), SERVER_CERT_PEM (default server-cert.pem beside the
 // binary), SERVER_SEED (default seed.json beside it), AZURITE_BLOB_URL (blob endpoint handed to the app).
 using System.Net;
@@ -12,7 +12,7 @@ using Server;
 string[] hosts =
 {
     "api.bopodastaging.example", "authapi.bopodastaging.example", "api.telvalin.example", "api.melmedex.example",
-    "academy-api.velmenix.example", "academy-authbff.velmenix.example", "localhost"
+    "academy-api.velmenix.example", "academy-authbff.velmenix.example", "www.school.example", "localhost"
 };
 var certPath = Path.GetFullPath(Environment.GetEnvironmentVariable("SERVER_CERT_PEM") ?? Path.Combine(AppContext.BaseDirectory, "server-cert.pem"));
 var cert = Program.MakeCertificate(hosts);
@@ -43,6 +43,8 @@ AccountEndpoints.Map(app, api);
 ContentEndpoints.Map(api);
 LiveEndpoints.Map(api);
 PayEndpoints.Map(api);
+FileEndpoints.Map(app);
+SchoolEndpoints.Map(app);
 
 // Test-only: what a phone, an administrator or a payment provider would do.
 var test = app.MapGroup("test");

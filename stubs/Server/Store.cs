@@ -20,6 +20,7 @@ public class Tenant
     public string AssistantName { get; set; } public string AssistantAvatarUrl { get; set; }
     public bool AllowAnnoymous { get; set; } public bool AllowInteraction { get; set; } public bool ShowWatchUserNumber { get; set; }
     public bool VideoCommentIsOn { get; set; }
+    public string BotServiceSecret { get; set; } public string DroidAppLink { get; set; }
 }
 public class AppPair { public string AppCode { get; set; } public string AppKey { get; set; } }
 public class Membership { public string Name { get; set; } public string Description { get; set; } public string Link { get; set; } }
@@ -117,6 +118,9 @@ public class Txn { public int Id { get; set; } public int UserId { get; set; } p
 public class Mark { public int UserId { get; set; } public int TargetId { get; set; } public DateTime CreationTime { get; set; } }
 public class Upload { public int Id { get; set; } public int UserId { get; set; } public string Name { get; set; } public string Description { get; set; } public string BlobContainerName { get; set; } public string BlobName { get; set; } public string BlobUrl { get; set; } public DateTime CreationTime { get; set; } }
 public class FormEntry { public int UserId { get; set; } public int FormId { get; set; } public int? ContentType { get; set; } public int? ContentId { get; set; } public List<string> Questions { get; set; } public List<string> Answers { get; set; } }
+/// <summary>A course of the school site (www.school.example), in the shape its course list has.</summary>
+public class SchoolCourse { public string Course_name { get; set; } public string Banner { get; set; } public string Back_url { get; set; } public List<SchoolVideo> Vlist { get; set; } = new(); }
+public class SchoolVideo { public string Number { get; set; } public string Title { get; set; } public string Url { get; set; } public string Srt_url { get; set; } public string Banner { get; set; } public string Desc { get; set; } public string Callback_url { get; set; } }
 public class Challenge { public int Id { get; set; } public string TenancyName { get; set; } public string Account { get; set; } public string Region { get; set; } public string Code { get; set; } public DateTime Expires { get; set; } }
 
 /// <summary>Everything the server knows; the seed file fills the first part, the app's calls the rest.</summary>
@@ -136,6 +140,7 @@ public class Db
     public List<Mark> Histories { get; set; } = new(); public List<Upload> Uploads { get; set; } = new(); public List<FormEntry> FormEntries { get; set; } = new();
     public List<Challenge> Challenges { get; set; } = new(); public HashSet<string> Likes { get; set; } = new(); public HashSet<string> Subscriptions { get; set; } = new();
     public HashSet<string> QuizPicks { get; set; } = new(); public Dictionary<string, string> QuizAnswers { get; set; } = new(); public Dictionary<string, int> AppOpens { get; set; } = new();
+    public List<SchoolCourse> SchoolCourses { get; set; } = new();
 }
 
 /// <summary>Who made a request: an application, a tenant (anonymous session) or a signed-in user.</summary>

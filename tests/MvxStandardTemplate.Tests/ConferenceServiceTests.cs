@@ -28,7 +28,7 @@ namespace MvxStandardTemplate.Tests
             Assert.Equal(new[] { "云计算分会场", "AI 分会场" }, detail.Halls.Select(h => h.HallName));
             Assert.Equal((2, false), (detail.CustomHomeContent.SpeakerNum, detail.CustomHomeContent.Areas.Single(a => a.Id == "sponsor").Show));
             Assert.Equal(("云相关议题", "云原生直播课"), (hall.Introduction, Assert.Single(hall.Topics).Title));
-            Assert.Equal("test://Live/1", menu[1].ChildMenuItems.Single().Link);
+            Assert.Equal("default://Live/1", menu[1].ChildMenuItems.Single().Link);
         }
 
         [Fact]

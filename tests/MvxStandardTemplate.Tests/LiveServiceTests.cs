@@ -42,8 +42,8 @@ namespace MvxStandardTemplate.Tests
 
             var booking = await Lives().Subscribe(2);
             var form = await Lives().GetFormV2(1, 2, ItemType.Panel);
-            var missing = await Lives().OnBoardSubmit(1, 2, ItemType.Panel, new List<string> { "name" }, new List<string> { "张三" });
-            var filled = await Lives().OnBoardSubmit(1, 2, ItemType.Panel, new List<string> { "name", "role" }, new List<string> { "张三", "dev" });
+            var missing = await Lives().OnBoardSubmit(1, 2, ItemType.Panel, new List<string> { "company" }, new List<string> { "示例科技" });
+            var filled = await Lives().OnBoardSubmit(1, 2, ItemType.Panel, new List<string> { "name" }, new List<string> { "张三" });
 
             Assert.Equal("GoToSignupTablePage", booking.ErrorDto.ErrorMessage);
             Assert.Equal("峰会报名表", form.Result.TableName);
