@@ -17,6 +17,7 @@ using Xamarin.Forms;
 [assembly: ExportRenderer(typeof(BarContentPage), typeof(BarContentPageRenderer))]
 [assembly: ExportRenderer(typeof(BorderlessEntry), typeof(BorderlessEntryRenderer))]
 [assembly: ExportRenderer(typeof(ExtendedEditorControl), typeof(CustomEditorRenderer))]
+[assembly: ExportRenderer(typeof(DetailsWebView), typeof(DetailsWebViewRenderer))]
 [assembly: ExportRenderer(typeof(ELREBEXSearchBar), typeof(ELREBEXSearchBarRenderer))]
 [assembly: ExportRenderer(typeof(ExtendWebview), typeof(ExtendWebviewRenderer))]
 [assembly: ExportRenderer(typeof(ExtendedView), typeof(ExtendedViewRenderer))]

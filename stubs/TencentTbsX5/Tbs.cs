@@ -1,7 +1,8 @@
 // Stand-in for the Tencent TBS (X5) binding (Com.Tencent.Smtt.Sdk): the document reader view and
-// the SDK set-up the app's head (013 PdfViewerRenderer) uses. Plain: no X5 core is downloaded or
-// loaded and no file is opened (PreOpen answers false); callbacks are never called. Calls are
-// recorded in Java.Interop.JniRuntimeLog.
+// the SDK set-up the app's head (013 PdfViewerRenderer) uses. Plain: the X5 core counts as installed
+// (InitX5Environment reports it ready to its callback a moment later on the main thread, as once
+// loaded) and the reader takes the document types it reads (PreOpen), but no file is opened or
+// drawn; the download listener is never called. Calls are recorded in Java.Interop.JniRuntimeLog.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -20,11 +21,20 @@ namespace Com.Tencent.Smtt.Sdk
 
         public static bool DownloadWithoutWifi { get; set; }
 
-        public static void InitTbsSettings(IDictionary<string, Java.Lang.Object>? settings) => J.Void(typeof(QbSdk), "initTbsSettings", null);
+        public static void InitTbsSettings(IDictionary<string, Java.Lang.Object>? settings) => J.Void(typeof(QbSdk), "initTbsSettings", (object?)null);
 
         public static void SetTbsListener(ITbsListener? listener) => J.Void(typeof(QbSdk), "setTbsListener", listener);
 
-        public static void InitX5Environment(Context? context, IPreInitCallback? callback) => J.Void(typeof(QbSdk), "initX5Environment", context, callback);
+        public static void InitX5Environment(Context? context, IPreInitCallback? callback)
+        {
+            J.Void(typeof(QbSdk), "initX5Environment", context, callback);
+            if (callback != null)
+                System.Threading.Tasks.Task.Delay(100).ContinueWith(_ => Android.App.Application.SynchronizationContext.Post(__ =>
+                {
+                    callback.OnCoreInitFinished();
+                    callback.OnViewInitFinished(true);
+                }, null));
+        }
 
         public static void Reset(Context? context) => J.Void(typeof(QbSdk), "reset", context);
 
@@ -84,7 +94,13 @@ namespace Com.Tencent.Smtt.Sdk
 
         public TbsReaderView(Context? context, IReaderCallback? callback) : base(context) { }
 
-        public bool PreOpen(string? type, bool p1) => J.Bool(this, "preOpen", type, p1);
+        static readonly string[] Readable = { "pdf", "doc", "docx", "xls", "xlsx", "ppt", "pptx", "txt", "epub" };
+
+        public bool PreOpen(string? type, bool p1)
+        {
+            J.Bool(this, "preOpen", type, p1);
+            return Array.IndexOf(Readable, type?.ToLowerInvariant()) >= 0;
+        }
 
         public void OpenFile(Bundle? bundle) => J.Void(this, "openFile", bundle);
 

@@ -1,13 +1,16 @@
 // Stand-in for Xamarin.Forms.Platform.Android: the activity that hosts a Forms application.
 // LoadApplication makes the app current and shows its pages: the page on screen (the top modal's,
-// else the MainPage's, down through navigation and tab pages) gets Appearing, the one it replaces
-// Disappearing, and each new one is printed ("[Forms] page: <type>"). The app gets Start, Sleep and
-// Resume from the activity's OnStart/OnStop; Back pops Forms navigation before leaving the activity.
+// else the MainPage's, down through navigation and tab pages) gets its renderers (PageRenderers, made
+// with this activity) and Appearing, the one it replaces Disappearing, and each new one is printed
+// ("[Forms] page: <type>"); a page no longer in the app (popped, removed, replaced) has its
+// renderers disposed. The app gets Start, Sleep and Resume from the activity's OnStart/OnStop; Back
+// pops Forms navigation before leaving the activity.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using Android.Content;
 using Android.Runtime;
 using AndroidX.AppCompat.App;
 
@@ -26,7 +29,7 @@ namespace Xamarin.Forms.Platform.Android
         {
             _application = application ?? throw new ArgumentNullException(nameof(application));
             Xamarin.Forms.Application.SetCurrentApplication(application);
-            PageTracker.Track(application);
+            PageTracker.Track(application, this);
         }
 
         protected override void OnStart()
@@ -61,6 +64,8 @@ namespace Xamarin.Forms.Platform.Android
         readonly Application _app;
         readonly ConditionalWeakTable<Page, object> _hooked = new ConditionalWeakTable<Page, object>();
         List<Page> _shown = new List<Page>();
+        readonly Dictionary<Page, PageRenderers> _rendered = new Dictionary<Page, PageRenderers>();
+        Context _context;
 
         PageTracker(Application app)
         {
@@ -68,9 +73,15 @@ namespace Xamarin.Forms.Platform.Android
             app.PropertyChanged += (s, e) => { if (e.PropertyName == nameof(Application.MainPage)) Update(); };
             app.ModalPushed += (s, e) => Update();
             app.ModalPopped += (s, e) => Update();
+            app.DescendantRemoved += (s, e) => { if (e.Element is Page) Update(); };
         }
 
-        public static void Track(Application app) => Trackers.GetValue(app, a => new PageTracker(a)).Update();
+        public static void Track(Application app, Context context)
+        {
+            var tracker = Trackers.GetValue(app, a => new PageTracker(a));
+            tracker._context = context;
+            tracker.Update();
+        }
 
         /// <summary>The top modal page handles Back, else is popped; else the MainPage handles it.</summary>
         public static bool SendBackButtonPressed(Application app)
@@ -99,12 +110,36 @@ namespace Xamarin.Forms.Platform.Android
             return pages;
         }
 
+        /// <summary>The pages of the app: the MainPage and the modals, with the pages they hold.</summary>
+        List<Page> InApp()
+        {
+            var main = _app.MainPage;
+            var roots = main == null ? new List<Page>() : main.Navigation.ModalStack.Prepend(main).ToList();
+            for (int i = 0; i < roots.Count; i++)
+                roots.AddRange(((IElementController)roots[i]).LogicalChildren.OfType<Page>());
+            return roots;
+        }
+
+        /// <summary>The renderers of a page no longer in the app are disposed.</summary>
+        void DisposeRemoved()
+        {
+            var inApp = InApp();
+            foreach (var page in _rendered.Keys.Where(p => !inApp.Contains(p)).ToList())
+            {
+                _rendered[page].Dispose();
+                _rendered.Remove(page);
+            }
+        }
+
         void Update()
         {
             var now = OnScreen();
             var before = _shown;
             if (before.SequenceEqual(now))
+            {
+                DisposeRemoved();
                 return;
+            }
             _shown = now;
             if (now.Count > 0 && (before.Count == 0 || before[before.Count - 1] != now[now.Count - 1]))
                 Console.WriteLine("[Forms] page: " + now[now.Count - 1].GetType().FullName);
@@ -118,8 +153,13 @@ namespace Xamarin.Forms.Platform.Android
                     page.PropertyChanged += OnContainerChanged;
                 }
                 if (!before.Contains(page))
+                {
+                    if (!_rendered.ContainsKey(page))
+                        _rendered[page] = new PageRenderers(page, _context);
                     page.SendAppearing();
+                }
             }
+            DisposeRemoved();
         }
 
         void OnContainerChanged(object sender, PropertyChangedEventArgs e)

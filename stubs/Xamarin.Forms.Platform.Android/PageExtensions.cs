@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Forms.Platform.Android: a Forms page embedded in a native screen as an
-// AndroidX fragment. The page is shown at once: printed ("[Forms] page: <type> (embedded)") and sent
-// Appearing, as the platform does when the fragment's view is first attached.
+// AndroidX fragment. The page is shown at once: printed ("[Forms] page: <type> (embedded)"), given its
+// renderers (PageRenderers, made with the context given) and sent Appearing, as the platform does when
+// the fragment's view is first attached.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -14,6 +15,7 @@ namespace Xamarin.Forms.Platform.Android
             if (!Forms.IsInitialized)
                 throw new InvalidOperationException("call Forms.Init() before this");
             Console.WriteLine("[Forms] page: " + view.GetType().FullName + " (embedded)");
+            new PageRenderers(view, context);
             view.SendAppearing();
             return new EmbeddedSupportFragment(view);
         }

@@ -1,7 +1,8 @@
 // Stand-in for Xamarin.Forms.Platform.Android: the renderer base classes the app's head derives
 // from. A renderer that is given an element (SetElement) reports OnElementChanged and then the
-// element's property changes, and is what Platform.GetRenderer finds for it; this platform itself
-// creates no renderers (nothing is drawn).
+// element's property changes, and is what Platform.GetRenderer finds for it until it is disposed;
+// the Button, Entry, Editor and WebView renderers make their native control when given an element.
+// The platform makes the renderers of the pages shown (PageRenderers); nothing is drawn.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -98,6 +99,17 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Element != null)
+            {
+                Element.PropertyChanged -= OnElementPropertyChanged;
+                if (Platform.GetRenderer(Element) == this)
+                    Platform.SetRenderer(Element, null);
+            }
+            base.Dispose(disposing);
+        }
     }
 
     public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView> where TView : View where TNativeView : AView
@@ -107,6 +119,8 @@ namespace Xamarin.Forms.Platform.Android
         public TNativeView Control { get; private set; }
 
         protected void SetNativeControl(TNativeView control) => Control = control;
+
+        protected virtual TNativeView CreateNativeControl() => default;
     }
 
     public class ViewRenderer : ViewRenderer<View, AView>
@@ -122,6 +136,15 @@ namespace Xamarin.Forms.Platform.Android
     public class ButtonRenderer : ViewRenderer<Button, global::Android.Widget.Button>
     {
         public ButtonRenderer(Context context) : base(context) { }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Button> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null && Control == null)
+                SetNativeControl(CreateNativeControl());
+        }
+
+        protected override global::Android.Widget.Button CreateNativeControl() => new global::Android.Widget.Button(Context);
     }
 
     /// <summary>The text field the Entry and Editor renderers show.</summary>
@@ -140,6 +163,15 @@ namespace Xamarin.Forms.Platform.Android
     public class EntryRenderer : EntryRendererBase<FormsEditText>
     {
         public EntryRenderer(Context context) : base(context) { }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Entry> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null && Control == null)
+                SetNativeControl(CreateNativeControl());
+        }
+
+        protected override FormsEditText CreateNativeControl() => new FormsEditText(Context);
     }
 
     public abstract class EditorRendererBase<TControl> : ViewRenderer<Editor, TControl> where TControl : AView
@@ -150,11 +182,29 @@ namespace Xamarin.Forms.Platform.Android
     public class EditorRenderer : EditorRendererBase<FormsEditText>
     {
         public EditorRenderer(Context context) : base(context) { }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<Editor> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null && Control == null)
+                SetNativeControl(CreateNativeControl());
+        }
+
+        protected override FormsEditText CreateNativeControl() => new FormsEditText(Context);
     }
 
     public class WebViewRenderer : ViewRenderer<WebView, global::Android.Webkit.WebView>
     {
         public WebViewRenderer(Context context) : base(context) { }
+
+        protected override void OnElementChanged(ElementChangedEventArgs<WebView> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null && Control == null)
+                SetNativeControl(CreateNativeControl());
+        }
+
+        protected override global::Android.Webkit.WebView CreateNativeControl() => new global::Android.Webkit.WebView(Context);
     }
 
     /// <summary>Legacy (non-AppCompat) frame renderer.</summary>

@@ -37,8 +37,9 @@ namespace MvxStandardTemplate.Tests
                     Xamarin.Essentials.AppInfo.ManifestPath = Path.Combine(repo, "013_MvxStandardTemplateDroid", "AndroidManifest.xml");
                     Plugin.Settings.SettingsImplementation.Folder = Path.Combine(Path.GetTempPath(), "MvxStandardTemplate.Tests", "settings");
                     MonkeyCache.FileStore.Barrel.ApplicationId = "MvxStandardTemplate.Tests";
-                    // Forms' platform as the app's host sets it up (stubs/Xamarin.Forms.Platform.Android).
-                    Xamarin.Forms.Forms.Init(null, null);
+                    // Forms' platform as the app's host sets it up (stubs/Xamarin.Forms.Platform.Android): from the
+                    // head's assembly, so that the renderers it exports are registered, as on a phone.
+                    Xamarin.Forms.Forms.Init(null, null, typeof(Droid.MainApplication).Assembly);
                     var ioc = MvxIoCProvider.Initialize();
                     new MvxApp().Initialize();
                     if (!ioc.CanResolve(typeof(IMvxNavigationService)))

@@ -1,5 +1,7 @@
 // Stand-in for Mono.Android (Android.Webkit): the web view members and types the app's head (013)
-// uses. Plain: nothing is loaded; calls are recorded in Java.Interop.JniRuntimeLog (JniStandIn).
+// uses. Plain: nothing is loaded, but a page given to LoadUrl (not a javascript: URL) is reported
+// finished to the WebViewClient (OnPageFinished, on the main thread), as once it has loaded; calls
+// are recorded in Java.Interop.JniRuntimeLog (JniStandIn).
 using System;
 using Android.Content;
 using Android.Graphics;
@@ -11,6 +13,8 @@ namespace Android.Webkit
 {
     public partial class WebView
     {
+        WebViewClient? client;
+
         public WebView(Context? context) : base(context) { }
 
         public virtual WebSettings Settings => J.Obj<WebSettings>(this, "getSettings");
@@ -19,7 +23,11 @@ namespace Android.Webkit
 
         public virtual string? Url => J.Str(this, "getUrl");
 
-        public virtual void SetWebViewClient(WebViewClient client) => J.Void(this, "setWebViewClient", client);
+        public virtual void SetWebViewClient(WebViewClient client)
+        {
+            this.client = client;
+            J.Void(this, "setWebViewClient", client);
+        }
 
         public virtual void SetWebChromeClient(WebChromeClient? client) => J.Void(this, "setWebChromeClient", client);
 
@@ -27,7 +35,13 @@ namespace Android.Webkit
 
         public virtual void AddJavascriptInterface(Java.Lang.Object @object, string name) => J.Void(this, "addJavascriptInterface", @object, name);
 
-        public virtual void LoadUrl(string url) => J.Void(this, "loadUrl", url);
+        public virtual void LoadUrl(string url)
+        {
+            J.Void(this, "loadUrl", url);
+            var loaded = client;
+            if (loaded != null && !url.StartsWith("javascript:", StringComparison.OrdinalIgnoreCase))
+                Android.App.Application.SynchronizationContext.Post(_ => loaded.OnPageFinished(this, url), null);
+        }
 
         public virtual void EvaluateJavascript(string script, IValueCallback? resultCallback) => J.Void(this, "evaluateJavascript", script, resultCallback);
 
