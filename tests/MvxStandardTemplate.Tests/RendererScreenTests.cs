@@ -71,10 +71,10 @@ namespace MvxStandardTemplate.Tests
 
             app.OnMain(() => detail.ToNewsAudioCommand.Execute());
             var audio = app.Until(() => app.Shown<NewsAudioViewModel>(), "the audio page");
-            var player = app.Until(() => ExoPlayerVideo.ExoPlayer.ExoPlayerManager.Instance.SimpleExoPlayer, "the player");
-            var prepare = app.Until(() => Calls("prepare", player.Handle).SingleOrDefault(), "the audio");
-            var source = JniRuntimeLog.Calls.Single(c => c.Target == (IntPtr)prepare.Args[0] && c.Member.StartsWith("("));
-            Assert.Equal(detail.AudioUrl, Java.Lang.Object.GetObject<Android.Net.Uri>((IntPtr)source.Args[0], JniHandleOwnership.DoNotTransfer).ToString());
+            // The shared player (ExoPlayerManager) prepared with the news's audio (earlier pages may have used it before).
+            var player = app.Until(() => ExoPlayerVideo.ExoPlayer.ExoPlayerManager.Instance.SimpleExoPlayer is { } p && Calls("prepare", p.Handle).Any(prepare
+                => JniRuntimeLog.Calls.Any(c => c.Target == (IntPtr)prepare.Args[0] && c.Member.StartsWith("(")
+                    && Java.Lang.Object.GetObject<Android.Net.Uri>((IntPtr)c.Args[0], JniHandleOwnership.DoNotTransfer).ToString() == detail.AudioUrl)) ? p : null, "the player prepared with the audio");
             app.Until(() => audio.AudioPlayStatus == AppConstants.PlayStatus.Playing, "the audio to play");
 
             app.OnMain(() => audio.ChangePlayStatusCommand.Execute());
