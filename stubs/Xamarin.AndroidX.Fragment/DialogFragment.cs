@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.AndroidX.Fragment (AndroidX.Fragment.App.DialogFragment): a fragment shown
-// as a dialog. Plain: no dialog is shown; calls into Java are recorded in
-// Java.Interop.JniRuntimeLog.
+// as a dialog. Show adds it to the transaction's manager on commit (so its lifecycle runs, with the
+// dialog that OnCreateDialog makes before OnCreateView) and Dismiss removes it; no dialog is drawn;
+// calls into Java are recorded in Java.Interop.JniRuntimeLog.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -18,6 +19,8 @@ namespace AndroidX.Fragment.App
 
         protected override Type ThresholdType => _members.ManagedPeerType;
 
+        internal Android.App.Dialog? dialog;
+
         protected DialogFragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         [Register(".ctor", "()V", "")]
@@ -33,7 +36,15 @@ namespace AndroidX.Fragment.App
 
         public virtual unsafe Android.App.Dialog? Dialog {
             [Register("getDialog", "()Landroid/app/Dialog;", "GetGetDialogHandler")]
-            get => GetObject<Android.App.Dialog>(_members.InstanceMethods.InvokeVirtualObjectMethod("getDialog.()Landroid/app/Dialog;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get => dialog ?? GetObject<Android.App.Dialog>(_members.InstanceMethods.InvokeVirtualObjectMethod("getDialog.()Landroid/app/Dialog;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+        }
+
+        [Register("onCreateDialog", "(Landroid/os/Bundle;)Landroid/app/Dialog;", "GetOnCreateDialog_Landroid_os_Bundle_Handler")]
+        public virtual unsafe Android.App.Dialog OnCreateDialog(Android.OS.Bundle? savedInstanceState)
+        {
+            JniArgumentValue* __args = stackalloc JniArgumentValue[1];
+            __args[0] = new JniArgumentValue(savedInstanceState == null ? IntPtr.Zero : savedInstanceState.Handle);
+            return GetObject<Android.App.Dialog>(_members.InstanceMethods.InvokeVirtualObjectMethod("onCreateDialog.(Landroid/os/Bundle;)Landroid/app/Dialog;", this, __args).Handle, JniHandleOwnership.TransferLocalRef)!;
         }
 
         public virtual unsafe bool Cancelable {
@@ -48,7 +59,11 @@ namespace AndroidX.Fragment.App
         }
 
         [Register("dismiss", "()V", "GetDismissHandler")]
-        public virtual unsafe void Dismiss() => _members.InstanceMethods.InvokeVirtualVoidMethod("dismiss.()V", this, null);
+        public virtual unsafe void Dismiss()
+        {
+            _members.InstanceMethods.InvokeVirtualVoidMethod("dismiss.()V", this, null);
+            host?.SupportFragmentManager.Remove(this);
+        }
 
         [Register("dismissAllowingStateLoss", "()V", "GetDismissAllowingStateLossHandler")]
         public virtual unsafe void DismissAllowingStateLoss() => _members.InstanceMethods.InvokeVirtualVoidMethod("dismissAllowingStateLoss.()V", this, null);
@@ -61,7 +76,9 @@ namespace AndroidX.Fragment.App
                 JniArgumentValue* __args = stackalloc JniArgumentValue[2];
                 __args[0] = new JniArgumentValue(transaction == null ? IntPtr.Zero : transaction.Handle);
                 __args[1] = new JniArgumentValue(native_tag);
-                return _members.InstanceMethods.InvokeVirtualInt32Method("show.(Landroidx/fragment/app/FragmentTransaction;Ljava/lang/String;)I", this, __args);
+                var id = _members.InstanceMethods.InvokeVirtualInt32Method("show.(Landroidx/fragment/app/FragmentTransaction;Ljava/lang/String;)I", this, __args);
+                transaction?.Add(this, tag).Run(false);
+                return id;
             } finally {
                 JNIEnv.DeleteLocalRef(native_tag);
             }

@@ -1,7 +1,9 @@
-// Stand-in for Xamarin.AndroidX.Fragment (AndroidX.Fragment.App): the fragment lifecycle callbacks
-// that fragments override and DialogFragment.Show on a FragmentManager. Plain: callbacks are plain
-// virtuals that a host calls; Show is recorded in Java.Interop.JniRuntimeLog.
+// Stand-in for Xamarin.AndroidX.Fragment (AndroidX.Fragment.App): the fragment lifecycle callbacks,
+// plain virtuals that the fragment manager calls when it adds the fragment, and DialogFragment's
+// Show and Dismiss, which add the dialog fragment to its manager (a commit) and remove it. No dialog
+// is drawn; calls are recorded in Java.Interop.JniRuntimeLog.
 using System;
+using Android.Content;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
@@ -11,6 +13,21 @@ namespace AndroidX.Fragment.App
 {
     public partial class Fragment
     {
+        [Register("onAttach", "(Landroid/content/Context;)V", "GetOnAttach_Landroid_content_Context_Handler")]
+        public virtual void OnAttach(Context context) { }
+
+        [Register("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
+        public virtual void OnCreate(Bundle? savedInstanceState) { }
+
+        [Register("onViewCreated", "(Landroid/view/View;Landroid/os/Bundle;)V", "GetOnViewCreated_Landroid_view_View_Landroid_os_Bundle_Handler")]
+        public virtual void OnViewCreated(View view, Bundle? savedInstanceState) { }
+
+        [Register("onStart", "()V", "GetOnStartHandler")]
+        public virtual void OnStart() { }
+
+        [Register("onResume", "()V", "GetOnResumeHandler")]
+        public virtual void OnResume() { }
+
         [Register("onActivityCreated", "(Landroid/os/Bundle;)V", "GetOnActivityCreated_Landroid_os_Bundle_Handler")]
         public virtual void OnActivityCreated(Bundle? savedInstanceState) { }
 
@@ -28,6 +45,7 @@ namespace AndroidX.Fragment.App
             __args[0] = new JniArgumentValue(manager == null ? IntPtr.Zero : manager.Handle);
             __args[1] = new JniArgumentValue(native_tag);
             _members.InstanceMethods.InvokeVirtualVoidMethod("show.(Landroidx/fragment/app/FragmentManager;Ljava/lang/String;)V", this, __args);
+            manager?.BeginTransaction().Add(this, tag).Run(false);
         }
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.AndroidX.Fragment (AndroidX.Fragment.App.Fragment): the androidx fragment
-// peer. Plain: no fragment lifecycle runs here; calls into Java are recorded in
-// Java.Interop.JniRuntimeLog.
+// peer. Once a fragment manager has added it (FragmentManager), it knows its activity and that it is
+// added; other calls into Java are recorded in Java.Interop.JniRuntimeLog.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -18,6 +18,11 @@ namespace AndroidX.Fragment.App
 
         protected override Type ThresholdType => _members.ManagedPeerType;
 
+        // Set by the fragment manager that added the fragment (its activity, its tag).
+        internal FragmentActivity? host;
+        internal string? tag;
+        internal bool added;
+
         protected Fragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         [Register(".ctor", "()V", "")]
@@ -33,12 +38,12 @@ namespace AndroidX.Fragment.App
 
         public unsafe FragmentActivity? Activity {
             [Register("getActivity", "()Landroidx/fragment/app/FragmentActivity;", "")]
-            get => GetObject<FragmentActivity>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getActivity.()Landroidx/fragment/app/FragmentActivity;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get => host ?? GetObject<FragmentActivity>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getActivity.()Landroidx/fragment/app/FragmentActivity;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
         }
 
         public unsafe bool IsAdded {
             [Register("isAdded", "()Z", "")]
-            get => _members.InstanceMethods.InvokeNonvirtualBooleanMethod("isAdded.()Z", this, null);
+            get => added;
         }
     }
 }

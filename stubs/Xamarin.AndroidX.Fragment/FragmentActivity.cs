@@ -1,7 +1,7 @@
 // Stand-in for Xamarin.AndroidX.Fragment (AndroidX.Fragment.App.FragmentActivity): the activity
-// that hosts androidx fragments. Plain: it derives straight from Android.App.Activity (the
-// AndroidX activity/core layers in between are not stood in); lifecycle methods are the plain
-// virtuals of Activity.
+// that hosts androidx fragments, with one fragment manager. Plain: it derives straight from
+// Android.App.Activity (the AndroidX activity/core layers in between are not stood in); lifecycle
+// methods are the plain virtuals of Activity.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -19,13 +19,21 @@ namespace AndroidX.Fragment.App
 
         protected override Type ThresholdType => _members.ManagedPeerType;
 
+        FragmentManager? supportFragmentManager;
+
         public FragmentActivity() { }
 
         protected FragmentActivity(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public virtual unsafe FragmentManager SupportFragmentManager {
             [Register("getSupportFragmentManager", "()Landroidx/fragment/app/FragmentManager;", "GetGetSupportFragmentManagerHandler")]
-            get => GetObject<FragmentManager>(_members.InstanceMethods.InvokeVirtualObjectMethod("getSupportFragmentManager.()Landroidx/fragment/app/FragmentManager;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+            get {
+                if (supportFragmentManager == null) {
+                    supportFragmentManager = GetObject<FragmentManager>(_members.InstanceMethods.InvokeVirtualObjectMethod("getSupportFragmentManager.()Landroidx/fragment/app/FragmentManager;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+                    supportFragmentManager.host = this;
+                }
+                return supportFragmentManager;
+            }
         }
     }
 }

@@ -1,8 +1,13 @@
 // Stand-in for Xamarin.AndroidX.Fragment (AndroidX.Fragment.App.FragmentManager): the abstract
-// fragment manager and its Invoker. Plain: it keeps no fragments; each call is recorded in
-// Java.Interop.JniRuntimeLog and an object call hands back a new peer.
+// fragment manager of an activity, and its Invoker. It keeps the fragments its transactions add and
+// runs each added fragment's lifecycle once, as Android does (OnAttach, OnCreate, a dialog
+// fragment's OnCreateDialog, OnCreateView with the container, OnViewCreated, OnActivityCreated,
+// OnStart, OnResume); each call is recorded in Java.Interop.JniRuntimeLog.
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using Android.Runtime;
+using Android.Views;
 using Java.Interop;
 
 namespace AndroidX.Fragment.App
@@ -18,11 +23,52 @@ namespace AndroidX.Fragment.App
 
         protected override Type ThresholdType => _members.ManagedPeerType;
 
+        // The activity whose manager this is (FragmentActivity.SupportFragmentManager), and the fragments added.
+        internal FragmentActivity? host;
+        readonly List<Fragment> fragments = new List<Fragment>();
+
         protected FragmentManager(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         [Register("beginTransaction", "()Landroidx/fragment/app/FragmentTransaction;", "GetBeginTransactionHandler")]
         public virtual unsafe FragmentTransaction BeginTransaction()
-            => GetObject<FragmentTransaction>(_members.InstanceMethods.InvokeVirtualObjectMethod("beginTransaction.()Landroidx/fragment/app/FragmentTransaction;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+        {
+            var transaction = GetObject<FragmentTransaction>(_members.InstanceMethods.InvokeVirtualObjectMethod("beginTransaction.()Landroidx/fragment/app/FragmentTransaction;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
+            transaction.manager = this;
+            return transaction;
+        }
+
+        internal void Add(Fragment fragment, int containerViewId, string? tag)
+        {
+            if (fragment.added)
+                return;
+            fragment.host = host;
+            fragment.tag = tag;
+            fragment.added = true;
+            fragments.Add(fragment);
+            if (host == null)
+                return;
+            var container = containerViewId == 0 ? null : host.FindViewById<ViewGroup>(containerViewId);
+            fragment.OnAttach(host);
+            fragment.OnCreate(null);
+            if (fragment is DialogFragment dialogFragment)
+                dialogFragment.dialog = dialogFragment.OnCreateDialog(null);
+            var view = fragment.OnCreateView(host.LayoutInflater, container, null);
+            if (view != null)
+            {
+                fragment.OnViewCreated(view, null);
+                container?.AddView(view);
+            }
+            fragment.OnActivityCreated(null);
+            fragment.OnStart();
+            fragment.OnResume();
+        }
+
+        internal void Remove(Fragment fragment)
+        {
+            fragments.Remove(fragment);
+            fragment.added = false;
+            fragment.host = null;
+        }
 
         [Register("findFragmentByTag", "(Ljava/lang/String;)Landroidx/fragment/app/Fragment;", "GetFindFragmentByTag_Ljava_lang_String_Handler")]
         public virtual unsafe Fragment? FindFragmentByTag(string? tag)
@@ -31,7 +77,8 @@ namespace AndroidX.Fragment.App
             try {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(native_tag);
-                return GetObject<Fragment>(_members.InstanceMethods.InvokeVirtualObjectMethod("findFragmentByTag.(Ljava/lang/String;)Landroidx/fragment/app/Fragment;", this, __args).Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.InvokeVirtualObjectMethod("findFragmentByTag.(Ljava/lang/String;)Landroidx/fragment/app/Fragment;", this, __args);
+                return tag == null ? null : fragments.LastOrDefault(f => f.tag == tag);
             } finally {
                 JNIEnv.DeleteLocalRef(native_tag);
             }

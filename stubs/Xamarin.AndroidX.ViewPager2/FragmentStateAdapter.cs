@@ -1,7 +1,10 @@
 // Stand-in for Xamarin.AndroidX.ViewPager2 (AndroidX.ViewPager2.Adapter.FragmentStateAdapter): the
-// ViewPager2 adapter that shows one androidx fragment a page, and its Invoker. Plain: no fragments
-// are attached; calls into Java are recorded in Java.Interop.JniRuntimeLog.
+// ViewPager2 adapter that shows one androidx fragment a page, and its Invoker. A page shown by the
+// pager gets its fragment (CreateFragment, once a page), added to the activity's fragment manager at
+// once (no container: the page holds its view), so its lifecycle runs; calls into Java are recorded
+// in Java.Interop.JniRuntimeLog.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 using AndroidX.Fragment.App;
 using Java.Interop;
@@ -19,7 +22,22 @@ namespace AndroidX.ViewPager2.Adapter
 
         protected override Type ThresholdType => _members.ManagedPeerType;
 
+        // The manager the pages' fragments are added to, and each page's fragment once made.
+        readonly FragmentManager? fragmentManager;
+        readonly Dictionary<int, AndroidX.Fragment.App.Fragment> fragments = new Dictionary<int, AndroidX.Fragment.App.Fragment>();
+
         protected FragmentStateAdapter(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        /// <summary>Shows the page's fragment, as the pager does when the page is laid out.</summary>
+        internal void ShowPage(int position)
+        {
+            if (fragmentManager == null)
+                return;
+            if (!fragments.TryGetValue(position, out var fragment))
+                fragments[position] = fragment = CreateFragment(position);
+            if (!fragment.IsAdded)
+                fragmentManager.BeginTransaction().Add(fragment, "f" + position).CommitNow();
+        }
 
         [Register(".ctor", "(Landroidx/fragment/app/FragmentActivity;)V", "")]
         public unsafe FragmentStateAdapter(FragmentActivity fragmentActivity) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
@@ -33,6 +51,7 @@ namespace AndroidX.ViewPager2.Adapter
             SetHandle(__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance(__id, this, __args);
             GC.KeepAlive(fragmentActivity);
+            fragmentManager = fragmentActivity?.SupportFragmentManager;
         }
 
         [Register(".ctor", "(Landroidx/fragment/app/Fragment;)V", "")]

@@ -1,9 +1,16 @@
 // Stand-in for Xamarin.AndroidX.ViewPager2 (AndroidX.ViewPager2.Widget.ViewPager2): the pager view
-// and its page-change callback, as the Xamarin binding shapes them. Plain: no paging happens here;
-// calls into Java are recorded in Java.Interop.JniRuntimeLog.
+// and its page-change callback, as the Xamarin binding shapes them. It keeps its adapter, current
+// page, offscreen page limit and registered callbacks: setting another current page raises
+// OnPageSelected at once, and the pager is then laid out (on the main thread, after the caller's
+// step): a FragmentStateAdapter shows the fragments of the current page and of the offscreen pages
+// within the limit. The first layout after an adapter is set also raises OnPageSelected for the
+// current page unless a page was selected already. Nothing is drawn; calls into Java are recorded in
+// Java.Interop.JniRuntimeLog.
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 using Android.Views;
+using AndroidX.ViewPager2.Adapter;
 using Java.Interop;
 
 namespace AndroidX.ViewPager2.Widget
@@ -25,38 +32,79 @@ namespace AndroidX.ViewPager2.Widget
 
         protected override Type ThresholdType => _members.ManagedPeerType;
 
+        global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter? adapter;
+        int currentItem, offscreenPageLimit = -1;
+        bool selected;
+        readonly List<OnPageChangeCallback> callbacks = new List<OnPageChangeCallback>();
+
         internal ViewPager2(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
         public unsafe global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter? Adapter {
             [Register("getAdapter", "()Landroidx/recyclerview/widget/RecyclerView$Adapter;", "")]
-            get => GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter>(_members.InstanceMethods.InvokeNonvirtualObjectMethod("getAdapter.()Landroidx/recyclerview/widget/RecyclerView$Adapter;", this, null).Handle, JniHandleOwnership.TransferLocalRef);
+            get => adapter;
             [Register("setAdapter", "(Landroidx/recyclerview/widget/RecyclerView$Adapter;)V", "")]
             set {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(value == null ? IntPtr.Zero : value.Handle);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod("setAdapter.(Landroidx/recyclerview/widget/RecyclerView$Adapter;)V", this, __args);
+                adapter = value;
+                selected = false;
+                Android.App.Application.SynchronizationContext.Post(_ => Layout(value), null);
             }
         }
 
         public unsafe int CurrentItem {
             [Register("getCurrentItem", "()I", "")]
-            get => _members.InstanceMethods.InvokeNonvirtualInt32Method("getCurrentItem.()I", this, null);
+            get => currentItem;
             [Register("setCurrentItem", "(I)V", "")]
             set {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(value);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod("setCurrentItem.(I)V", this, __args);
+                SelectPage(value);
             }
+        }
+
+        /// <summary>Makes another page current: OnPageSelected at once, the page laid out after.</summary>
+        void SelectPage(int item)
+        {
+            var count = adapter?.ItemCount ?? 0;
+            if (count == 0 || Math.Clamp(item, 0, count - 1) == currentItem)
+                return;
+            currentItem = Math.Clamp(item, 0, count - 1);
+            RaisePageSelected();
+            var shown = adapter;
+            Android.App.Application.SynchronizationContext.Post(_ => Layout(shown), null);
+        }
+
+        void RaisePageSelected()
+        {
+            selected = true;
+            foreach (var callback in callbacks.ToArray())
+                callback.OnPageSelected(currentItem);
+        }
+
+        void Layout(global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter? shown)
+        {
+            if (shown != adapter || adapter == null || adapter.ItemCount == 0)
+                return;
+            currentItem = Math.Min(currentItem, adapter.ItemCount - 1);
+            var limit = Math.Max(offscreenPageLimit, 0);
+            for (var page = Math.Max(currentItem - limit, 0); page <= Math.Min(currentItem + limit, adapter.ItemCount - 1); page++)
+                (adapter as FragmentStateAdapter)?.ShowPage(page);
+            if (!selected)
+                RaisePageSelected();
         }
 
         public unsafe int OffscreenPageLimit {
             [Register("getOffscreenPageLimit", "()I", "")]
-            get => _members.InstanceMethods.InvokeNonvirtualInt32Method("getOffscreenPageLimit.()I", this, null);
+            get => offscreenPageLimit;
             [Register("setOffscreenPageLimit", "(I)V", "")]
             set {
                 JniArgumentValue* __args = stackalloc JniArgumentValue[1];
                 __args[0] = new JniArgumentValue(value);
                 _members.InstanceMethods.InvokeNonvirtualVoidMethod("setOffscreenPageLimit.(I)V", this, __args);
+                offscreenPageLimit = value;
             }
         }
 
@@ -78,6 +126,7 @@ namespace AndroidX.ViewPager2.Widget
             __args[0] = new JniArgumentValue(item);
             __args[1] = new JniArgumentValue(smoothScroll);
             _members.InstanceMethods.InvokeNonvirtualVoidMethod("setCurrentItem.(IZ)V", this, __args);
+            SelectPage(item);
         }
 
         [Register("registerOnPageChangeCallback", "(Landroidx/viewpager2/widget/ViewPager2$OnPageChangeCallback;)V", "")]
@@ -86,6 +135,7 @@ namespace AndroidX.ViewPager2.Widget
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(callback == null ? IntPtr.Zero : callback.Handle);
             _members.InstanceMethods.InvokeNonvirtualVoidMethod("registerOnPageChangeCallback.(Landroidx/viewpager2/widget/ViewPager2$OnPageChangeCallback;)V", this, __args);
+            callbacks.Add(callback);
         }
 
         [Register("unregisterOnPageChangeCallback", "(Landroidx/viewpager2/widget/ViewPager2$OnPageChangeCallback;)V", "")]
@@ -94,6 +144,7 @@ namespace AndroidX.ViewPager2.Widget
             JniArgumentValue* __args = stackalloc JniArgumentValue[1];
             __args[0] = new JniArgumentValue(callback == null ? IntPtr.Zero : callback.Handle);
             _members.InstanceMethods.InvokeNonvirtualVoidMethod("unregisterOnPageChangeCallback.(Landroidx/viewpager2/widget/ViewPager2$OnPageChangeCallback;)V", this, __args);
+            callbacks.Remove(callback);
         }
 
         [Register("androidx/viewpager2/widget/ViewPager2$OnPageChangeCallback", DoNotGenerateAcw = true)]

@@ -1,6 +1,7 @@
 // Stand-in for Xamarin.Google.Android.Material (Google.Android.Material.BottomSheet,
 // Google.Android.Material.AppBar): the bottom sheet dialog, its behavior and dialog fragment, and the
-// app bar. Plain: nothing is shown; calls are recorded in Java.Interop.JniRuntimeLog.
+// app bar. Plain: nothing is shown (the dialog fragment's dialog is a bottom sheet dialog, as its
+// OnCreateDialog makes it); calls are recorded in Java.Interop.JniRuntimeLog.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -42,6 +43,8 @@ namespace Google.Android.Material.BottomSheet
         public BottomSheetDialogFragment() { }
 
         protected BottomSheetDialogFragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+        public override global::Android.App.Dialog OnCreateDialog(global::Android.OS.Bundle? savedInstanceState) => J.Obj<BottomSheetDialog>(this, "onCreateDialog", savedInstanceState);
     }
 }
 

@@ -66,8 +66,9 @@ namespace Android.App
     {
         readonly Dictionary<int, View?> views = new Dictionary<int, View?>();
         View? contentView;
+        int layout;
 
-        public virtual void SetContentView(int layoutResID) { J.Void(this, "setContentView", layoutResID); }
+        public virtual void SetContentView(int layoutResID) { layout = layoutResID; J.Void(this, "setContentView", layoutResID); }
 
         public virtual void SetContentView(View? view) { contentView = view; J.Void(this, "setContentView", view); }
 
@@ -76,7 +77,7 @@ namespace Android.App
         {
             if (views.TryGetValue(id, out var v) && v is T t)
                 return t;
-            var peer = J.Obj<T>(this, "findViewById", id);
+            var peer = CompiledLayouts.Find<T>(this, layout, id);
             views[id] = peer;
             return peer;
         }

@@ -1,8 +1,8 @@
 // Stand-in for Mono.Android (Android.Views, Android.Views.Animations, Android.Views.InputMethods):
 // the members and types the app's head (013/005) uses beyond Types.cs. Plain: nothing is laid out
 // or drawn; calls are recorded in Java.Interop.JniRuntimeLog (JniStandIn), object calls give new
-// peers, FindViewById gives one peer of T per id. Click handlers are kept, so PerformClick runs
-// them as a tap would.
+// peers, FindViewById gives one view of T per id, as the layout it was inflated from has it
+// (CompiledLayouts). Click handlers are kept, so PerformClick runs them as a tap would.
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -140,7 +140,8 @@ namespace Android.Views
     public partial class View
     {
         readonly Dictionary<int, View?> views = new Dictionary<int, View?>();
-        ViewGroup.LayoutParams? layoutParameters;
+        internal ViewGroup.LayoutParams? layoutParameters;
+        internal int layout; // the layout resource the view was inflated from or found in
         EventHandler? click;
 
         public View(Context? context) { }
@@ -156,7 +157,7 @@ namespace Android.Views
         {
             if (views.TryGetValue(id, out var v) && v is T t)
                 return t;
-            var peer = J.Obj<T>(this, "findViewById", id);
+            var peer = CompiledLayouts.Find<T>(this, layout, id);
             views[id] = peer;
             return peer;
         }
@@ -506,9 +507,19 @@ namespace Android.Views
 
         public static LayoutInflater From(Context? context) => J.Obj<LayoutInflater>(typeof(LayoutInflater), "from", context);
 
-        public virtual View Inflate(int resource, ViewGroup? root) => J.Obj<View>(this, "inflate", resource, root);
+        public virtual View Inflate(int resource, ViewGroup? root)
+        {
+            var view = J.Obj<View>(this, "inflate", resource, root);
+            view.layout = resource;
+            return view;
+        }
 
-        public virtual View Inflate(int resource, ViewGroup? root, bool attachToRoot) => J.Obj<View>(this, "inflate", resource, root, attachToRoot);
+        public virtual View Inflate(int resource, ViewGroup? root, bool attachToRoot)
+        {
+            var view = J.Obj<View>(this, "inflate", resource, root, attachToRoot);
+            view.layout = resource;
+            return view;
+        }
     }
 
     [Register("android/view/LayoutInflater", DoNotGenerateAcw = true)]
