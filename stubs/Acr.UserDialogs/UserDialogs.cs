@@ -1,7 +1,9 @@
-// Stand-in for Acr.UserDialogs: prints what a dialog would show; a question answers as a test set it, else cancel.
+// Stand-in for Acr.UserDialogs: prints what a dialog would show; a question answers as a test set it beforehand,
+// else it waits, as on a phone, until a button is tapped (ConsoleUserDialogs.Tap).
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -50,12 +52,52 @@ namespace Acr.UserDialogs
         public static IUserDialogs Instance { get; set; } = new ConsoleUserDialogs();
     }
 
-    /// <summary>Prints each dialog; <see cref="Shown"/> keeps the lines. Confirm and action-sheet answers are what a test set, else the cancel answer.</summary>
+    /// <summary>
+    /// Prints each dialog; <see cref="Shown"/> keeps the lines. A confirmation or action sheet answers at once what a
+    /// test set in ConfirmAnswer / ActionSheetAnswer, else it waits (<see cref="Waiting"/>) until <see cref="Tap"/>.
+    /// </summary>
     public class ConsoleUserDialogs : IUserDialogs
     {
+        readonly List<(string Line, string[] Buttons, TaskCompletionSource<string> Tapped)> waiting = new List<(string, string[], TaskCompletionSource<string>)>();
+
         public List<string> Shown { get; } = new List<string>();
         public bool? ConfirmAnswer { get; set; }
         public string ActionSheetAnswer { get; set; }
+
+        /// <summary>The questions waiting for a tap, oldest first.</summary>
+        public List<string> Waiting
+        {
+            get { lock (waiting) return waiting.Select(q => q.Line).ToList(); }
+        }
+
+        /// <summary>Taps the button (its text) on the oldest waiting question that has it; false if none has.</summary>
+        public bool Tap(string button)
+        {
+            (string Line, string[] Buttons, TaskCompletionSource<string> Tapped) question;
+            lock (waiting)
+            {
+                question = waiting.FirstOrDefault(q => q.Buttons.Contains(button));
+                if (question.Tapped == null)
+                    return false;
+                waiting.Remove(question);
+            }
+            Print($"{question.Line} -> {button}");
+            question.Tapped.SetResult(button);
+            return true;
+        }
+
+        Task<string> Ask(string line, string answer, params string[] buttons)
+        {
+            if (answer != null)
+            {
+                Print($"{line} -> {answer}");
+                return Task.FromResult(answer);
+            }
+            Print(line + " waits for a tap");
+            var tapped = new TaskCompletionSource<string>(TaskCreationOptions.RunContinuationsAsynchronously);
+            lock (waiting) waiting.Add((line, buttons, tapped));
+            return tapped.Task;
+        }
 
         void Print(string line)
         {
@@ -75,18 +117,18 @@ namespace Acr.UserDialogs
             return Task.CompletedTask;
         }
 
-        public Task<bool> ConfirmAsync(string message, string title = null, string okText = null, string cancelText = null, CancellationToken? cancelToken = null)
+        public async Task<bool> ConfirmAsync(string message, string title = null, string okText = null, string cancelText = null, CancellationToken? cancelToken = null)
         {
-            var answer = ConfirmAnswer ?? false;
-            Print($"confirm: {title} {message} [{okText}/{cancelText}] -> {(answer ? okText : cancelText)}");
-            return Task.FromResult(answer);
+            okText ??= "Ok";
+            cancelText ??= "Cancel";
+            var answer = ConfirmAnswer == null ? null : ConfirmAnswer.Value ? okText : cancelText;
+            return await Ask($"confirm: {title} {message} [{okText}/{cancelText}]", answer, okText, cancelText) == okText;
         }
 
         public Task<string> ActionSheetAsync(string title, string cancel, string destructive, CancellationToken? cancelToken = null, params string[] buttons)
         {
-            var answer = ActionSheetAnswer ?? cancel;
-            Print($"action sheet: {title} [{string.Join("/", buttons ?? new string[0])}] -> {answer}");
-            return Task.FromResult(answer);
+            buttons ??= new string[0];
+            return Ask($"action sheet: {title} [{string.Join("/", buttons)}]", ActionSheetAnswer, buttons.Append(cancel).Append(destructive).Where(b => b != null).ToArray());
         }
 
         public IProgressDialog Progress(string title = null, Action onCancel = null, string cancelText = null, bool show = true, MaskType? maskType = null)

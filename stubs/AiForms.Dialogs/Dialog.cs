@@ -1,5 +1,6 @@
 // Stand-in for AiForms.Dialogs: Dialog.Instance prints the dialog it would show, runs its SetUp, and ends it
-// with the answer a test set in Answer (true = Complete), else with Cancel (false), then runs TearDown.
+// with the answer a test set beforehand in Answer (true = Complete, false = Cancel), else, as on a phone, when the
+// view's own buttons call its DialogNotifier (the view waiting is Showing), then runs TearDown.
 using System;
 using System.Threading.Tasks;
 using AiForms.Dialogs.Abstractions;
@@ -13,8 +14,11 @@ namespace AiForms.Dialogs
 
     public class DialogImplementation : IDialog
     {
-        /// <summary>What a test wants the user to answer; null answers Cancel.</summary>
+        /// <summary>What a test wants the user to answer; null waits for the view's own buttons.</summary>
         public bool? Answer { get; set; }
+
+        /// <summary>The dialog view shown and not yet closed.</summary>
+        public DialogView Showing { get; private set; }
 
         public Task<bool> ShowAsync<TView>(object viewModel = null) where TView : DialogView, new() =>
             ShowAsync(new TView(), viewModel);
@@ -26,8 +30,11 @@ namespace AiForms.Dialogs
             view.DialogNotifier = new Notifier(done);
             Console.WriteLine("[Dialog] shown: " + view.GetType().FullName);
             view.SetUp();
-            done.TrySetResult(Answer ?? false);
+            if (Answer != null)
+                done.TrySetResult(Answer.Value);
+            Showing = view;
             var result = await done.Task;
+            Showing = null;
             view.TearDown();
             Console.WriteLine("[Dialog] closed: " + (result ? "complete" : "cancel"));
             return result;

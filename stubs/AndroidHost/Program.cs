@@ -4,8 +4,9 @@
 // each activity that the app asks for (Context.StartActivity) the same way and ends each that
 // finishes (Activity.Finish), all on the main thread; it prints each activity shown (the Forms
 // platform stand-in prints each Forms page). Argument: [seconds]: it runs for the seconds given
-// (default 30), until no activity is left, or until the app crashes (exit code 1). Tests may start
-// the app in their own process the same way (Phone.Start).
+// (default 30), until no activity is left, or until the app crashes (exit code 1). A line typed on its
+// standard input taps that button on a question waiting (the dialogs stand-in's Tap), as the user would.
+// Tests may start the app in their own process the same way (Phone.Start).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -26,6 +27,12 @@ namespace AndroidHost
         public static int Main(string[] args)
         {
             Phone.Start();
+            new Thread(() =>
+            {
+                for (string line; (line = Console.ReadLine()?.Trim()) != null;)
+                    if ((Acr.UserDialogs.UserDialogs.Instance as Acr.UserDialogs.ConsoleUserDialogs)?.Tap(line) != true)
+                        Console.WriteLine("[Android] no question waits for " + line);
+            }) { IsBackground = true }.Start();
             Phone.Ended.Wait(TimeSpan.FromSeconds(args.Length > 0 ? int.Parse(args[0]) : 30));
             return Phone.Crashed ? 1 : 0;
         }

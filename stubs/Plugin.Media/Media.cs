@@ -1,5 +1,6 @@
-// Stand-in for Xam.Plugin.Media: this machine has no camera and no gallery to pick from, so a photo or
-// video pick gives no file (null, as when the user cancels) and taking a photo gives none either.
+// Stand-in for Xam.Plugin.Media: this machine has no camera, so taking a photo gives no file. Its gallery pick gives
+// the file the user chose, here the file named by the environment variable MEDIA_PICK_FILE; with none set the pick
+// gives no file (null, as when the user cancels).
 using System;
 using System.IO;
 using System.Threading;
@@ -49,8 +50,14 @@ namespace Plugin.Media
         public bool IsCameraAvailable => false;
         public bool IsTakePhotoSupported => true;
         public bool IsPickPhotoSupported => true;
-        public Task<MediaFile> PickPhotoAsync(CancellationToken token = default) => Task.FromResult<MediaFile>(null);
-        public Task<MediaFile> PickVideoAsync(CancellationToken token = default) => Task.FromResult<MediaFile>(null);
+        public Task<MediaFile> PickPhotoAsync(CancellationToken token = default) => Task.FromResult(Picked());
+        public Task<MediaFile> PickVideoAsync(CancellationToken token = default) => Task.FromResult(Picked());
         public Task<MediaFile> TakePhotoAsync(StoreCameraMediaOptions options, CancellationToken token = default) => Task.FromResult<MediaFile>(null);
+
+        static MediaFile Picked()
+        {
+            var path = Environment.GetEnvironmentVariable("MEDIA_PICK_FILE");
+            return string.IsNullOrEmpty(path) ? null : new MediaFile(Path.GetFullPath(path), () => File.OpenRead(path));
+        }
     }
 }

@@ -137,6 +137,7 @@ namespace MvxStandardTemplate.Tests
             app.Until(() => list.Files.Count == 2, "the documents");
             Assert.Equal(new[] { "云服务白皮书.pdf", "会员手册.pdf" }, list.Files.Select(f => f.FileName));
 
+            app.Dialogs.ConfirmAnswer = false;
             app.OnMain(() =>
             {
                 list.SelectedListItem = list.Files[1];
@@ -144,6 +145,7 @@ namespace MvxStandardTemplate.Tests
             });
             var file = app.Until(() => app.Shown<WebContentViewModel>() is { } f && f.WebContentModel.FileId == list.Files[1].Id ? f : null, "the member-only document");
             app.Until(() => app.Shown<WebContentViewModel>() != file, "the refused document to close");
+            app.Dialogs.ConfirmAnswer = null;
             Assert.Contains(app.Dialogs.Shown, d => d.Contains("此内容仅对会员开放"));
         }
 

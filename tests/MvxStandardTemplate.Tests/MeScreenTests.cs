@@ -80,6 +80,7 @@ namespace MvxStandardTemplate.Tests
             Assert.Equal((5, "云上数据库"), (history.HistoryVideo[0].UnitId, history.HistoryVideo[0].VideoTitle));
 
             await Session.SignOutAsync(app);
+            app.Dialogs.ConfirmAnswer = false;
             var signedOut = await app.Open<MineVideoHistoryViewModel>();
             app.Until(() => Session.Shown(app, "请先登录"), "the sign-in prompt");
             Assert.Empty(signedOut.HistoryVideo);

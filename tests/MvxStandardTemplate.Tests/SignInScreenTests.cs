@@ -32,6 +32,7 @@ namespace MvxStandardTemplate.Tests
             await Session.SignOutAsync(app);
             Settings.IsFirstLogin = true;
             // The root page asks a signed-out user to agree to the privacy policy until they do.
+            MonkeyCache.FileStore.Barrel.Current.Empty("AllowPrivacy");
             app.Dialogs.ConfirmAnswer = true;
             var root = app.Shown<RootViewModel>();
 
@@ -198,7 +199,7 @@ namespace MvxStandardTemplate.Tests
             return Task.CompletedTask;
         }
 
-        /// <summary>A screen test ends with the dialogs answering cancel again and zhangsan signed in, as the fixture started.</summary>
+        /// <summary>A screen test ends with no dialog answer set (a question waits for a tap again) and zhangsan signed in, as the fixture started.</summary>
         public static Task EndAsync(AppFixture app)
         {
             app.Dialogs.ConfirmAnswer = null;
