@@ -120,6 +120,14 @@ namespace Xamarin.Forms.Platform.Android
 
         protected void SetNativeControl(TNativeView control) => Control = control;
 
+        /// <summary>Given an element, a renderer with no native control yet makes it (none unless overridden).</summary>
+        protected override void OnElementChanged(ElementChangedEventArgs<TView> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null && Control == null)
+                SetNativeControl(CreateNativeControl());
+        }
+
         protected virtual TNativeView CreateNativeControl() => default;
     }
 
@@ -136,13 +144,6 @@ namespace Xamarin.Forms.Platform.Android
     public class ButtonRenderer : ViewRenderer<Button, global::Android.Widget.Button>
     {
         public ButtonRenderer(Context context) : base(context) { }
-
-        protected override void OnElementChanged(ElementChangedEventArgs<Button> e)
-        {
-            base.OnElementChanged(e);
-            if (e.NewElement != null && Control == null)
-                SetNativeControl(CreateNativeControl());
-        }
 
         protected override global::Android.Widget.Button CreateNativeControl() => new global::Android.Widget.Button(Context);
     }
@@ -164,13 +165,6 @@ namespace Xamarin.Forms.Platform.Android
     {
         public EntryRenderer(Context context) : base(context) { }
 
-        protected override void OnElementChanged(ElementChangedEventArgs<Entry> e)
-        {
-            base.OnElementChanged(e);
-            if (e.NewElement != null && Control == null)
-                SetNativeControl(CreateNativeControl());
-        }
-
         protected override FormsEditText CreateNativeControl() => new FormsEditText(Context);
     }
 
@@ -183,26 +177,12 @@ namespace Xamarin.Forms.Platform.Android
     {
         public EditorRenderer(Context context) : base(context) { }
 
-        protected override void OnElementChanged(ElementChangedEventArgs<Editor> e)
-        {
-            base.OnElementChanged(e);
-            if (e.NewElement != null && Control == null)
-                SetNativeControl(CreateNativeControl());
-        }
-
         protected override FormsEditText CreateNativeControl() => new FormsEditText(Context);
     }
 
     public class WebViewRenderer : ViewRenderer<WebView, global::Android.Webkit.WebView>
     {
         public WebViewRenderer(Context context) : base(context) { }
-
-        protected override void OnElementChanged(ElementChangedEventArgs<WebView> e)
-        {
-            base.OnElementChanged(e);
-            if (e.NewElement != null && Control == null)
-                SetNativeControl(CreateNativeControl());
-        }
 
         protected override global::Android.Webkit.WebView CreateNativeControl() => new global::Android.Webkit.WebView(Context);
     }
