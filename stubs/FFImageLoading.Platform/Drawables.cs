@@ -1,5 +1,5 @@
 // Stand-in for the Android part of Xamarin.FFImageLoading: a loaded image as a bitmap drawable (the
-// bytes are loaded for real; decoding is Android's BitmapFactory, plain here).
+// bytes are loaded for real; decoding is Android's BitmapFactory, SkiaSharp in the stand-in).
 using System.Threading.Tasks;
 using Android.Graphics;
 using FFImageLoading.Drawables;

@@ -1,7 +1,9 @@
 // Stand-in for Mono.Android (Android.Graphics, Android.Graphics.Drawables): the members and types
-// the app's head (013/005) uses beyond Types.cs. Plain: nothing is decoded or drawn; calls are
-// recorded in Java.Interop.JniRuntimeLog (JniStandIn) and object calls give new peers. Color is the
-// value type it is in Mono.Android (ARGB), with real parsing and arithmetic.
+// the app's head (013/005) uses beyond Types.cs. Plain: nothing is drawn; calls are recorded in
+// Java.Interop.JniRuntimeLog (JniStandIn) and object calls give new peers. BitmapFactory's decode
+// and Bitmap.Compress hand on to SkiaSharp: a decoded Bitmap holds the image (null for bytes or a
+// file that is no image), and Compress encodes it. Color is the value type it is in Mono.Android
+// (ARGB), with real parsing and arithmetic.
 using System;
 using System.Globalization;
 using System.IO;
@@ -9,6 +11,7 @@ using System.Threading.Tasks;
 using Android.Content.Res;
 using Android.Runtime;
 using Java.Interop;
+using SkiaSharp;
 using J = Java.Interop.JniStandIn;
 
 namespace Android.Graphics
@@ -62,15 +65,21 @@ namespace Android.Graphics
 
     public partial class Bitmap
     {
-        public int Width => J.Int(this, "getWidth");
+        /// <summary>The pixels, for a bitmap that BitmapFactory decoded; other bitmaps are plain peers.</summary>
+        SKBitmap? image;
 
-        public int Height => J.Int(this, "getHeight");
+        internal Bitmap? Holding(SKBitmap? decoded) { image = decoded; return decoded == null ? null : this; }
+
+        public int Width => image?.Width ?? J.Int(this, "getWidth");
+
+        public int Height => image?.Height ?? J.Int(this, "getHeight");
 
         public bool IsRecycled => J.Bool(this, "isRecycled");
 
         public void Recycle() => J.Void(this, "recycle");
 
-        public bool Compress(CompressFormat format, int quality, Stream stream) => J.Bool(this, "compress", format, quality);
+        public bool Compress(CompressFormat format, int quality, Stream stream) => image == null ? J.Bool(this, "compress", format, quality)
+            : image.Encode(stream, format == CompressFormat.Png ? SKEncodedImageFormat.Png : SKEncodedImageFormat.Jpeg, quality);
 
         public static Bitmap CreateBitmap(Bitmap src) => J.Obj<Bitmap>(typeof(Bitmap), "createBitmap", src);
 
@@ -110,11 +119,13 @@ namespace Android.Graphics
     {
         protected BitmapFactory(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        public static Bitmap? DecodeByteArray(byte[] data, int offset, int length) => J.Obj<Bitmap>(typeof(BitmapFactory), "decodeByteArray", data, offset, length);
+        public static Bitmap? DecodeByteArray(byte[] data, int offset, int length)
+            => J.Obj<Bitmap>(typeof(BitmapFactory), "decodeByteArray", data, offset, length).Holding(SKBitmap.Decode(new MemoryStream(data, offset, length)));
 
         public static Task<Bitmap?> DecodeByteArrayAsync(byte[] data, int offset, int length) => Task.FromResult(DecodeByteArray(data, offset, length));
 
-        public static Bitmap? DecodeFile(string? pathName, Options? opts) => J.Obj<Bitmap>(typeof(BitmapFactory), "decodeFile", pathName, opts);
+        public static Bitmap? DecodeFile(string? pathName, Options? opts)
+            => J.Obj<Bitmap>(typeof(BitmapFactory), "decodeFile", pathName, opts).Holding(SKBitmap.Decode(pathName));
 
         public static Bitmap? DecodeFile(string? pathName) => J.Obj<Bitmap>(typeof(BitmapFactory), "decodeFile", pathName);
 
