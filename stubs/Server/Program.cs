@@ -6,6 +6,8 @@
 using System.Net;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
+using Azure.Storage.Blobs;
+using Azure.Storage.Blobs.Models;
 using Microsoft.AspNetCore.SignalR;
 using Server;
 
@@ -68,6 +70,15 @@ test.MapPost("chat/{liveId:int}/recall/{messageId}", async (int liveId, string m
     S.Db.Chat.RemoveAll(m => m.PanelId == liveId && (m.MessageId == messageId || m.Id.ToString() == messageId));
     await chat.Clients.Group(ChatHub.Room(liveId)).SendAsync("Recall", messageId);
     return Results.NoContent();
+});
+
+// The containers of the app's pictures (the tenant's ResourceBlobContainer and LivePanelBlobContainer) serve their blobs
+// to anyone, as the production storage does: made or set so once Azurite answers (start.sh may start it after the server).
+_ = Task.Run(async () =>
+{
+    foreach (var container in new[] { "resources", "live-panel" }.Select(name => new BlobContainerClient(Program.BlobConnection, name)))
+        for (; ; await Task.Delay(1000))
+            try { await container.CreateIfNotExistsAsync(); await container.SetAccessPolicyAsync(PublicAccessType.Blob); break; } catch { }
 });
 
 Console.WriteLine($"Server certificate (PEM, for SSL_CERT_FILE): {certPath}");

@@ -2,6 +2,7 @@ using System;
 using System.Buffers.Binary;
 using System.IO;
 using System.Linq;
+using System.Net.Http;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
@@ -116,7 +117,8 @@ namespace MvxStandardTemplate.Tests
 
             var avatar = app.Until(() => app.Resolve<IAppSettings>().UserImage is string url && url != before ? url : null, "the new avatar");
             Assert.Equal(avatar, (await app.Resolve<IAccountService>().GetUserProfileAsync()).Result.AvatarUrl);
-            Assert.Equal(Png, await Blob(avatar));
+            // Anyone's phone reads it: a plain GET, no credentials.
+            Assert.Equal(Png, await new HttpClient().GetByteArrayAsync(avatar));
         }
 
         [Fact]
