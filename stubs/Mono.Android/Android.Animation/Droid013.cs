@@ -1,7 +1,8 @@
 // Stand-in for Mono.Android (Android.Animation, Android.Provider, Android.Manifest,
 // Android.Resource): the members and types the app's head (013/005) uses. Plain: nothing is
 // animated; calls are recorded in Java.Interop.JniRuntimeLog (JniStandIn). Settings.Secure answers
-// no id (empty), as a device that has none would.
+// no id (empty), as a device that has none would; the overlay permission (CanDrawOverlays) is
+// granted unless a test refuses it (Settings.OverlaysRefused).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -80,7 +81,14 @@ namespace Android.Provider
 
         public const string ActionManageOverlayPermission = "android.settings.action.MANAGE_OVERLAY_PERMISSION";
 
-        public static bool CanDrawOverlays(Android.Content.Context? context) => J.Bool(typeof(Settings), "canDrawOverlays", context);
+        /// <summary>Set by a test to refuse the overlay permission; otherwise it is granted.</summary>
+        public static bool OverlaysRefused { get; set; }
+
+        public static bool CanDrawOverlays(Android.Content.Context? context)
+        {
+            J.Void(typeof(Settings), "canDrawOverlays", context);
+            return !OverlaysRefused;
+        }
 
         [Register("android/provider/Settings$Secure", DoNotGenerateAcw = true)]
         public sealed partial class Secure : Java.Lang.Object
