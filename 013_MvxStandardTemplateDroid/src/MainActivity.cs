@@ -1,7 +1,9 @@
 using Android.App;
+using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
+using Com.Theartofdev.Edmodo.Cropper;
 using MvvmCross.Forms.Platforms.Android.Views;
 using MvxStandardTemplate.Helper;
 using Plugin.Permissions;
@@ -12,7 +14,8 @@ namespace MvxStandardTemplate.Droid
     /// <summary>
     /// The activity the Forms pages run in. Before the base runs Forms.Init, loads the Forms app
     /// and runs the app start (once), the Android parts of the packages the Forms app uses are
-    /// initialised; permission results and Back go to them too.
+    /// initialised; permission results and Back go to them too. The crop screen's result goes to
+    /// the Forms app's ImageCropper.
     /// </summary>
     [Activity(Theme = "@style/MainTheme", ScreenOrientation = ScreenOrientation.Portrait, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
     public class MainActivity : MvxFormsAppCompatActivity
@@ -43,6 +46,17 @@ namespace MvxStandardTemplate.Droid
             Xamarin.Essentials.Platform.OnRequestPermissionsResult(requestCode, permissions, grantResults);
             PermissionsImplementation.Current.OnRequestPermissionsResult(requestCode, permissions, grantResults);
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
+        }
+
+        protected override void OnActivityResult(int requestCode, [GeneratedEnum] Result resultCode, Intent data)
+        {
+            base.OnActivityResult(requestCode, resultCode, data);
+            if (requestCode != CropImage.CropImageActivityRequestCode)
+                return;
+            if (resultCode == Result.Ok)
+                ImageCropper.Current.Success(CropImage.GetActivityResult(data).Uri.Path);
+            else if ((int)resultCode == CropImage.CropImageActivityResultErrorCode)
+                ImageCropper.Current.Faiure();
         }
 
         public override void OnBackPressed()

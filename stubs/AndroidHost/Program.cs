@@ -1,9 +1,12 @@
 // Stand-in for Android's part of running the app (the launcher, the activity manager and the main
 // thread): reads 013's AndroidManifest.xml as a phone would, creates the [Application] class and
 // calls OnCreate, creates the activity marked MainLauncher and runs OnCreate/OnStart/OnResume, starts
-// each activity that the app asks for (Context.StartActivity) the same way and ends each that
-// finishes (Activity.Finish), all on the main thread; it prints each activity shown (the Forms
-// platform stand-in prints each Forms page). Argument: [seconds]: it runs for the seconds given
+// each activity that the app asks for (Context.StartActivity, StartActivityForResult) the same way and
+// ends each that finishes (Activity.Finish), handing the result it gave (SetResult) to the activity
+// that asked for it (OnActivityResult, before that one resumes), all on the main thread. An intent
+// naming no activity class of the app or its libraries is a system screen (the overlay settings):
+// the user comes back from it at once (Canceled). It prints each activity shown (the Forms platform
+// stand-in prints each Forms page). Argument: [seconds]: it runs for the seconds given
 // (default 30), until no activity is left, or until the app crashes (exit code 1). A line typed on its
 // standard input taps that button on a question waiting (the dialogs stand-in's Tap), as the user would.
 // Tests may start the app in their own process the same way (Phone.Start).
@@ -42,6 +45,9 @@ namespace AndroidHost
     {
         static readonly List<Activity> activities = new List<Activity>();
 
+        /// <summary>The activities started for a result: the activity that asked and its request code.</summary>
+        static readonly Dictionary<Activity, (Activity asker, int requestCode)> askers = new Dictionary<Activity, (Activity, int)>();
+
         /// <summary>Set when no activity is left or the app crashed.</summary>
         public static ManualResetEventSlim Ended { get; } = new ManualResetEventSlim();
 
@@ -63,8 +69,8 @@ namespace AndroidHost
             Print($"app {manifest.Element("application").Attribute(android + "label").Value} ({AndroidHostBridge.PackageName})");
 
             var head = typeof(MvxStandardTemplate.Droid.MainApplication).Assembly;
-            AndroidHostBridge.ActivityStartRequested += (context, intent) => OnMainThread(() => StartActivity(intent));
-            AndroidHostBridge.ActivityFinishRequested += activity => OnMainThread(() => End(activity));
+            AndroidHostBridge.ActivityStartRequested += (context, intent, requestCode) => OnMainThread(() => StartActivity(intent, context as Activity, requestCode));
+            AndroidHostBridge.ActivityFinishRequested += (activity, resultCode, data) => OnMainThread(() => End(activity, resultCode, data));
             OnMainThread(() =>
             {
                 var appType = head.GetTypes().Single(t => t.IsDefined(typeof(ApplicationAttribute)));
@@ -96,10 +102,19 @@ namespace AndroidHost
         }, null);
 
         /// <summary>The activity named by the intent comes up on top; the one below is paused, then stopped.</summary>
-        static void StartActivity(Intent intent)
+        static void StartActivity(Intent intent, Activity asker = null, int requestCode = -1)
         {
+            if (intent.ComponentType == null)
+            {
+                Print("system screen " + intent.Action + ": the user comes back");
+                if (requestCode >= 0)
+                    Call(asker, "OnActivityResult", requestCode, Result.Canceled, null);
+                return;
+            }
             var activity = (Activity)Activator.CreateInstance(intent.ComponentType);
             activity.Intent = intent;
+            if (requestCode >= 0)
+                askers[activity] = (asker, requestCode);
             var below = Activities.LastOrDefault();
             if (below != null)
                 Call(below, "OnPause");
@@ -120,9 +135,10 @@ namespace AndroidHost
                 below.Finish();
         }
 
-        /// <summary>The activity is destroyed; if it was on top, the one below comes back.</summary>
-        static void End(Activity activity)
+        /// <summary>The activity is destroyed; if it was on top, the one below comes back (with the result, if it asked for it).</summary>
+        static void End(Activity activity, Result resultCode, Intent data)
         {
+            askers.Remove(activity, out var asked);
             var top = activity == Activities.LastOrDefault();
             lock (activities)
             {
@@ -137,6 +153,8 @@ namespace AndroidHost
                     Print("activity " + back.GetType().Name);
                     Call(back, "OnRestart");
                     Call(back, "OnStart");
+                    if (back == asked.asker)
+                        Call(back, "OnActivityResult", asked.requestCode, resultCode, data);
                     Call(back, "OnResume");
                 }
                 Call(activity, "OnStop");

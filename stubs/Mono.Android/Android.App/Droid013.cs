@@ -104,8 +104,6 @@ namespace Android.App
 
         public void RunOnUiThread(Action action) => action();
 
-        public virtual void StartActivityForResult(Intent? intent, int requestCode) => J.Void(this, "startActivityForResult", intent, requestCode);
-
         public void RequestPermissions(string[] permissions, int requestCode) => J.Void(this, "requestPermissions", permissions, requestCode);
 
         public virtual bool OnKeyDown([GeneratedEnum] Keycode keyCode, KeyEvent? e) => false;

@@ -1,10 +1,11 @@
 // Stand-in for Mono.Android: the members through which Android starts and ends activities, and its
 // main thread, joined to the host program (stubs/AndroidHost) that does Android's part.
 // AndroidHostBridge and Intent.ComponentType are not in the real assembly: Context.StartActivity
-// raises ActivityStartRequested (the host creates the activity the intent names, sets its Intent and
-// runs OnCreate/OnStart/OnResume), Activity.Finish raises ActivityFinishRequested (the host runs
-// OnPause/OnStop/OnDestroy). Application.SynchronizationContext is the one main (UI) thread: work
-// posted to it runs there in order.
+// and Activity.StartActivityForResult raise ActivityStartRequested (the host creates the activity the
+// intent names, sets its Intent and runs OnCreate/OnStart/OnResume), Activity.Finish raises
+// ActivityFinishRequested with the result SetResult gave (the host runs OnPause/OnStop/OnDestroy and
+// hands the result to the activity that asked for it). Application.SynchronizationContext is the one
+// main (UI) thread: work posted to it runs there in order.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -18,11 +19,11 @@ namespace Android.App
     {
         static readonly MainLooper Looper = new MainLooper();
 
-        /// <summary>Raised by Context.StartActivity: the host starts the activity of intent.ComponentType.</summary>
-        public static event Action<Context, Intent>? ActivityStartRequested;
+        /// <summary>Raised by Context.StartActivity (request code -1, as on Android) and Activity.StartActivityForResult: the host starts the activity of intent.ComponentType.</summary>
+        public static event Action<Context, Intent, int>? ActivityStartRequested;
 
-        /// <summary>Raised by Activity.Finish: the host ends the activity.</summary>
-        public static event Action<Activity>? ActivityFinishRequested;
+        /// <summary>Raised by Activity.Finish with the result SetResult gave (Canceled, no data, if none): the host ends the activity.</summary>
+        public static event Action<Activity, Result, Intent?>? ActivityFinishRequested;
 
         /// <summary>The running application (set by the host once it has made it); Application.Context.</summary>
         public static Application? Application { get; set; }
@@ -40,14 +41,14 @@ namespace Android.App
 
         public static bool IsMainThread => Looper.IsCurrent;
 
-        internal static void StartActivity(Context context, Intent intent)
+        internal static void StartActivity(Context context, Intent intent, int requestCode = -1)
         {
             if (ActivityStartRequested == null)
                 Console.WriteLine("[Android] no host to start " + intent.ComponentType?.FullName);
-            ActivityStartRequested?.Invoke(context, intent);
+            ActivityStartRequested?.Invoke(context, intent, requestCode);
         }
 
-        internal static void Finish(Activity activity) => ActivityFinishRequested?.Invoke(activity);
+        internal static void Finish(Activity activity, Result resultCode, Intent? data) => ActivityFinishRequested?.Invoke(activity, resultCode, data);
 
         sealed class MainLooper : SynchronizationContext
         {
@@ -130,12 +131,19 @@ namespace Android.App
 
         public virtual bool IsFinishing { get; private set; }
 
+        Result resultCode = Result.Canceled;
+        Intent? resultData;
+
+        public virtual void StartActivityForResult(Intent? intent, int requestCode) => AndroidHostBridge.StartActivity(this, intent!, requestCode);
+
+        public void SetResult([Android.Runtime.GeneratedEnum] Result resultCode, Intent? data) => (this.resultCode, resultData) = (resultCode, data);
+
         public virtual void Finish()
         {
             if (IsFinishing)
                 return;
             IsFinishing = true;
-            AndroidHostBridge.Finish(this);
+            AndroidHostBridge.Finish(this, resultCode, resultData);
         }
 
         public virtual void OnBackPressed() => Finish();

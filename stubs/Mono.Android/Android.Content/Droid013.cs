@@ -52,6 +52,8 @@ namespace Android.Content
     {
         readonly Dictionary<string, object?> extras = new Dictionary<string, object?>();
 
+        public Intent() { }
+
         public Intent(string? action) { Action = action; }
 
         public Intent(string? action, Android.Net.Uri? uri) { Action = action; Data = uri; }
