@@ -1,10 +1,13 @@
 // Stand-in for Xamarin.FFImageLoading.Forms: CachedImage is a plain Xamarin.Forms view holding the
-// bindable properties the app sets; it loads nothing (no platform renderer), so Success never fires.
+// bindable properties the app sets (no platform renderer draws it). A file or URL given as its Source
+// is loaded through ImageService; once it decodes (SkiaSharp reads its size), Success is raised with
+// the image's size (and, for a file, its path).
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
 using FFImageLoading.Cache;
 using FFImageLoading.Work;
+using SkiaSharp;
 using Xamarin.Forms;
 
 namespace FFImageLoading.Forms
@@ -14,7 +17,8 @@ namespace FFImageLoading.Forms
         static BindableProperty Create<T>(string name, T defaultValue = default) =>
             BindableProperty.Create(name, typeof(T), typeof(CachedImage), defaultValue);
 
-        public static readonly BindableProperty SourceProperty = Create<ImageSource>(nameof(Source));
+        public static readonly BindableProperty SourceProperty = BindableProperty.Create(nameof(Source), typeof(ImageSource), typeof(CachedImage),
+            propertyChanged: (image, _, source) => ((CachedImage)image).Load(source as ImageSource));
         public static readonly BindableProperty AspectProperty = Create(nameof(Aspect), Aspect.AspectFit);
         public static readonly BindableProperty CacheTypeProperty = Create<CacheType?>(nameof(CacheType));
         public static readonly BindableProperty DownsampleToViewSizeProperty = Create<bool>(nameof(DownsampleToViewSize));
@@ -51,6 +55,23 @@ namespace FFImageLoading.Forms
         public List<ITransformation> Transformations { get => (List<ITransformation>)GetValue(TransformationsProperty); set => SetValue(TransformationsProperty, value); }
 
         public event EventHandler<CachedImageEvents.SuccessEventArgs> Success;
+
+        async void Load(ImageSource source)
+        {
+            var file = (source as FileImageSource)?.File;
+            var task = file != null ? ImageService.Instance.LoadFile(file)
+                : source is UriImageSource uri ? ImageService.Instance.LoadUrl(uri.Uri.AbsoluteUri) : null;
+            try
+            {
+                var size = SKBitmap.DecodeBounds(await task.Load());
+                if (size.Width > 0)
+                    Success?.Invoke(this, new CachedImageEvents.SuccessEventArgs(new ImageInformation { OriginalWidth = size.Width, OriginalHeight = size.Height, FilePath = file }));
+            }
+            catch (Exception)
+            {
+                // No source, or one that doesn't load: FFImageLoading raises Error, which the app doesn't handle.
+            }
+        }
     }
 
     public static class CachedImageEvents

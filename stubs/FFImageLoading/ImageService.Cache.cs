@@ -14,6 +14,7 @@ using FFImageLoading.Helpers;
 using FFImageLoading.Work;
 
 [assembly: InternalsVisibleTo("FFImageLoading.Platform")]
+[assembly: InternalsVisibleTo("FFImageLoading.Forms")]
 
 namespace FFImageLoading
 {

@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.AndroidX.Fragment (AndroidX.Fragment.App.Fragment): the androidx fragment
-// peer. Once a fragment manager has added it (FragmentManager), it knows its activity and that it is
-// added; other calls into Java are recorded in Java.Interop.JniRuntimeLog.
+// peer. Once a fragment manager has added it (FragmentManager), it knows its activity, its view and
+// that it is added; other calls into Java are recorded in Java.Interop.JniRuntimeLog.
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -22,6 +22,9 @@ namespace AndroidX.Fragment.App
         internal FragmentActivity? host;
         internal string? tag;
         internal bool added;
+
+        /// <summary>The view its OnCreateView made when it was added.</summary>
+        public Android.Views.View? View { get; internal set; }
 
         protected Fragment(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 

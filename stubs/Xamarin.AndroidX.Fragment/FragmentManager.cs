@@ -52,7 +52,7 @@ namespace AndroidX.Fragment.App
             fragment.OnCreate(null);
             if (fragment is DialogFragment dialogFragment)
                 dialogFragment.dialog = dialogFragment.OnCreateDialog(null);
-            var view = fragment.OnCreateView(host.LayoutInflater, container, null);
+            var view = fragment.View = fragment.OnCreateView(host.LayoutInflater, container, null);
             if (view != null)
             {
                 fragment.OnViewCreated(view, null);

@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Net.Http;
 using System.Threading.Tasks;
+using Android.App;
+using MvxStandardTemplate.Droid;
 using MvxStandardTemplate.ViewModels;
 using SkiaSharp;
 using Xunit;
@@ -9,7 +12,8 @@ namespace MvxStandardTemplate.Tests
 {
     /// <summary>
     /// The poster (Me → 秀一秀) of the running app (AppFixture, zhangsan signed in): the user's photo, picked from the
-    /// gallery (the file named by MEDIA_PICK_FILE, made by the test), goes through the image cropper's crop screen.
+    /// gallery (the file named by MEDIA_PICK_FILE, made by the test), goes through the image cropper's crop screen;
+    /// saved, the poster is the template with the photo, offered to share.
     /// </summary>
     [Collection("App")]
     public class PosterScreenTests : IAsyncLifetime
@@ -26,8 +30,8 @@ namespace MvxStandardTemplate.Tests
             return Session.EndAsync(app);
         }
 
-        [Fact]
-        public async Task APhotoFromTheGalleryIsCroppedSquareForThePoster()
+        /// <summary>The user picks a 300x200 photo for the poster (相册); the crop screen hands back its path.</summary>
+        async Task<PosterViewModel> PickPhoto()
         {
             var path = Path.Combine(Directory.CreateTempSubdirectory("pick-").FullName, "picked.png");
             using (var picture = new SKBitmap(300, 200))
@@ -37,10 +41,31 @@ namespace MvxStandardTemplate.Tests
             app.Dialogs.ActionSheetAnswer = "相册";
             var poster = await app.Open<PosterViewModel>();
             app.OnMain(() => poster.SelectImageCommand.Execute());
+            app.Until(() => poster.PosterImage, "the cropped photo");
+            return poster;
+        }
 
-            var cropped = app.Until(() => poster.PosterImage, "the cropped photo");
-            using var square = SKBitmap.Decode(cropped);
+        [Fact]
+        public async Task APhotoFromTheGalleryIsCroppedSquareForThePoster()
+        {
+            var poster = await PickPhoto();
+
+            using var square = SKBitmap.Decode(poster.PosterImage);
             Assert.Equal((200, 200), (square.Width, square.Height));
+        }
+
+        [Fact]
+        public async Task SavingThePosterWritesAJpegOfTheTemplateAndOffersToShareIt()
+        {
+            var poster = await PickPhoto();
+            app.OnMain(() => poster.SaveImageCommand.Execute());
+
+            var sheet = app.Until(() => AlertDialog.Showing, "the share sheet");
+            app.OnMain(sheet.Dismiss);
+            using var template = SKBitmap.Decode(await new HttpClient().GetByteArrayAsync(poster.TemplateImage));
+            using var saved = SKCodec.Create(ShareHelper.Instance.ShareImagePath);
+            Assert.Equal(SKEncodedImageFormat.Jpeg, saved.EncodedFormat);
+            Assert.Equal((template.Width, template.Height), (saved.Info.Width, saved.Info.Height));
         }
     }
 }
