@@ -1,11 +1,14 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Android.App;
+using FFImageLoading.Forms;
 using MvxStandardTemplate.Droid;
 using MvxStandardTemplate.ViewModels;
 using SkiaSharp;
+using Xamarin.Forms;
 using Xunit;
 
 namespace MvxStandardTemplate.Tests
@@ -30,7 +33,7 @@ namespace MvxStandardTemplate.Tests
             return Session.EndAsync(app);
         }
 
-        /// <summary>The user picks a 300x200 photo for the poster (相册); the crop screen hands back its path.</summary>
+        /// <summary>The user picks a 300x200 photo for the poster (相册); the page shows the crop that the crop screen hands back.</summary>
         async Task<PosterViewModel> PickPhoto()
         {
             var path = Path.Combine(Directory.CreateTempSubdirectory("pick-").FullName, "picked.png");
@@ -40,8 +43,11 @@ namespace MvxStandardTemplate.Tests
             Environment.SetEnvironmentVariable("MEDIA_PICK_FILE", path);
             app.Dialogs.ActionSheetAnswer = "相册";
             var poster = await app.Open<PosterViewModel>();
+            var shown = false;
+            var image = ((StackLayout)app.Pages.Single(p => p.BindingContext == poster).LogicalChildren.Single()).Children.OfType<CachedImage>().Single();
+            image.Success += (sender, e) => shown = true;
             app.OnMain(() => poster.SelectImageCommand.Execute());
-            app.Until(() => poster.PosterImage, "the cropped photo");
+            app.Until(() => shown, "the cropped photo shown");
             return poster;
         }
 
