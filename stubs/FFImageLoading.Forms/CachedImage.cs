@@ -61,6 +61,8 @@ namespace FFImageLoading.Forms
             var file = (source as FileImageSource)?.File;
             var task = file != null ? ImageService.Instance.LoadFile(file)
                 : source is UriImageSource uri ? ImageService.Instance.LoadUrl(uri.Uri.AbsoluteUri) : null;
+            if (task == null)
+                return;
             try
             {
                 var size = SKBitmap.DecodeBounds(await task.Load());
@@ -69,7 +71,7 @@ namespace FFImageLoading.Forms
             }
             catch (Exception)
             {
-                // No source, or one that doesn't load: FFImageLoading raises Error, which the app doesn't handle.
+                // A source that doesn't load: FFImageLoading raises Error, which the app doesn't handle.
             }
         }
     }
