@@ -1,6 +1,6 @@
 // Stand-in for Xamarin.AndroidX.Fragment (AndroidX.Fragment.App.DialogFragment): a fragment shown
 // as a dialog. Show adds it to the transaction's manager on commit (so its lifecycle runs, with the
-// dialog that OnCreateDialog makes before OnCreateView) and Dismiss removes it; no dialog is drawn;
+// dialog that OnCreateDialog makes before OnCreateView) and Dismiss (or DismissAllowingStateLoss) removes it; no dialog is drawn;
 // calls into Java are recorded in Java.Interop.JniRuntimeLog.
 using System;
 using Android.Runtime;
@@ -66,7 +66,11 @@ namespace AndroidX.Fragment.App
         }
 
         [Register("dismissAllowingStateLoss", "()V", "GetDismissAllowingStateLossHandler")]
-        public virtual unsafe void DismissAllowingStateLoss() => _members.InstanceMethods.InvokeVirtualVoidMethod("dismissAllowingStateLoss.()V", this, null);
+        public virtual unsafe void DismissAllowingStateLoss()
+        {
+            _members.InstanceMethods.InvokeVirtualVoidMethod("dismissAllowingStateLoss.()V", this, null);
+            host?.SupportFragmentManager.Remove(this);
+        }
 
         [Register("show", "(Landroidx/fragment/app/FragmentTransaction;Ljava/lang/String;)I", "GetShow_Landroidx_fragment_app_FragmentTransaction_Ljava_lang_String_Handler")]
         public virtual unsafe int Show(FragmentTransaction transaction, string? tag)
