@@ -1,7 +1,7 @@
 // Stand-in for Xamarin.FFImageLoading.Forms: CachedImage is a plain Xamarin.Forms view holding the
 // bindable properties the app sets (no platform renderer draws it). A file or URL given as its Source
-// is loaded through ImageService; once it decodes (SkiaSharp reads its size), Success is raised with
-// the image's size (and, for a file, its path).
+// is loaded through ImageService (a URL into its disk cache); once it decodes (SkiaSharp reads its size),
+// Success is raised with the image's size and its file's path.
 using System;
 using System.Collections.Generic;
 using System.Windows.Input;
@@ -59,13 +59,19 @@ namespace FFImageLoading.Forms
         async void Load(ImageSource source)
         {
             var file = (source as FileImageSource)?.File;
-            var task = file != null ? ImageService.Instance.LoadFile(file)
-                : source is UriImageSource uri ? ImageService.Instance.LoadUrl(uri.Uri.AbsoluteUri) : null;
-            if (task == null)
+            var url = (source as UriImageSource)?.Uri.AbsoluteUri;
+            if (file == null && url == null)
                 return;
             try
             {
-                var size = SKBitmap.DecodeBounds(await task.Load());
+                if (url != null)
+                {
+                    // As the library does, a URL's bytes are kept in the disk cache, whose file Success reports.
+                    var config = ImageService.Instance.Config;
+                    await ImageService.Instance.LoadUrl(url).PreloadAsync();
+                    file = await config.DiskCache.GetFilePathAsync(config.MD5Helper.MD5(url));
+                }
+                var size = SKBitmap.DecodeBounds(await ImageService.Instance.LoadFile(file).Load());
                 if (size.Width > 0)
                     Success?.Invoke(this, new CachedImageEvents.SuccessEventArgs(new ImageInformation { OriginalWidth = size.Width, OriginalHeight = size.Height, FilePath = file }));
             }

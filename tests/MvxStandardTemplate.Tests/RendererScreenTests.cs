@@ -37,6 +37,11 @@ namespace MvxStandardTemplate.Tests
         /// <summary>The scripts the app has run in a web view's page.</summary>
         static string[] Scripts(IntPtr webView) => Calls("evaluateJavascript", webView).Select(c => Text(c.Args[0])).ToArray();
 
+        /// <summary>Whether the player has been prepared with a media source made for the address.</summary>
+        static bool Prepared(Java.Lang.Object player, string url) => Calls("prepare", player.Handle).Any(prepare
+            => JniRuntimeLog.Calls.Any(c => c.Target == (IntPtr)prepare.Args[0] && c.Member.StartsWith("(")
+                && Java.Lang.Object.GetObject<Android.Net.Uri>((IntPtr)c.Args[0], JniHandleOwnership.DoNotTransfer).ToString() == url));
+
         /// <summary>Opening news 1 loads articles.html, and once it has loaded the app fetches the news and its speakers and puts them in.</summary>
         [Fact]
         public async Task ANewsArticleShowsTheNewsAndItsSpeakers()
@@ -72,9 +77,7 @@ namespace MvxStandardTemplate.Tests
             app.OnMain(() => detail.ToNewsAudioCommand.Execute());
             var audio = app.Until(() => app.Shown<NewsAudioViewModel>(), "the audio page");
             // The shared player (ExoPlayerManager) prepared with the news's audio (earlier pages may have used it before).
-            var player = app.Until(() => ExoPlayerVideo.ExoPlayer.ExoPlayerManager.Instance.SimpleExoPlayer is { } p && Calls("prepare", p.Handle).Any(prepare
-                => JniRuntimeLog.Calls.Any(c => c.Target == (IntPtr)prepare.Args[0] && c.Member.StartsWith("(")
-                    && Java.Lang.Object.GetObject<Android.Net.Uri>((IntPtr)c.Args[0], JniHandleOwnership.DoNotTransfer).ToString() == detail.AudioUrl)) ? p : null, "the player prepared with the audio");
+            var player = app.Until(() => ExoPlayerVideo.ExoPlayer.ExoPlayerManager.Instance.SimpleExoPlayer is { } p && Prepared(p, detail.AudioUrl) ? p : null, "the player prepared with the audio");
             app.Until(() => audio.AudioPlayStatus == AppConstants.PlayStatus.Playing, "the audio to play");
 
             app.OnMain(() => audio.ChangePlayStatusCommand.Execute());
@@ -105,6 +108,50 @@ namespace MvxStandardTemplate.Tests
             {
                 settings.AccountToken = token;
             }
+        }
+
+        /// <summary>
+        /// As the speaker, live 1's push page (from the live's page) loads the live's logo into its watermark image, which
+        /// shows the watermark button; a tap hands the logo to the pusher as a bitmap, a second tap takes it off.
+        /// </summary>
+        [Fact]
+        public async Task TheSpeakersWatermarkGoesOnAndOffThePusher()
+        {
+            var settings = app.Resolve<IAppSettings>();
+            var token = settings.AccountToken;
+            try
+            {
+                var login = await new AccountService(null).LoginAsync("lisi", "Speaker#2", "test");
+                settings.AccountToken = login.Result.Token;
+                var info = await app.Open<LiveInfoViewModel>();
+                info.LiveListModel = new LiveListModel { Id = 1 };
+                await app.OnMainAsync(() => info.LoadData());
+                var before = app.Shown<LiveTXVideoViewModel>();
+                app.OnMain(() => info.ToTXLiveCommand.Execute(null));
+                var push = Session.Next(app, before);
+                app.Until(() => push.IsWaterMarkEnable, "the watermark button");
+
+                var marks = Calls("setWatermark").Length;
+                app.OnMain(() => push.SetWatermarkCommand.Execute(null));
+                var on = app.Until(() => Calls("setWatermark").Skip(marks).FirstOrDefault(), "the watermark on the pusher");
+                Assert.True(Java.Lang.Object.GetObject<Android.Graphics.Bitmap>((IntPtr)on.Args[0], JniHandleOwnership.DoNotTransfer).Width > 0);
+                app.OnMain(() => push.SetWatermarkCommand.Execute(null));
+                var off = app.Until(() => Calls("setWatermark").Skip(marks + 1).FirstOrDefault(), "the watermark off the pusher");
+                Assert.Equal(IntPtr.Zero, (IntPtr)off.Args[0]);
+            }
+            finally
+            {
+                settings.AccountToken = token;
+            }
+        }
+
+        /// <summary>An activity's page hands the activity's MPEG-DASH address to its player, which is prepared with it.</summary>
+        [Fact]
+        public async Task AnActivitysVideoIsPreparedInItsPlayer()
+        {
+            var activity = await app.Open<ActivityDetailViewModel, ActivityListModel>(new ActivityListModel { Id = 2, IsActivity = true });
+            Assert.Equal("https://api.bopodastaging.example/media/event2/index.mpd", activity.VideoUrl);
+            app.Until(() => ExoPlayerVideo.ExoPlayer.ExoPlayerPortraitMode.Instance.SimpleExoPlayer is { } p && Prepared(p, activity.VideoUrl), "the player prepared with the video");
         }
 
         /// <summary>A document opened as a live's or a tag's list opens it is downloaded, then shown by the document reader with the downloaded file.</summary>

@@ -87,13 +87,34 @@ namespace MvxStandardTemplate.Tests
             Assert.NotEqual(PlayerStates.Error, player.UiState);
         }
 
+        /// <summary>
+        /// The school's course list opens a video's page with the school site's title, text, stream (which the server
+        /// serves), share link and subtitles; a number the site doesn't know shows its message as the alert.
+        /// </summary>
         [Fact]
-        public async Task TheSchoolsCourseListLoads()
+        public async Task TheSchoolsCourseListOpensAVideo()
         {
             var school = await app.Open<AzureSchoolListViewModel>();
             app.Until(() => school.All.Count == 2 && !school.IsRefreshing, "the courses");
             Assert.Equal(new[] { "什么是云", "云上的网络" }, school.All.Select(c => c.TitleText));
-            Assert.Equal(("云计算基础课", "C1-01"), (school.CourseName, school.All[0].AzureSchoolNumber));
+            Assert.Equal("云计算基础课", school.CourseName);
+            var before = app.Shown<ActivityDetailViewModel>();
+            app.OnMain(() =>
+            {
+                school.SelectedListItem = school.All[0];
+                school.ToDetailCommand.Execute(null);
+            });
+            var course = Session.Next(app, before);
+            app.Until(() => course.VideoUrl != null, "the course's video");
+            Assert.Equal(("什么是云", "云计算的基本概念。"), (course.ActTitle, course.Content));
+            Assert.Equal("https://www.school.example/media/c1/c1-01.ism/manifest(format=m3u8-aapl-v3)", course.VideoUrl);
+            Assert.StartsWith("#EXTM3U", await new System.Net.Http.HttpClient().GetStringAsync(course.VideoUrl));
+            Assert.Equal("https://www.school.example/course/1/c1-01", course.ShareUrl);
+            Assert.Equal("https://www.school.example/media/c1/c1-01.vtt", course.Subtitles.Single().AmsAccessURL);
+
+            var unknown = await app.Open<ActivityDetailViewModel, ActivityListModel>(new ActivityListModel { IsAzureSchool = true, AzureSchoolNumber = "C9-99" });
+            app.Until(() => Session.Shown(app, "课程不存在"), "the unknown course's alert");
+            Assert.Null(unknown.ActTitle);
         }
 
         /// <summary>
