@@ -86,64 +86,59 @@ namespace MvxStandardTemplate.Tests
             Assert.True(Convert.ToBoolean(Calls("setPlayWhenReady", player.Handle).Last().Args[0]));
         }
 
-        /// <summary>A speaker's push page of a live starts the camera preview in its view.</summary>
-        [Fact]
-        public async Task ASpeakersPushPageStartsThePreview()
+        /// <summary>Runs the job with lisi, one of live 1's speakers, signed in, then puts the fixture's session back.</summary>
+        async Task AsTheSpeakerAsync(Func<Task> job)
         {
             var settings = app.Resolve<IAppSettings>();
             var token = settings.AccountToken;
-            var previews = Calls("startCameraPreview").Length;
             try
             {
                 var login = await new AccountService(null).LoginAsync("lisi", "Speaker#2", "test");
                 settings.AccountToken = login.Result.Token;
-                var push = await app.Open<LiveTXVideoViewModel, LiveListModel>(new LiveListModel { Id = 1, StartTime = DateTime.Now });
-                var page = app.Pages.OfType<Pages.Live.LiveTXVideoPage>().Single(p => p.BindingContext == push);
-                var renderer = (TXLiveVideoRenderer)Platform.GetRenderer(Views(page).OfType<CustomViews.TXLiveVideo>().Single());
-                app.Until(() => Calls("startCameraPreview").Length > previews, "the preview");
-                Assert.Equal("com/tencent/rtmp/TXLivePusher", Calls("startCameraPreview").Last().JniType);
-                Assert.IsType<Com.Tencent.Rtmp.UI.TXCloudVideoView>(renderer.Control);
+                await job();
             }
             finally
             {
                 settings.AccountToken = token;
             }
         }
+
+        /// <summary>A speaker's push page of a live starts the camera preview in its view.</summary>
+        [Fact]
+        public Task ASpeakersPushPageStartsThePreview() => AsTheSpeakerAsync(async () =>
+        {
+            var previews = Calls("startCameraPreview").Length;
+            var push = await app.Open<LiveTXVideoViewModel, LiveListModel>(new LiveListModel { Id = 1, StartTime = DateTime.Now });
+            var page = app.Pages.OfType<Pages.Live.LiveTXVideoPage>().Single(p => p.BindingContext == push);
+            var renderer = (TXLiveVideoRenderer)Platform.GetRenderer(Views(page).OfType<CustomViews.TXLiveVideo>().Single());
+            app.Until(() => Calls("startCameraPreview").Length > previews, "the preview");
+            Assert.Equal("com/tencent/rtmp/TXLivePusher", Calls("startCameraPreview").Last().JniType);
+            Assert.IsType<Com.Tencent.Rtmp.UI.TXCloudVideoView>(renderer.Control);
+        });
 
         /// <summary>
         /// As the speaker, live 1's push page (from the live's page) loads the live's logo into its watermark image, which
         /// shows the watermark button; a tap hands the logo to the pusher as a bitmap, a second tap takes it off.
         /// </summary>
         [Fact]
-        public async Task TheSpeakersWatermarkGoesOnAndOffThePusher()
+        public Task TheSpeakersWatermarkGoesOnAndOffThePusher() => AsTheSpeakerAsync(async () =>
         {
-            var settings = app.Resolve<IAppSettings>();
-            var token = settings.AccountToken;
-            try
-            {
-                var login = await new AccountService(null).LoginAsync("lisi", "Speaker#2", "test");
-                settings.AccountToken = login.Result.Token;
-                var info = await app.Open<LiveInfoViewModel>();
-                info.LiveListModel = new LiveListModel { Id = 1 };
-                await app.OnMainAsync(() => info.LoadData());
-                var before = app.Shown<LiveTXVideoViewModel>();
-                app.OnMain(() => info.ToTXLiveCommand.Execute(null));
-                var push = Session.Next(app, before);
-                app.Until(() => push.IsWaterMarkEnable, "the watermark button");
+            var info = await app.Open<LiveInfoViewModel>();
+            info.LiveListModel = new LiveListModel { Id = 1 };
+            await app.OnMainAsync(() => info.LoadData());
+            var before = app.Shown<LiveTXVideoViewModel>();
+            app.OnMain(() => info.ToTXLiveCommand.Execute(null));
+            var push = Session.Next(app, before);
+            app.Until(() => push.IsWaterMarkEnable, "the watermark button");
 
-                var marks = Calls("setWatermark").Length;
-                app.OnMain(() => push.SetWatermarkCommand.Execute(null));
-                var on = app.Until(() => Calls("setWatermark").Skip(marks).FirstOrDefault(), "the watermark on the pusher");
-                Assert.True(Java.Lang.Object.GetObject<Android.Graphics.Bitmap>((IntPtr)on.Args[0], JniHandleOwnership.DoNotTransfer).Width > 0);
-                app.OnMain(() => push.SetWatermarkCommand.Execute(null));
-                var off = app.Until(() => Calls("setWatermark").Skip(marks + 1).FirstOrDefault(), "the watermark off the pusher");
-                Assert.Equal(IntPtr.Zero, (IntPtr)off.Args[0]);
-            }
-            finally
-            {
-                settings.AccountToken = token;
-            }
-        }
+            var marks = Calls("setWatermark").Length;
+            app.OnMain(() => push.SetWatermarkCommand.Execute(null));
+            var on = app.Until(() => Calls("setWatermark").Skip(marks).FirstOrDefault(), "the watermark on the pusher");
+            Assert.True(Java.Lang.Object.GetObject<Android.Graphics.Bitmap>((IntPtr)on.Args[0], JniHandleOwnership.DoNotTransfer).Width > 0);
+            app.OnMain(() => push.SetWatermarkCommand.Execute(null));
+            var off = app.Until(() => Calls("setWatermark").Skip(marks + 1).FirstOrDefault(), "the watermark off the pusher");
+            Assert.Equal(IntPtr.Zero, (IntPtr)off.Args[0]);
+        });
 
         /// <summary>An activity's page hands the activity's MPEG-DASH address to its player, which is prepared with it.</summary>
         [Fact]
