@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
@@ -76,6 +77,7 @@ namespace ExoPlayerVideo.ExoPlayer
         private RemoteViews contentView;
         private NotificationCompat.Builder builder;
         private NotificationManager notifyManager;
+        private readonly HashSet<string> registeredActions = new HashSet<string>();
 
         public ExoPlayerLayout FirstFloor { get; set; }
 
@@ -237,11 +239,14 @@ namespace ExoPlayerVideo.ExoPlayer
             var intenAction = new Intent(action);
             var actionPendingIntent = PendingIntent.GetBroadcast(Application.Context, 0, intenAction, 0);
 
-            var filterAction = new IntentFilter();
-            filterAction.AddAction(action);
-            // The receiver is registered for the current action so that this button's broadcast
-            // reaches OnReceive.
-            Application.Context.RegisterReceiver(NotificationClickReceiver.Instance, filterAction);
+            if (registeredActions.Add(action))
+            {
+                var filterAction = new IntentFilter();
+                filterAction.AddAction(action);
+                // The receiver is registered for the current action so that this button's broadcast
+                // reaches OnReceive.
+                Application.Context.RegisterReceiver(NotificationClickReceiver.Instance, filterAction);
+            }
 
             contentView.SetImageViewResource(Resource.Id.btnPause, resId);
             contentView.SetOnClickPendingIntent(Resource.Id.btnPause, actionPendingIntent);
