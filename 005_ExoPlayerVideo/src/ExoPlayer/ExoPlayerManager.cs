@@ -508,7 +508,10 @@ namespace ExoPlayerVideo.ExoPlayer
         /// </summary>
         public IMediaSource CreateMediaSource(Uri p0)
         {
-            return BuildMediaSource(p0, null);
+            var contentType = mediaSourceType;
+            var source = BuildMediaSource(p0, null);
+            mediaSourceType = contentType;
+            return source;
         }
 
         public int[] GetSupportedTypes()
