@@ -33,6 +33,8 @@ namespace ExoPlayerVideo
         private string videoImage;
         float initialTouchX;
         float initialTouchY;
+        float downTouchX;
+        float downTouchY;
         private PlayerView playerView;
         public bool IsEnterFloatWidget { get; set; }
 
@@ -123,6 +125,8 @@ namespace ExoPlayerVideo
                     case MotionEventActions.Down:
                         initialTouchX = e.RawX;
                         initialTouchY = e.RawY;
+                        downTouchX = e.RawX;
+                        downTouchY = e.RawY;
                         // Hides the player controls while the window is being dragged; RemoveView
                         // turns them back on.
                         playerView.UseController = false;
@@ -130,7 +134,7 @@ namespace ExoPlayerVideo
                     case MotionEventActions.Move:
                         float nowX = e.RawX;
                         float nowY = e.RawY;
-                        if (Math.Abs(nowX - initialTouchX) > MAX_DISTANCE_FOR_CLICK || Math.Abs(nowY - initialTouchY) > MAX_DISTANCE_FOR_CLICK)
+                        if (Math.Abs(nowX - downTouchX) > MAX_DISTANCE_FOR_CLICK || Math.Abs(nowY - downTouchY) > MAX_DISTANCE_FOR_CLICK)
                         {
                             isMoved = false;
                         }
