@@ -74,8 +74,13 @@ namespace MvxStandardTemplate
             }
 
             var uriBuilder = new UriBuilder(rawUrl);
+            var isDefaultPort = uriBuilder.Uri.IsDefaultPort;
             uriBuilder.Scheme = "https";
             uriBuilder.Host = cndDomain;
+            if (isDefaultPort)
+            {
+                uriBuilder.Port = -1;
+            }
             return uriBuilder.ToString();
         }
 
