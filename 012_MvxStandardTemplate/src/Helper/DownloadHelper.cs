@@ -49,10 +49,13 @@ namespace MvxStandardTemplate.Helper
             await Delay();
 
             IsDownLoading = true;
-            CancellationTokenSource = new CancellationTokenSource();
+            var cts = new CancellationTokenSource();
+            CancellationTokenSource = cts;
 
             long lStartPos;
             FileStream fs;
+            WebResponse response = null;
+            Stream ns = null;
             // An existing file is resumed: its length becomes the start offset. For example,
             // 3145728 bytes on disk gives a Range request from byte 3145728.
             if (File.Exists(localFileName)) {
@@ -75,18 +78,20 @@ namespace MvxStandardTemplate.Helper
                     // A second request with no Range header gets the full size, since a ranged
                     // response's ContentLength covers only the remaining bytes.
                     HttpWebRequest totalRequest = (HttpWebRequest)WebRequest.Create(downloadUrl);
-                    if (CancellationTokenSource.IsCancellationRequested) {
+                    if (cts.IsCancellationRequested) {
                         DownloadStatusAction?.Invoke(DownloadStatus.Paused, null);
                         return;
                     }
 
                     WebResponse totalResponse = await totalRequest.GetResponseAsync();
-                    if (CancellationTokenSource.IsCancellationRequested) {
+                    if (cts.IsCancellationRequested) {
+                        totalResponse.Close();
                         DownloadStatusAction?.Invoke(DownloadStatus.Paused, null);
                         return;
                     }
 
                     totalSize = totalResponse.ContentLength;
+                    totalResponse.Close();
 
                     // The file is already complete, so it reports 100% and skips the download.
                     if (totalSize == lStartPos) {
@@ -96,16 +101,16 @@ namespace MvxStandardTemplate.Helper
                     }
                 }
 
-                WebResponse response = await request.GetResponseAsync();
+                response = await request.GetResponseAsync();
 
-                if (CancellationTokenSource.IsCancellationRequested) {
+                if (cts.IsCancellationRequested) {
                     DownloadStatusAction?.Invoke(DownloadStatus.Paused, (int)totalSize);
                     return;
                 }
 
                 DownloadStatusAction?.Invoke(DownloadStatus.Downloading, (int)totalSize);
 
-                Stream ns = response.GetResponseStream();
+                ns = response.GetResponseStream();
 
                 // For a fresh download, this response's length is the full size.
                 if (totalSize == 0) totalSize = response.ContentLength;
@@ -115,19 +120,19 @@ namespace MvxStandardTemplate.Helper
 
                 byte[] nbytes = new byte[6 * 1024];
                 int nReadSize = 0;
-                nReadSize = await ns.ReadAsync(nbytes, 0, nbytes.Length,CancellationTokenSource.Token);
+                nReadSize = await ns.ReadAsync(nbytes, 0, nbytes.Length,cts.Token);
 
-                if (CancellationTokenSource.IsCancellationRequested) {
+                if (cts.IsCancellationRequested) {
                     DownloadStatusAction?.Invoke(DownloadStatus.Paused, (int)totalSize);
                     return;
                 }
 
                 while (nReadSize > 0) {
                     fs.Write(nbytes, 0, nReadSize);
-                    nReadSize = await ns.ReadAsync(nbytes, 0, nbytes.Length, CancellationTokenSource.Token);
+                    nReadSize = await ns.ReadAsync(nbytes, 0, nbytes.Length, cts.Token);
                     // Cancellation is checked only after a read that returned data; the final
                     // zero-length read ends normally.
-                    if (nReadSize > 0 && CancellationTokenSource.IsCancellationRequested) {
+                    if (nReadSize > 0 && cts.IsCancellationRequested) {
                         DownloadStatusAction?.Invoke(DownloadStatus.Paused, (int)totalSize);
                         return;
                     }
@@ -147,14 +152,17 @@ namespace MvxStandardTemplate.Helper
             }
             finally {
                 fs.Close();
+                ns?.Close();
+                response?.Close();
                 IsDownLoading = false;
                 // Any exit after cancellation reports Paused here, even if Paused was already
                 // reported above.
-                if(CancellationTokenSource.IsCancellationRequested)
+                if(cts.IsCancellationRequested)
                     DownloadStatusAction?.Invoke(DownloadStatus.Paused, null);
-                CancellationTokenSource?.Dispose();
+                cts.Dispose();
                 // Cleared between downloads; CancelDonwload tolerates the null.
-                CancellationTokenSource = null;
+                if (CancellationTokenSource == cts)
+                    CancellationTokenSource = null;
             }
         }
 
@@ -164,7 +172,12 @@ namespace MvxStandardTemplate.Helper
         /// </summary>
         public void AddOrUpdateDownloadCache(DownloadModel downloadModel) {
             Task.Factory.StartNew(() => {  
-                var list = DownloadedCache();
+                List<DownloadModel> list;
+                try {
+                    list = Barrel.Current.Get<List<DownloadModel>>(key: "DownloadSource") ?? new List<DownloadModel>();
+                } catch (Exception) {
+                    return;
+                }
                 if (list == null) return;
                 var find = list.FirstOrDefault(x => x.DownloadUrl == downloadModel.DownloadUrl);
                 if (find != null) {
