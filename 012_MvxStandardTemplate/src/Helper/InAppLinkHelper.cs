@@ -64,6 +64,8 @@ namespace MvxStandardTemplate.Helper
                     // For example, "QA/Live/12/7" opens live session 12 at question 7. Any kind
                     // other than Live opens a video.
                     case Model.StartType.QA: // 問卷
+                        if (args.Length < 4)
+                            break;
                         Model.StartType qaType = Model.StartType.Open;
                         Enum.TryParse(args[1], out qaType);
                         if (qaType == Model.StartType.Live)
