@@ -182,13 +182,14 @@ namespace MvxStandardTemplate.Helper
                     return;
 
                 // Track is not awaited; a failure after its first await is not caught here.
-                Track("PlayerError", id, progress, 0, contentType, isFullScreen, isLiving);
+                Track("PlayerError", id, progress, 0, contentType, isFullScreen, isLiving,
+                    new Dictionary<string, object> { { "errorCode", errorCode }, { "errorMsg", errorMsg } });
             }
             catch { }
         }
 
         static async Task Track(string eventName, int? id, int progress, int videoLength, AppConstants.ItemType contentType,
-        bool isFullScreen = false, bool isLiving = false)
+        bool isFullScreen = false, bool isLiving = false, Dictionary<string, object> extraKeys = null)
 
         {
             // pageCreationTime and pageTitle are sent as empty strings, not omitted, because no
@@ -218,6 +219,12 @@ namespace MvxStandardTemplate.Helper
                 keys.Add("videoLength", videoLength);
                 keys.Add("videoQuality", 0);
                 keys.Add("isLive", isLiving);
+            }
+
+            if (extraKeys != null)
+            {
+                foreach (var key in extraKeys)
+                    keys[key.Key] = key.Value;
             }
 
             PageSessionId.TryGetValue(contentType, out var pageSessionId);
