@@ -85,9 +85,8 @@ namespace MvxStandardTemplate.Model
             // unchecked.
             LiveState = (LiveState)item.LiveState;
             IsLive = LiveState != LiveState.OffLine;
-            // The inner OR is always true, because no state equals both values, so this reduces to
-            // LiveState != OffLine, the same as IsLive.
-            IsLiving = LiveState != LiveState.OffLine && (LiveState != LiveState.WatchInAdvance || LiveState != LiveState.WatchLiveNow);
+            // In progress when the state is watch in advance or watch live now.
+            IsLiving = LiveState == LiveState.WatchInAdvance || LiveState == LiveState.WatchLiveNow;
             LiveTitle = item.Title;
             Location = item.Location;
             StartTime = item.StartTime;
