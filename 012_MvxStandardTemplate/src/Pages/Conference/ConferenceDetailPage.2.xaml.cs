@@ -263,12 +263,7 @@ namespace MvxStandardTemplate.Pages.Conference
             hallLayout.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("Halls"));
             hallLayout.SetBinding(VisualElement.HeightRequestProperty, new Binding("HallHeight"));
             hallLayout.SetBinding(VisualElement.IsVisibleProperty, new Binding("HallIndex", converter: (IValueConverter)Resources["intToBool"]));
-            BindableLayout.SetItemTemplate(hallLayout, new DataTemplate(()=>new CustomViews.AutoHeightImage {
-                CacheType=CacheType.All,
-                Aspect=Aspect.AspectFit,
-                ErrorPlaceholder="placeholder",
-                LoadingPlaceholder="placeholder"
-            }));
+            BindableLayout.SetItemTemplate(hallLayout, new DataTemplate(CreateHallView));
             contentGrid.Children.Add(hallLayout);
             CustomViews.WrapLayout speakerLayout = new CustomViews.WrapLayout {
                 Padding=new Thickness(10,10,10,10),
@@ -278,12 +273,7 @@ namespace MvxStandardTemplate.Pages.Conference
             speakerLayout.SetBinding(BindableLayout.ItemsSourceProperty, new Binding("Speakers"));
             speakerLayout.SetBinding(VisualElement.HeightRequestProperty, new Binding("SpeakerHeight"));
             speakerLayout.SetBinding(VisualElement.IsVisibleProperty, new Binding("SpeakerIndex", converter: (IValueConverter)Resources["intToBool"]));
-            BindableLayout.SetItemTemplate(speakerLayout, new DataTemplate(()=>new CustomViews.AutoHeightImage {
-                CacheType=CacheType.All,
-                Aspect=Aspect.AspectFit,
-                ErrorPlaceholder="placeholder",
-                LoadingPlaceholder="placeholder"
-            }));
+            BindableLayout.SetItemTemplate(speakerLayout, new DataTemplate(new SpeakerTemplate().LoadDataTemplate));
             contentGrid.Children.Add(speakerLayout);
             rootGrid.Children.Add(new ScrollView {
                 Content=contentGrid
