@@ -668,6 +668,7 @@ namespace MvxStandardTemplate.Services
             try
             {
                 var response = await Policy.Handle<FlurlHttpException>(r => r.Call.HttpStatus == HttpStatusCode.Unauthorized)
+                            .OrResult<HttpResponseMessage>(r => r.StatusCode == HttpStatusCode.Unauthorized)
                             .RetryAsync(1, async (exception, retryCount) => {
                                 await ApiHelper.CheckAuthRequired();
                             })
@@ -1264,15 +1265,16 @@ namespace MvxStandardTemplate.Services
             var items = new ApiResult<SignupTableOutputDto>();
             try
             {
-                // The token is chosen once, before the policy, so both attempts send this same
-                // value even after CheckAuthRequired runs.
-                var _token = _appSettings.TempToken ?? _appSettings.AccountToken;
 
                 items = await Policy.Handle<FlurlHttpException>(r => r.Call.HttpStatus == HttpStatusCode.Unauthorized)
                             .RetryAsync(1, async (exception, retryCount) => {
                                 await ApiHelper.CheckAuthRequired();
                             })
                             .ExecuteAsync(async () => {
+
+                                // The token is chosen inside the delegate, so the retry sends the
+                                // value that is current after CheckAuthRequired runs.
+                                var _token = _appSettings.TempToken ?? _appSettings.AccountToken;
 
                                 using (var cli = new FlurlClient(AppConstants.AppTemplate.Base_API_Url)
                                                         .WithOAuthBearerToken(_token)
