@@ -138,15 +138,25 @@ namespace MvxStandardTemplate.Services.Me
             // ends once the lambda reaches its first await, and the loop keeps running on its own.
             await Task.Factory.StartNew(async () =>
             {
-                // Loops until the service returns a null activity set. A thrown exception ends the
-                // inner task and is not caught by the caller's try block.
+                // Loops until the service returns a null activity set. A failed request is tracked
+                // and the loop goes on.
                 while (true)
                 {
                     // retrieve activitySet from the conversation
-                    var activitySet =
-                        await _client.Conversations.GetActivitiesAsync(
-                            conversation.ConversationId,
-                            _watermark);
+                    ActivitySet activitySet;
+                    try
+                    {
+                        activitySet =
+                            await _client.Conversations.GetActivitiesAsync(
+                                conversation.ConversationId,
+                                _watermark);
+                    }
+                    catch (Exception ex)
+                    {
+                        Crashes.TrackError(ex);
+                        await Task.Delay(1000);
+                        continue;
+                    }
                     if (activitySet != null)
                     {
                         // Drops activities whose sender id matches this user, so the user's own
