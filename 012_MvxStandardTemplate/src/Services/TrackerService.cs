@@ -18,6 +18,7 @@ namespace MvxStandardTemplate.Services
 
         private Dictionary<string,Action> Actions = new Dictionary<string, Action>();
         private Dictionary<string, int> Intervals = new Dictionary<string, int>();
+        private readonly object _lock = new object();
 
         private string GetKey(int id, AppConstants.ItemType itemType)
         {
@@ -38,6 +39,7 @@ namespace MvxStandardTemplate.Services
                 };
                 _timer.Elapsed += (a, c) =>
                 {
+                    lock (_lock)
                     foreach (var item in Actions)
                     {
                         if (Intervals.ContainsKey(item.Key))
@@ -59,20 +61,23 @@ namespace MvxStandardTemplate.Services
 
             // Starting an item that is already tracked replaces its action and resets its counter,
             // so its next heartbeat comes about 11 seconds later.
-            if (Actions.ContainsKey(GetKey(id, contentType)))
+            lock (_lock)
             {
-                Actions.Remove(GetKey(id, contentType));
-            }
+                if (Actions.ContainsKey(GetKey(id, contentType)))
+                {
+                    Actions.Remove(GetKey(id, contentType));
+                }
 
-            if (Intervals.ContainsKey(GetKey(id, contentType)))
-            {
-                Intervals[GetKey(id, contentType)] = 0;
+                if (Intervals.ContainsKey(GetKey(id, contentType)))
+                {
+                    Intervals[GetKey(id, contentType)] = 0;
+                }
+                else
+                {
+                    Intervals.Add(GetKey(id, contentType), 0);
+                }
+                Actions.Add(GetKey(id, contentType), () => ReadHistoryHelper.TrackHeartbeat(id, contentType, title, createTime));
             }
-            else
-            {
-                Intervals.Add(GetKey(id, contentType), 0);
-            }
-            Actions.Add(GetKey(id, contentType), () => ReadHistoryHelper.TrackHeartbeat(id, contentType, title, createTime));
 
             // Re-enables the timer after StopTracker(), along with any actions still registered.
             if (!_timer.Enabled) _timer.Enabled = true;
@@ -95,10 +100,13 @@ namespace MvxStandardTemplate.Services
         /// </summary>
         public void StopTracker(int id, AppConstants.ItemType contentType)
         {
-            if(Actions.ContainsKey(GetKey(id, contentType))) Actions.Remove(GetKey(id, contentType));
-            if (Intervals.ContainsKey(GetKey(id, contentType)))
+            lock (_lock)
             {
-                Intervals[GetKey(id, contentType)] = 0;
+                if(Actions.ContainsKey(GetKey(id, contentType))) Actions.Remove(GetKey(id, contentType));
+                if (Intervals.ContainsKey(GetKey(id, contentType)))
+                {
+                    Intervals[GetKey(id, contentType)] = 0;
+                }
             }
         }
     }
