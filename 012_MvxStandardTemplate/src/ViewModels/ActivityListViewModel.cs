@@ -105,7 +105,10 @@ namespace MvxStandardTemplate.ViewModels
                 // On refresh the list is cleared only after a successful response, so a failed
                 // refresh leaves the old items in place.
                 if (_isCleanAllNeeded)
+                {
                     All.Clear();
+                    _isCleanAllNeeded = false;
+                }
                 if (result.Result != null && result.Result.Count > 0)
                 {
                     // A page shorter than 20 items is taken as the last one. If the total is an
@@ -190,17 +193,21 @@ namespace MvxStandardTemplate.ViewModels
         
         
         /// <summary>
-        /// Resets paging to page zero and marks the list for clearing. The flag is cleared only
-        /// after LoadData finishes, including when it returns early.
+        /// Resets paging to page zero and marks the list for clearing. The flag is cleared when a
+        /// successful load clears the list, or else after LoadData finishes, and then the earlier
+        /// page number is restored.
         /// </summary>
         public IMvxCommand RefreshCommnad =>
             _refreshCommnad ?? (_refreshCommnad = new MvxCommand(async () =>
                                                                  {
+                                                                     var previousPage = _pageNumber;
                                                                      noMoreData = false;
                                                                      _isCleanAllNeeded = true;
                                                                      _pageNumber = 0;
                                                                      
                                                                      await LoadData();
+                                                                     if (_isCleanAllNeeded)
+                                                                         _pageNumber = previousPage;
                                                                      _isCleanAllNeeded = false;
                                                                  }));
         
@@ -221,7 +228,10 @@ namespace MvxStandardTemplate.ViewModels
                     _isAppearingLoad = true;
                     FooterLabel = "加载中...";
                     _pageNumber++;
+                    var previousCount = All.Count;
                     await LoadData();
+                    if (All.Count == previousCount && !noMoreData)
+                        _pageNumber--;
                     FooterLabel = TranslationHelper.Translate("LoadAllData");
                     _isAppearingLoad = false;
                 }
