@@ -122,14 +122,14 @@ namespace MvxStandardTemplate.ViewModels
                 {
                     jsonString = reader.ReadToEnd();
                     // Placeholders are filled by plain text replacement, so the title and link go
-                    // into the JSON as typed, without escaping.
-                    jsonString = jsonString.Replace("*text*", Title);
+                    // into the JSON with quotes and backslashes escaped.
+                    jsonString = jsonString.Replace("*text*", EscapeJsonString(Title));
                     // The card shows a resized CDN version of the uploaded image, using the
                     // parameters 0 and 150, not the full upload.
                     jsonString = jsonString.Replace("*url*", ImageCDNHelper.GetCDNUrl(uploadPath, 0, 150));
                     
                     if(!string.IsNullOrWhiteSpace(Link))
-                        jsonString = jsonString.Replace("*action*", Link);
+                        jsonString = jsonString.Replace("*action*", EscapeJsonString(Link));
                 }
                 // The card goes to the chat through a static view model instance, and then this
                 // form closes.
@@ -145,6 +145,11 @@ namespace MvxStandardTemplate.ViewModels
             {
                 AppConstants.NavigationService.Close(this);
             });
+        }
+
+        private static string EscapeJsonString(string value)
+        {
+            return value.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
 
         public IMvxCommand ChoosePictureCommand
