@@ -138,6 +138,7 @@ namespace MvxStandardTemplate.ViewModels
                     // The empty view is shown only when nothing is listed; an empty later page
                     // just ends the list.
                     ShowEmptyView("暂无会议", "empty", All.Count == 0);
+                    _noMoreData = true;
                     return;
                 }
 
@@ -250,7 +251,7 @@ namespace MvxStandardTemplate.ViewModels
         {
             get => new MvxCommand<ConferenceListModel>(async paramter =>
             {
-                if (_noMoreData) return;
+                if (_noMoreData || _isAppearingLoad || IsRefreshing || IsBusy) return;
 
                 if (All == null || All.Count == 0) return;
 
@@ -261,10 +262,12 @@ namespace MvxStandardTemplate.ViewModels
                     _isAppearingLoad = true;
                     FooterLabel = "加载中...";
 
-                    // The index is advanced before the request and not rolled back if it fails, so
-                    // that page is skipped on the next scroll.
+                    // The index is advanced before the request and rolled back if no rows arrive, so
+                    // that page is requested again on the next scroll.
+                    int countBefore = All.Count;
                     _pagIndex++;
                     await LoadData();
+                    if (All.Count == countBefore) _pagIndex--;
                     FooterLabel = TranslationHelper.Translate("LoadAllData");
 
                     _isAppearingLoad = false;
