@@ -326,7 +326,7 @@ namespace MvxStandardTemplate.ViewModels
 				await GetBalance();
 				fromRecharge = false;
 				// Only the first payment entry, the wallet, is refreshed after recharging.
-				Payments[0].Balance = $"(当前余额：{balance}";
+				if (Payments != null) Payments[0].Balance = $"(当前余额：{balance}";
 				UserDialogsHelper.HideLoading();
 			}
 		}
