@@ -212,6 +212,7 @@ namespace MvxStandardTemplate.ViewModels
                         {
                             // The 60 second countdown starts only after the server accepts the
                             // request, so a failed send can be retried at once.
+                            challengeId = result.Result.ChallengeId;
                             UserDialogsHelper.ShowToast("验证码已发送", ToastPosition.Top);
                             IsCounting = true;
                             Countdown.StartUpdating(60, 1);
