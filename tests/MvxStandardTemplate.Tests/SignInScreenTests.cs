@@ -173,15 +173,17 @@ namespace MvxStandardTemplate.Tests
         }
 
         [Fact]
-        public async Task DeletingTheAccountSignsTheWhiteLabelAppOut()
+        public async Task AnAccountTheServerDidNotDeleteStaysSignedIn()
         {
+            // Melmedex names no AuthApiUrl, so DeleteAccount reaches no server and fails.
             await ServerApp.SignUpAsync();
             app.Dialogs.ConfirmAnswer = true;
 
             var delete = await app.Open<DeleteAccountViewModel>();
             app.OnMain(() => delete.DeleteAccountCommand.Execute(null));
 
-            app.Until(() => !Settings.HasLogined && Settings.AccountToken != null, "signed out with the organisation's token");
+            app.Until(() => Session.Shown(app, "服务器连接异常，请稍后重试"), "the failed deletion's message");
+            Assert.True(Settings.HasLogined);
             Assert.True(Session.Shown(app, "确认注销账户？"));
         }
     }

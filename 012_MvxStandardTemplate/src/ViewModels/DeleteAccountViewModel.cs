@@ -47,6 +47,11 @@ namespace MvxStandardTemplate.ViewModels
                                 UserDialogsHelper.ShowLoading();
                                 var result = await _accountService.DeleteAccount();
                                 UserDialogsHelper.HideLoading();
+                                if (!result.IsSucceed)
+                                {
+                                    await UserDialogsHelper.ShowAlertAsync(result.ErrorMessage, null, Helper.TranslationHelper.Translate("OK"));
+                                    return;
+                                }
                                 // The short pause lets the loading dialog close before the next
                                 // dialog or navigation starts.
                                 await Task.Delay(200);
