@@ -113,11 +113,8 @@ namespace MvxStandardTemplate.ViewModels
                                     model.Progress = progress;
                                     if (totalSize.HasValue)
                                         model.TotalSize = totalSize;
+                                    DownloadHelper.Instance.AddOrUpdateDownloadCache(model);
                                 });
-                                // The cache write happens on the callback thread, not inside the
-                                // main-thread block, so it can store the model before the new
-                                // progress is applied.
-                                DownloadHelper.Instance.AddOrUpdateDownloadCache(model);
                             };
                             DownloadHelper.Instance.DownloadStatusAction = (status, totalSize) =>
                             {
@@ -126,8 +123,8 @@ namespace MvxStandardTemplate.ViewModels
                                     model.Status = status;
                                     if (totalSize.HasValue)
                                         model.TotalSize = totalSize;
+                                    DownloadHelper.Instance.AddOrUpdateDownloadCache(model);
                                 });
-                                DownloadHelper.Instance.AddOrUpdateDownloadCache(model);
                             };
                             break;
                         // pause
