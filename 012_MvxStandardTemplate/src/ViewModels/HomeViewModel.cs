@@ -187,6 +187,7 @@ namespace MvxStandardTemplate.ViewModels
                     if (!_noMoreData
                         && !IsRefreshing
                         && !_isAppearingLoad
+                        && !IsBusy
                         && ChannelDatas.Count > 0)
                     {
                         // The page number is advanced before loading and never rolled back on
