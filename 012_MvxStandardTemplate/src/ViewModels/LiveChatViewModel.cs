@@ -459,16 +459,22 @@ namespace MvxStandardTemplate.ViewModels
             actions = new List<string> { "复制", "翻译" };
             if (Device.RuntimePlatform == "iOS") actions.Add("朗读文字");
 
-            MessagingCenter.Subscribe<App>(App.AppInstance, "WillReleaseLiveDetailPage", sender =>
-            {
-                Release();
-            });
+            SubscribeRelease();
             // Unsubscribe before subscribe so repeated construction leaves one OnResume handler.
             MessagingCenter.Unsubscribe<App>(App.AppInstance, "OnResume");
             MessagingCenter.Subscribe<App>(App.AppInstance, "OnResume", sender =>
             {
                 if (isTryingConect) return;
                 ReconnectSignalr();
+            });
+        }
+        void SubscribeRelease()
+        {
+            MessagingCenter.Unsubscribe<App>(this, "WillReleaseLiveDetailPage");
+            MessagingCenter.Subscribe<App>(this, "WillReleaseLiveDetailPage", sender =>
+            {
+                MessagingCenter.Unsubscribe<App>(this, "WillReleaseLiveDetailPage");
+                Release();
             });
         }
         public void SendImageCard(string msg)
@@ -603,10 +609,10 @@ namespace MvxStandardTemplate.ViewModels
                         };
                         // A new token is made for each utterance. Starting another one or voice
                         // playback cancels it first.
-                        cts = new CancellationTokenSource();
+                        var speechCts = cts = new CancellationTokenSource();
                         await TextToSpeech.SpeakAsync(message, settings);
-                        cts.Dispose();
-                        cts = null;
+                        speechCts.Dispose();
+                        if (cts == speechCts) cts = null;
                     }
                     break;
             }
@@ -802,7 +808,7 @@ namespace MvxStandardTemplate.ViewModels
         /// </summary>
         async Task UploadAudio(string path, string fileName, string mediaTimeLength)
         {
-            sendMessageDto = new MessageModel
+            var audioDto = sendMessageDto = new MessageModel
             {
                 Id = 1,
                 IsSend = true,
@@ -828,10 +834,10 @@ namespace MvxStandardTemplate.ViewModels
             var file = await AzureStorageHelper.UploadFromFileAsync(settingDto.LivePanelBlobContainer, path, fileName);
             if (!string.IsNullOrWhiteSpace(file))
             {
-                ChatData.Remove(sendMessageDto);
-                sendMessageDto.AttachmentUrl = file;
-                ChatData.Add(sendMessageDto);
-                await SendMessage("", sendMessageDto.MessageId, sendMessageDto.Language, fileName, file, mediaTimeLength);
+                ChatData.Remove(audioDto);
+                audioDto.AttachmentUrl = file;
+                ChatData.Add(audioDto);
+                await SendMessage("", audioDto.MessageId, audioDto.Language, fileName, file, mediaTimeLength);
             }
         }
         /// <summary>
@@ -840,7 +846,7 @@ namespace MvxStandardTemplate.ViewModels
         /// </summary>
         async Task UploadImage(Plugin.Media.Abstractions.MediaFile file, string fileName)
         {
-            sendMessageDto = new MessageModel
+            var imageDto = sendMessageDto = new MessageModel
             {
                 Id = 1,
                 IsSend = true,
@@ -871,11 +877,11 @@ namespace MvxStandardTemplate.ViewModels
             }
             if (!string.IsNullOrWhiteSpace(uploadPath))
             {
-                ChatData.Remove(sendMessageDto);
-                sendMessageDto.AttachmentUrl = uploadPath;
-                sendMessageDto.AttachmentImageUrlCDN = ImageCDNHelper.GetCDNUrl(uploadPath, 0, 180);
-                ChatData.Add(sendMessageDto);
-                await SendMessage("", sendMessageDto.MessageId, sendMessageDto.Language, fileName, uploadPath);
+                ChatData.Remove(imageDto);
+                imageDto.AttachmentUrl = uploadPath;
+                imageDto.AttachmentImageUrlCDN = ImageCDNHelper.GetCDNUrl(uploadPath, 0, 180);
+                ChatData.Add(imageDto);
+                await SendMessage("", imageDto.MessageId, imageDto.Language, fileName, uploadPath);
             }
         }
         public override void ViewDisappeared()
@@ -932,6 +938,7 @@ namespace MvxStandardTemplate.ViewModels
                     // Release detached this handler. It is reattached here together with the new
                     // connection so voice playback state resets again.
                     audioRecoder.PlayCompletionEvent += AudioRecoder_PlayCompletionEvent;
+                    SubscribeRelease();
                     ConnSignalR();
                 }
             }
