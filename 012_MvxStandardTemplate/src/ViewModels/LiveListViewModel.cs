@@ -106,6 +106,8 @@ namespace MvxStandardTemplate.ViewModels
                 // Clearing before the load keeps events from the two tabs from mixing in one list.
                 All.Clear();
                 _selectIndex = value;
+                _pageNumber = 0;
+                _noMoreData = false;
                 RaisePropertyChanged(()=> SelectIndex);
 
                 // This call is not awaited, so the setter returns while the request is still
@@ -129,7 +131,11 @@ namespace MvxStandardTemplate.ViewModels
         {
             // Passing true makes the failure show as a full-page view, which only happens when
             // nothing is listed yet.
-            if (!CheckNetwork(All.Count == 0)) { return; }
+            if (!CheckNetwork(All.Count == 0))
+            {
+                if (_isAppearingLoad && _pageNumber > 0) _pageNumber--;
+                return;
+            }
 
             // Paging and pull-to-refresh show their own progress through the footer or refresh
             // state, so the busy overlay is only for plain loads.
@@ -139,7 +145,9 @@ namespace MvxStandardTemplate.ViewModels
             }
 
             IsEmpty = false;
-            var result = await _liveService.GetActivitylistAsync(_pageNumber, SelectIndex == 0, 20);
+            var requestedIndex = SelectIndex;
+            var result = await _liveService.GetActivitylistAsync(_pageNumber, requestedIndex == 0, 20);
+            if (requestedIndex != SelectIndex) return;
             IsBusy = false;
             if (result?.Success ?? false)
             {
@@ -188,6 +196,7 @@ namespace MvxStandardTemplate.ViewModels
             else
             {
                 IsRefreshing = false;
+                if (_isAppearingLoad && _pageNumber > 0) _pageNumber--;
                 if (result?.ErrorDto?.SignOut ?? false)
                 {
                     await CommonHelper.Login("请先登录");
