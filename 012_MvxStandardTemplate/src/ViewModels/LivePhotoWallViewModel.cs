@@ -266,8 +266,11 @@ namespace MvxStandardTemplate.ViewModels
             if (_noMoreData || _isLoadingInfinite || ThumbUrls.Count == 0) return;
             _isLoadingInfinite = true;
             FooterLabel = "加载中...";
+            var countBefore = ThumbUrls.Count;
             _pageNumber++;
             await LoadData();
+            if (ThumbUrls.Count == countBefore && !_noMoreData)
+                _pageNumber--;
             _isLoadingInfinite = false;
         });
 
