@@ -428,7 +428,7 @@ namespace MvxStandardTemplate.ViewModels
         #region SignalR
         /// <summary>
         /// This is async void, so Initialize does not wait for the connection. Any failure while
-        /// building, starting or joining is logged to App Center and then dropped.
+        /// building, starting or joining is logged to App Center and sets SignalrConnFailed.
         /// </summary>
         private async void ConnSignalR()
         {
@@ -579,6 +579,7 @@ namespace MvxStandardTemplate.ViewModels
             catch (Exception ex)
             {
                 Crashes.TrackError(ex);
+                SignalrConnFailed = true;
             }
         }
         #endregion
