@@ -122,6 +122,14 @@ namespace MvxStandardTemplate.ViewModels
                     foreach (var item in answers)
                     {
                         var result = await _liveService.PostChoice(item.Id);
+                        // Checked first, since an expired session is reported together with a failure.
+                        if (result.SignOut)
+                        {
+                            UserDialogsHelper.HideLoading();
+                            await CommonHelper.Login("请先登录");
+                            _focused = false;
+                            return;
+                        }
                         if (result.IsSucceed)
                         {
                             Quiz.Answerd = true;
@@ -131,13 +139,6 @@ namespace MvxStandardTemplate.ViewModels
                             Quiz.Answerd = false;
                             UserDialogsHelper.HideLoading();
                             UserDialogsHelper.ShowToast("提交失败，请重试");
-                            _focused = false;
-                            return;
-                        }
-                        // Checked only after a success, since a failure has already returned.
-                        if (result.SignOut)
-                        {
-                            await CommonHelper.Login("请先登录");
                             _focused = false;
                             return;
                         }
