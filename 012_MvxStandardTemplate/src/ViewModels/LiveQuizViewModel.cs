@@ -183,6 +183,8 @@ namespace MvxStandardTemplate.ViewModels
             }
             catch
             {
+                IsRefreshing = false;
+                ShowErrorView(All.Count == 0);
             }
             finally
             {
