@@ -206,7 +206,7 @@ namespace MvxStandardTemplate.ViewModels
                                     case "Input.Text":
                                         if (i.IsRequired && string.IsNullOrEmpty(i.Value))
                                         {
-                                            UserDialogsHelper.ShowAlert(string.IsNullOrEmpty(textItem.Text) ? i.Title : textItem.Text, "必填项", "确定");
+                                            UserDialogsHelper.ShowAlert(string.IsNullOrEmpty(textItem?.Text) ? i.Title : textItem.Text, "必填项", "确定");
                                             return;
                                         }
                                         questions.Add(i.Id);
@@ -215,7 +215,7 @@ namespace MvxStandardTemplate.ViewModels
                                     case "Input.Toggle":
                                         if (i.IsRequired && i.Value != "True")
                                         {
-                                            UserDialogsHelper.ShowAlert(string.IsNullOrEmpty(textItem.Text) ? i.Title : textItem.Text, "必须同意", "确定");
+                                            UserDialogsHelper.ShowAlert(string.IsNullOrEmpty(textItem?.Text) ? i.Title : textItem.Text, "必须同意", "确定");
                                             return;
                                         }
                                         questions.Add(i.Id);
