@@ -314,7 +314,7 @@ namespace MvxStandardTemplate.ViewModels
                 }
 
                 // Result is dereferenced here, so a success reply with no Result throws and is
-                // swallowed by the empty catch.
+                // caught below.
                 if (string.IsNullOrEmpty(result.Result.RTMPInfo))
                 {
                     UserDialogs.Instance.Alert("推流地址为空", "开始直播失败", "确定");
@@ -323,7 +323,11 @@ namespace MvxStandardTemplate.ViewModels
                 var success = _tXLiveService.StartPusher(result.Result?.RTMPInfo);
                 // If the pusher fails to start, the server side was already told the live started;
                 // the UI stays in the not-started state.
-                if (!success) return;
+                if (!success)
+                {
+                    UserDialogs.Instance.Toast("启动推流失败");
+                    return;
+                }
 
                 IsStarted = true;
                 // Sent only after the pusher starts, so the listener acts only once the broadcast
@@ -340,8 +344,10 @@ namespace MvxStandardTemplate.ViewModels
                 //开始直播后才获取配置信息，聊天室信息及实时在线信息
                 await Task.WhenAll(GetSetting(), GetRealTimes());
             }
-            catch
+            catch (Exception ex)
             {
+                Crashes.TrackError(ex);
+                UserDialogs.Instance.Toast("开始直播失败");
             }
             finally
             {
@@ -509,11 +515,10 @@ namespace MvxStandardTemplate.ViewModels
         /// <param name="e"></param>
         private void CountdownTimer_Elapsed(object sender, ElapsedEventArgs e)
         {
-            // Hours, Minutes and Seconds are components, not totals, so a start more than a day
-            // away shows only the hour part of the remainder; e.g. 1 day 2 h 5 min left shows "2小时
-            // 5分钟 …".
+            // The hour part uses the total whole hours, so a start more than a day away counts
+            // the days as hours; e.g. 1 day 2 h 5 min left shows "26小时 5分钟 …".
             var timeSpan = _liveListModel.StartTime.Subtract(DateTime.Now);
-            if (timeSpan.Hours > 0) StartTime = $"{timeSpan.Hours}小时 {timeSpan.Minutes}分钟 {timeSpan.Seconds}秒 后开播";
+            if (timeSpan.TotalHours >= 1) StartTime = $"{(int)timeSpan.TotalHours}小时 {timeSpan.Minutes}分钟 {timeSpan.Seconds}秒 后开播";
             else if (timeSpan.Minutes > 0) StartTime = $"{timeSpan.Minutes}分钟 {timeSpan.Seconds}秒 后开播";
             else StartTime = $"{timeSpan.Seconds}秒 后开播";
 
