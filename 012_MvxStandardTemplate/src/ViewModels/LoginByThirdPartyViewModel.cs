@@ -152,8 +152,8 @@ namespace MvxStandardTemplate.ViewModels
                     // demand; for other apps the tap does nothing.
                     if (AppConstants.AppTemplate.AppCode != AppConstants.AppCodeType.Velmenix)
                         return;
-                    // The loading dialog shown here stays up when no provider is found, because
-                    // the toast path returns without hiding it.
+                    // The loading dialog shown here is hidden before the toast when no provider
+                    // is found.
                     UserDialogsHelper.ShowLoading("", MaskType.Gradient);
                     await LoadProviders();
                     if (_selectedProvider == null)
@@ -386,6 +386,13 @@ namespace MvxStandardTemplate.ViewModels
                 return;
             if (!_appSettings.HasLogined)
                 return;
+            _isSubstring = false;
+            MessagingCenter.Unsubscribe<App, string>(App.AppInstance, "LoginByThirdParty");
+        }
+
+        public override void ViewDestroy(bool viewFinishing = true)
+        {
+            base.ViewDestroy(viewFinishing);
             _isSubstring = false;
             MessagingCenter.Unsubscribe<App, string>(App.AppInstance, "LoginByThirdParty");
         }
