@@ -254,7 +254,7 @@ namespace MvxStandardTemplate.ViewModels
                     return;
                 }
             }
-            else if (!_passwordRegex.IsMatch(Password.Trim()))
+            if (!_passwordRegex.IsMatch(Password.Trim()))
             {
                 UserDialogsHelper.ShowAlert("PasswordError".Translate());
                 return;
