@@ -27,7 +27,7 @@ namespace MvxStandardTemplate.ViewModels
             _navigationService = navigationService;
             _deviceService = deviceService;
             // The video list child view model exists only on iPhone, so tag 2 in LoadChildrenData
-            // dereferences null elsewhere.
+            // does nothing elsewhere.
             if (deviceService.IsIphone)
             {
                 VideoListViewModel = new VideoListViewModel();
@@ -72,7 +72,7 @@ namespace MvxStandardTemplate.ViewModels
                     MessagingCenter.Send(this, "loadLiveListData");
                     break;
                 case 2:
-                    VideoListViewModel.Prepare();
+                    VideoListViewModel?.Prepare();
                     break;
                 case 3:
                     MessagingCenter.Send(this, "loadActivityListData");
