@@ -40,8 +40,7 @@ namespace MvxStandardTemplate.ViewModels
         /// </summary>
         private int _pageNumber = 0;
         /// <summary>
-        /// Set once a page has fewer than 20 items. Nothing resets it, so after a refresh no
-        /// further pages load.
+        /// Set once a page has fewer than 20 items. A refresh clears it again.
         /// </summary>
         private bool _noMoreData = false;
         /// <summary>
@@ -87,6 +86,7 @@ namespace MvxStandardTemplate.ViewModels
                 {
                     IsRefreshing = true;
                     _pageNumber = 0;
+                    _noMoreData = false;
                     await GetMineAnswers();
                     IsRefreshing = false;
                 }));
@@ -160,13 +160,12 @@ namespace MvxStandardTemplate.ViewModels
             }
             else
             {
-                if (resultPlaylist.ErrorDto.SignOut)
+                if (resultPlaylist != null && resultPlaylist.ErrorDto.SignOut)
                 {
                     await CommonHelper.Login();
                     return;
                 }
-                // A null result reaches this branch and throws, because only the success branch
-                // checks for null.
+                // A null result also reaches this branch and shows the error view.
                 ShowErrorView();
             }
         }
@@ -177,7 +176,7 @@ namespace MvxStandardTemplate.ViewModels
             // Throws when Answers is empty, for example if an item-appearing event fires after a
             // refresh has cleared the list.
             var modelLast = Answers[Answers.Count - 1];
-            if (modelLast.Id == paramter.Id)
+            if (ReferenceEquals(modelLast, paramter))
             {
                 _isAppearingLoad = true;
                 FooterLabel = "加载中...";
