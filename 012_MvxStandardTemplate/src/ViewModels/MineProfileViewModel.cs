@@ -171,6 +171,7 @@ namespace MvxStandardTemplate.ViewModels
             {
                 try
                 {
+                    uploadedFile = null;
                     string result = await UserDialogsHelper.ShowActionSheetAsync(new string[] { "相册", "相机" });
                     switch (result)
                     {
@@ -259,8 +260,8 @@ namespace MvxStandardTemplate.ViewModels
                 finally
                 {
                     // This runs in finally, so a file chosen before a later failure is still
-                    // applied. uploadedFile is never cleared, so a cancelled pick after an earlier
-                    // success uploads the previous file again.
+                    // applied. uploadedFile is cleared when the command starts, so a cancelled pick
+                    // uploads nothing.
                     if (uploadedFile != null)
                     {
                         // The local path is shown at once as a preview while the upload runs.
