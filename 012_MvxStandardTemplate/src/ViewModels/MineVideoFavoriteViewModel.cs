@@ -81,6 +81,7 @@ namespace MvxStandardTemplate.ViewModels
                 _pageNumber = 0;
                 await _navigationService.Navigate<VideoDetailViewModel, VideoListModel>(SelectedListItem);
                 SelectedListItem = null;
+                await GetViewFavoritedVideos();
             });
         }
 
@@ -164,8 +165,8 @@ namespace MvxStandardTemplate.ViewModels
             }
             else
             {
-                // resultPlaylist may be null here, which would throw on ErrorDto.
-                if (resultPlaylist.ErrorDto.SignOut)
+                // resultPlaylist may be null here, so it is checked before ErrorDto.
+                if (resultPlaylist != null && resultPlaylist.ErrorDto.SignOut)
                 {
                     await CommonHelper.Login("请先登录");
                     return;
