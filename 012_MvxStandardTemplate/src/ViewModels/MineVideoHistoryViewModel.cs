@@ -109,10 +109,12 @@ namespace MvxStandardTemplate.ViewModels
             {
                 _isAppearingLoad = true;
                 FooterLabel = TranslationHelper.Translate("Loading");
-                 // The page number advances before the fetch, so a failed fetch still leaves it on
-                 // the new page.
+                 // The page number advances before the fetch and steps back when the fetch adds
+                 // no entries.
+                 var countBefore = HistoryVideo.Count;
                  _pageNumber++;
                 await GetVideoHistories();
+                if (HistoryVideo.Count == countBefore) _pageNumber--;
                 FooterLabel = TranslationHelper.Translate("LoadAllData");
                 _isAppearingLoad = false;
             }
