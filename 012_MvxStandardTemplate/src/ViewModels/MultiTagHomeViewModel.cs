@@ -128,6 +128,7 @@ namespace MvxStandardTemplate.ViewModels
                     // Added, not replaced: the "Home" guard is what keeps a second load from
                     // duplicating the list.
                     Channels.AddRange(_chanels);
+                    IsShowEmpty = false;
                     IsLoadedData = IsShowIcon = true;
                 }
                 else
@@ -144,6 +145,7 @@ namespace MvxStandardTemplate.ViewModels
                     if (_chanels != null && _chanels.Count > 0)
                     {
                         Channels.AddRange(_chanels);
+                        IsShowEmpty = false;
                         IsLoadedData = IsShowIcon = true;
                         return;
                     }
