@@ -171,6 +171,10 @@ namespace MvxStandardTemplate.ViewModels
             }
             else
             {
+                if (result == null)
+                {
+                    return new NewsDto();
+                }
                 // Assumes ErrorDto is filled whenever the call does not succeed; sign-out is
                 // checked before forbidden, so a signed-out user is sent to login first.
                 if (result.ErrorDto.SignOut)
@@ -321,11 +325,16 @@ namespace MvxStandardTemplate.ViewModels
             }
             // The previous draft text is passed back in, so text from a cancelled or offline
             // attempt is offered again.
-            comment = await _navigationService.Navigate<InputCommentViewModel, InputModel, InputModel>(new InputModel
+            InputModel input = await _navigationService.Navigate<InputCommentViewModel, InputModel, InputModel>(new InputModel
             {
                 InputType = AppConstants.InputType.Comment,
                 Title = comment?.Title
             });
+            if (input == null)
+            {
+                return null;
+            }
+            comment = input;
             // Only a Publish result posts; any other result leaves the draft kept in comment.
             if (comment.InputType == AppConstants.InputType.Publish)
             {
