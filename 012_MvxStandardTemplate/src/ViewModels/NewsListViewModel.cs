@@ -95,7 +95,7 @@ namespace MvxStandardTemplate.ViewModels
             {
                 // Setting the busy flag runs on the UI thread; it is skipped during scroll paging
                 // and refresh, which have their own indicators.
-                Device.BeginInvokeOnMainThread(() =>
+                await Device.InvokeOnMainThreadAsync(() =>
                 {
                     if (CheckNetwork(All.Count == 0))
                     {
@@ -194,6 +194,7 @@ namespace MvxStandardTemplate.ViewModels
                 // Always clears the refresh spinner, including on the early returns for empty and
                 // sign-out.
                 IsRefreshing = false;
+                IsBusy = false;
             }
         }
 
