@@ -170,11 +170,13 @@ namespace MvxStandardTemplate.ViewModels
             if (noMoreData || itemAppearing) return;
             if (!Equals(paramter, Orders.LastOrDefault())) return;
             FooterLabel = "加载中...";
-            // The page number goes up before the request, and a failed request does not roll it
-            // back, so retrying asks for the next page.
+            // The page number goes up before the request, and a failed request rolls it
+            // back, so retrying asks for the same page.
+            var countBefore = Orders.Count;
             pageNumber++;
             itemAppearing = true;
             await GetOrders();
+            if (Orders.Count == countBefore) pageNumber--;
             itemAppearing = false;
             FooterLabel = TranslationHelper.Translate("LoadAllData");
         });
