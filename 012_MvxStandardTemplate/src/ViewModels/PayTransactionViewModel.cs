@@ -126,10 +126,12 @@ namespace MvxStandardTemplate.ViewModels
             // checks stop extra or overlapping loads.
             if (!Equals(paramter, Transactions.LastOrDefault())) return;
             FooterLabel = "加载中...";
-            // The page number is increased before the fetch and not reversed if the fetch fails.
+            // The page number is increased before the fetch and reversed if the fetch adds no rows.
+            var countBefore = Transactions.Count;
             pageNumber++;
             itemAppearing = true;
             await GetTransactions();
+            if (Transactions.Count == countBefore) pageNumber--;
             itemAppearing = false;
             FooterLabel = TranslationHelper.Translate("LoadAllData");
         });
