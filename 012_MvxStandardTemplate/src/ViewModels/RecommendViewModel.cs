@@ -112,6 +112,7 @@ namespace MvxStandardTemplate.ViewModels
 
         private async Task GetChannelDatail()
         {
+            CancellationTokenSource cts = null;
             try
             {
                 if (!ConnectivityHelper.IsConnected)
@@ -129,12 +130,13 @@ namespace MvxStandardTemplate.ViewModels
 
                 // Each request gets its own token source. The finally block nulls it, so LoadData
                 // only cancels while a request is running.
-                _cancellationTokenSource = new CancellationTokenSource();
+                cts = new CancellationTokenSource();
+                _cancellationTokenSource = cts;
  
                 // The tab index is read once before the await, so the whole request uses one tab.
                 var index = SelectIndex;
 
-                var result = await _searchService.GetRecommendData(_pageNumber, index, _cancellationTokenSource.Token);
+                var result = await _searchService.GetRecommendData(_pageNumber, index, cts.Token);
 
                 if (result.Success)
                 {
@@ -172,9 +174,12 @@ namespace MvxStandardTemplate.ViewModels
             }
             finally
             {
-                _cancellationTokenSource = null;
-                IsRefreshing = false;
-                IsBusy = false;
+                if (_cancellationTokenSource == cts)
+                {
+                    _cancellationTokenSource = null;
+                    IsRefreshing = false;
+                    IsBusy = false;
+                }
             }
         }
 
@@ -235,10 +240,10 @@ namespace MvxStandardTemplate.ViewModels
             {
                 return new MvxCommand(async () =>
                 {
-                    // Refresh is ignored while a load-more request is in progress, so page 0 does
+                    // A load-more request still in progress is cancelled, so page 0 does
                     // not mix with a later page.
                     if (_isAppearingLoad)
-                        return;
+                        _cancellationTokenSource?.Cancel();
 
                     // A refresh restarts at page 0 and re-enables paging before the fetch.
                     _pageNumber = 0;
@@ -247,8 +252,6 @@ namespace MvxStandardTemplate.ViewModels
                     FooterLabel = null;
 
                     await GetChannelDatail();
-
-                    IsRefreshing = false;
                 });
             }
         }
