@@ -70,8 +70,8 @@ namespace MvxStandardTemplate.ViewModels
             _isCleanAllNeeded = true;
             _pageNumber = 0;
             await LoadData();
-            // The flag is reset after the await, so any page load that runs while a refresh is in
-            // flight also clears the list.
+            // The flag is reset after the await; no page load starts while a refresh is in
+            // flight.
             _isCleanAllNeeded = false;
         });
 
@@ -107,6 +107,7 @@ namespace MvxStandardTemplate.ViewModels
             if (!Helper.ConnectivityHelper.IsConnected)
             {
                 HasVideo = false;
+                IsRefreshing = false;
                 return;
             }
             // Paging loads started by AppearingCommand skip the loading overlay; on iOS only the
@@ -163,6 +164,7 @@ namespace MvxStandardTemplate.ViewModels
                     }).ToList();
 
                     All.AddRange(items);
+                    HasVideo = true;
                 }
             }
             else
@@ -213,7 +215,7 @@ namespace MvxStandardTemplate.ViewModels
        {
            // This guard keeps the page number from advancing twice while a page is loading and
            // stops paging once the end is reached.
-           if (NoMoreData || _isAppearingLoad) return;
+           if (NoMoreData || _isAppearingLoad || _isCleanAllNeeded) return;
            _isAppearingLoad = true;
            // The page is advanced before loading and is not rolled back if the load fails.
            _pageNumber++;
