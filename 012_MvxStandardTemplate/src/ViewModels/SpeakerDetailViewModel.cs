@@ -27,6 +27,7 @@ namespace MvxStandardTemplate.ViewModels
         /// full-screen busy state off during them.
         /// </summary>
         private bool _isAppearingLoad;
+        private int _loadVersion;
         private readonly ISpeakerService _speakerService;
         private readonly IMvxNavigationService _navigationService;
         private SpeakerModel _speaker;
@@ -158,7 +159,9 @@ namespace MvxStandardTemplate.ViewModels
 
             // Pages are appended in order, so _pageNumber must match the number of pages already
             // in Speakers.
+            var version = _loadVersion;
             var result = await _speakerService.GetSpeakerContents(Speaker.Id, _itemType, _pageNumber);
+            if (version != _loadVersion) return;
             IsBusy = false;
             if (result.Success)
             {
@@ -273,10 +276,14 @@ namespace MvxStandardTemplate.ViewModels
                 {
                     _isAppearingLoad = true;
                     FooterLabel = "加载中...";
-                    // The page index goes up before the request; a failed request does not undo
+                    // The page index goes up before the request; a failed request undoes
                     // it.
+                    var version = _loadVersion;
+                    var countBefore = Speakers.Count;
                     _pageNumber++;
                     await GetSpeakerContents();
+                    if (version != _loadVersion) return;
+                    if (Speakers.Count == countBefore && !_noMoreData) _pageNumber--;
                     _isAppearingLoad = false;
                 }
             });
@@ -290,6 +297,7 @@ namespace MvxStandardTemplate.ViewModels
             get => new MvxCommand<string>(async (string type) =>
                 {
                     CurrentType = type;
+                    _loadVersion++;
                     Speakers.Clear();
                     IsEmpty = false;
                     _pageNumber = 0;
