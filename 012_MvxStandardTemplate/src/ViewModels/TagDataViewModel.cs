@@ -250,7 +250,11 @@ namespace MvxStandardTemplate.ViewModels
         {
             // Skipped while a page load is running, so a refresh cannot interleave with it and
             // reset _pageNumber mid-load.
-            if (_isAppearingLoad) return;
+            if (_isAppearingLoad)
+            {
+                IsRefreshing = false;
+                return;
+            }
             _pageNumber = 1;
             _noMoreData = false;
             IsRefreshing = true;
@@ -343,7 +347,9 @@ namespace MvxStandardTemplate.ViewModels
             _pageNumber++;
             _isAppearingLoad = true;
             FooterLabel = "加载中...";
+            var countBefore = ChannelDatas.Count;
             await GetChannelDatail();
+            if (!_noMoreData && ChannelDatas.Count == countBefore) _pageNumber--;
             _isAppearingLoad = false;
             // On the last page the footer set inside GetChannelDatail is kept.
             if (_noMoreData)
