@@ -168,8 +168,13 @@ namespace MvxStandardTemplate.ViewModels
                 _isAppearingLoad = true;
                 FooterLabel = "加载中...";
 
+                var countBefore = Files.Count;
                 _pageNumber++;
                 await LoadData();
+                if (Files.Count == countBefore)
+                {
+                    _pageNumber--;
+                }
                 // The footer is reset to "all loaded" after each page load, replacing what
                 // LoadData set.
                 FooterLabel = TranslationHelper.Translate("LoadAllData");
