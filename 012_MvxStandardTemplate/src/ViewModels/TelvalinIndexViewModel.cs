@@ -132,9 +132,9 @@ namespace MvxStandardTemplate.ViewModels
             if (result.Success)
             {
                 // The null-conditional here never guards anything, because result was already
-                // dereferenced above. A null Result list would throw on the next line's Count.
+                // dereferenced above. A null Result list leaves third-party login disabled.
                 _providers = result?.Result;
-                _appSettings.EnableThirdPartyLogin = result != null && result.Result.Count > 0;
+                _appSettings.EnableThirdPartyLogin = result.Result != null && result.Result.Count > 0;
 
                 // Cached for about a hundred years (36500 days), which in effect never expires.
                 // The value is overwritten on the next successful check.
