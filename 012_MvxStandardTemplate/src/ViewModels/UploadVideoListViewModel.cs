@@ -185,7 +185,7 @@ namespace MvxStandardTemplate.ViewModels
                     if (!IsRefreshing || !_isAppearingLoad)
                         IsBusy = true;
 
-                    var resultPlaylist = await _accountService.GetUploadVideoHistory(_pageNumber, null, 10);
+                    var resultPlaylist = await _accountService.GetUploadVideoHistory(IsRefreshing ? 0 : _pageNumber, null, 10);
                     IsBusy = false;
 
                     if (resultPlaylist != null && resultPlaylist.Success)
@@ -193,7 +193,10 @@ namespace MvxStandardTemplate.ViewModels
                         // The list is cleared after the response arrives, not before, so a failed
                         // refresh keeps the old rows.
                         if (IsRefreshing)
+                        {
                             All.Clear();
+                            _pageNumber = 0;
+                        }
 
                         IsRefreshing = false;
 
@@ -205,10 +208,9 @@ namespace MvxStandardTemplate.ViewModels
 
                         IsShow = false;
 
-                        // Pages are requested with size 10 but counted as full only at 20, so a
-                        // page of 10 counts as short, _noMoreData is set and no further pages are
-                        // requested.
-                        if (resultPlaylist.Result.Count < 20)
+                        // Pages are requested with size 10, so a page of fewer than 10 counts as
+                        // short, _noMoreData is set and no further pages are requested.
+                        if (resultPlaylist.Result.Count < 10)
                         {
                             _noMoreData = true;
                             FooterLabel = TranslationHelper.Translate("LoadAllData");
@@ -258,8 +260,6 @@ namespace MvxStandardTemplate.ViewModels
                     {
                         _isAppearingLoad = true;
                         FooterLabel = TranslationHelper.Translate("Loading");
-                        // The page number is never reset, so a refresh loads whatever page was
-                        // last reached rather than the first page.
                         _pageNumber++;
 
                         await GetUploadHistory();
