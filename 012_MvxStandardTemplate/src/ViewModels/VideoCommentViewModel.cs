@@ -71,7 +71,7 @@ namespace MvxStandardTemplate.ViewModels
             // The last draft text is passed back into the input screen, so a comment that was not
             // published is kept for the next attempt.
             this.comment = await _navigationService.Navigate<InputCommentViewModel, InputModel, InputModel>(new InputModel() { InputType = AppConstants.InputType.Comment, Title = comment?.Title });
-            if (this.comment.InputType == AppConstants.InputType.Publish)
+            if (this.comment?.InputType == AppConstants.InputType.Publish)
             {
                 // The new comment is built locally from the member's own settings, so it shows
                 // without waiting for the server; it has no server Id.
@@ -196,9 +196,11 @@ namespace MvxStandardTemplate.ViewModels
                     if (modelLast.Id == paramter.Id)
                     {
                         FooterLabel = "加载中...";
-                        _pageNumber++;
+                        var countBefore = Comment.Count;
 
-                        await GetComments(videoId, _pageNumber);
+                        await GetComments(videoId, _pageNumber + 1);
+                        if (Comment.Count > countBefore)
+                            _pageNumber++;
                     }
                 });
             }
