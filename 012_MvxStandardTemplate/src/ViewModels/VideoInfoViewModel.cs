@@ -270,7 +270,7 @@ namespace MvxStandardTemplate.ViewModels
 
             // Paging stays off for playlists until GetSectionDetail runs, which clears the flag
             // before fetching.
-            noMoreData = parameter.PlaylistId > 0;
+            if (SerieUnits.Count == 0) noMoreData = parameter.PlaylistId > 0;
         }
 
         public MvxObservableCollection<string> Tags { get; set; }
@@ -392,7 +392,7 @@ namespace MvxStandardTemplate.ViewModels
                             // Logged-out users always see the pay option, because order status is
                             // only known for a signed-in account.
                             if (AppConstants.AppSettings.HasLogined)
-                                AllowPay = !VideoListModel.Sku.Paystatus.OrderPaid;
+                                AllowPay = VideoListModel.Sku.Paystatus == null || !VideoListModel.Sku.Paystatus.OrderPaid;
                             else
                                 AllowPay = true;
                             if (AllowPay)
@@ -460,7 +460,7 @@ namespace MvxStandardTemplate.ViewModels
                             ToSpeakerDetailCommand = ToSpeakerDetailCommand
                         });
                     }
-                    Speakers.AddRange(speakers);
+                    Speakers.ReplaceWith(speakers);
                     IsShowSpeakers = true;
                 }
             }
@@ -519,12 +519,12 @@ namespace MvxStandardTemplate.ViewModels
                     // Only on the first load: selects the unit matching the current video id, or
                     // the first unit when no id is set. Then it loads that unit's details before
                     // the list is shown.
-                    if (SelectedListItem == null)
+                    if (SelectedListItem == null && pageIndex == 0)
                     {
                         if (VideoListModel.Id > 0)
                         {
                             SelectedListItem = stepModels.Where(x => x.Id == VideoListModel.Id).FirstOrDefault();
-                            SelectedListItem.Selected = true;
+                            if (SelectedListItem != null) SelectedListItem.Selected = true;
                         }
                         else
                         {
@@ -534,7 +534,7 @@ namespace MvxStandardTemplate.ViewModels
 
                         // Awaited here so playlist payment state is already set when the
                         // single-video SKU check runs.
-                        await GetVideoDetails(SelectedListItem.Id, isBusy: true);
+                        await GetVideoDetails(SelectedListItem?.Id ?? VideoListModel.Id, isBusy: true);
 
                         if (stepModels == null || stepModels.Count == 0)
                             MaxLines = 0;
@@ -657,6 +657,7 @@ namespace MvxStandardTemplate.ViewModels
                 }
                 else
                 {
+                    UserDialogsHelper.HideLoading();
                     UserDialogsHelper.ShowToast("海报生成失败，请稍后重试!");
                 }
             }
@@ -780,7 +781,9 @@ namespace MvxStandardTemplate.ViewModels
             {
                 pageIndex += 1;
                 itemAppearing = true;
+                var countBefore = SerieUnits.Count;
                 await GetSectionDetail(false);
+                if (SerieUnits.Count == countBefore && !noMoreData) pageIndex -= 1;
                 itemAppearing = false;
             }
         });
