@@ -274,11 +274,11 @@ namespace MvxStandardTemplate.ViewModels
                 else
                 {
                     var answer = await _navigationService.Navigate<InputCommentViewModel, InputModel, InputModel>(
-                        new InputModel {InputType = AppConstants.InputType.Edit, Title = model.Title});
-                    if (answer != null && answer.InputType == AppConstants.InputType.Publish && answer.Title != model.Title)
+                        new InputModel {InputType = AppConstants.InputType.Edit, Title = model.Content});
+                    if (answer != null && answer.InputType == AppConstants.InputType.Publish && answer.Title != model.Content)
                     {
-                        // For answers the edited text lives in Content, while the editor is seeded
-                        // from Title.
+                        // For answers the edited text lives in Content, and the editor is seeded
+                        // from it.
                         model.Content = answer.Title;
                         var result = await _questionService.UpdateAnswer(model.Id, answer.Title);
                         if (result.SignOut)
@@ -335,8 +335,9 @@ namespace MvxStandardTemplate.ViewModels
                 if (result.IsSucceed)
                 {
                     answer = null;
-                    // The reply is shown by reloading the current page from scratch rather than
-                    // inserting it locally.
+                    // The reply is shown by reloading from the first page rather than inserting
+                    // it locally; later pages load again as the list is scrolled.
+                    _pageNumber = 0;
                     await LoadAnswersData(true);
                     // Subtracting one removes the question row at index 0. The count therefore
                     // covers only the answers loaded by this reload, not the total on the server.
