@@ -185,19 +185,22 @@ namespace MvxStandardTemplate.ViewModels
 
         public MvxCommand<QuestionModel> ItemAppearingCommand => new MvxCommand<QuestionModel>(async paramter =>
         {
-            // Fewer than 50 visible items means the filtered view cannot have reached a full page,
-            // so no further page is requested.
-            if (_noMoreData || Questions.Count < 50)
+            // Fewer than 50 loaded items means the first page was not full, so no further page is
+            // requested.
+            if (_noMoreData || AllQuestions.Count < 50 || Questions.Count == 0)
                 return;
 
             var modelLast = Questions[Questions.Count - 1];
             // The next page is fetched only when the last visible item appears. It is then
             // appended to AllQuestions and the current filter is applied again.
-            if (modelLast.Id == paramter.Id)
+            if (modelLast.Id == paramter.Id && !_isAppearingLoad)
             {
                 _isAppearingLoad = true;
+                var countBefore = AllQuestions.Count;
                 _pageNumber++;
                 await GetQuestions(0);
+                if (AllQuestions.Count == countBefore)
+                    _pageNumber--;
                 // Only the new and answered tabs are restored here; a tab with QuestionType 3
                 // falls back to answered. RetryCommand does the same.
                 if (Selected)
@@ -341,7 +344,9 @@ namespace MvxStandardTemplate.ViewModels
             {
                 UserDialogsHelper.ShowToast("发布失败，请稍后重试");
                 // 重新弹出窗口, 输入的数据还留着, 用户不需要再次输入问题
-                await _navigationService.Navigate<InputCommentViewModel, InputModel, InputModel>(new InputModel() { InputType = AppConstants.InputType.Question, Title = askQuestionResult.Title });
+                askQuestionResult = await _navigationService.Navigate<InputCommentViewModel, InputModel, InputModel>(new InputModel() { InputType = AppConstants.InputType.Question, Title = askQuestionResult.Title });
+                if (askQuestionResult?.InputType == AppConstants.InputType.Publish)
+                    await PostQuestion();
             }
         }
 
