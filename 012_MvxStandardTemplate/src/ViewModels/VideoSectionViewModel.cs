@@ -83,7 +83,11 @@ namespace MvxStandardTemplate.ViewModels
                     // The list is cleared only after a successful response, so a failed refresh
                     // leaves the old items in place.
                     if (_isCleanAllNeeded)
+                    {
                         All.Clear();
+                        noMoreData = false;
+                        _isCleanAllNeeded = false;
+                    }
                     IsRefreshing = false;
                     Title = resultPlaylist.Result?.Exclusive?.Name;
                     // An empty or missing page returns before noMoreData is set, so paging remains
@@ -140,7 +144,11 @@ namespace MvxStandardTemplate.ViewModels
                 if (resultPlaylist.Success)
                 {
                     if (_isCleanAllNeeded)
+                    {
                         All.Clear();
+                        noMoreData = false;
+                        _isCleanAllNeeded = false;
+                    }
                     IsRefreshing = false;
                     if (resultPlaylist.Result == null || resultPlaylist.Result.Count == 0) return;
                     if (resultPlaylist.Result != null && resultPlaylist.Result.Count > 0)
@@ -238,13 +246,17 @@ namespace MvxStandardTemplate.ViewModels
 
         private IMvxCommand _refreshCommnad;
         /// <summary>
-        /// Refresh does not reset _pageNumber or noMoreData, so it reloads whatever page was last
-        /// reached.
+        /// Refresh reloads from the first page; if the reload fails, the previous page number is
+        /// kept.
         /// </summary>
         public IMvxCommand RefreshCommnad => _refreshCommnad ??= new MvxCommand(async () =>
         {
+            var previousPage = _pageNumber;
+            _pageNumber = 0;
             _isCleanAllNeeded = true;
             await LoadData(playListId);
+            if (_isCleanAllNeeded)
+                _pageNumber = previousPage;
             _isCleanAllNeeded = false;
         });
 
@@ -262,8 +274,11 @@ namespace MvxStandardTemplate.ViewModels
             {
                 _isAppearingLoad = true;
                 FooterLabel = "加载中...";
+                var countBefore = All.Count;
                 _pageNumber++;
                 await LoadData(playListId);
+                if (All.Count == countBefore)
+                    _pageNumber--;
                 // After any page load, including one that fails, the footer is reset to the
                 // end-of-data text.
                 FooterLabel = TranslationHelper.Translate("LoadAllData");
