@@ -250,9 +250,8 @@ namespace MvxStandardTemplate.ViewModels
             //改变选中状态
             foreach (var item in Subtitles)
             {
-                // Flipping every flag assumes exactly two languages with one selected; with more,
-                // several would end up selected.
-                item.Selected = !item.Selected;
+                // Only the chosen language stays selected.
+                item.Selected = item == subtitle;
             }
 
 
