@@ -175,7 +175,8 @@ namespace MvxStandardTemplate.ViewModels
                         // The local name is always pdf plus the extension, so each download
                         // overwrites the previous one of that type.
                         localPath = AppConstants.DeviceService.GetLocalFilePath("pdf." + fileType, true);
-                        var fs = File.Open(localPath, FileMode.Create);
+                        using (var fs = File.Open(localPath, FileMode.Create))
+                        {
 
                         do
                         {
@@ -207,6 +208,7 @@ namespace MvxStandardTemplate.ViewModels
                         } while (isMoreToRead);
                         fs.Close();
                         fs.Dispose();
+                        }
                     }
                     client.Dispose();
 
