@@ -40,7 +40,7 @@ namespace MvxStandardTemplate.Droid
             base.OnNotificationClickedWithNoAction(p0, p1, p2, p3);
             try
             {
-                var currentTitle = Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity.Title;
+                var currentTitle = Plugin.CurrentActivity.CrossCurrentActivity.Current.Activity?.Title;
                 // The titles "Video" and "Live" mark playback screens. They are closed and the
                 // shared player released before the linked page opens.
                 if (currentTitle == "Video" || currentTitle == "Live")
