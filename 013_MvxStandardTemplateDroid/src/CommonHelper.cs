@@ -138,14 +138,17 @@ namespace MvxStandardTemplate.Droid
 
             if (status == PermissionStatus.Granted)
             {
-                // The extension is taken from the last dot, so "x/a.jpg" saves as a new GUID plus
-                // ".jpg". A URL with no dot after its first character is ignored.
-                var index = url.LastIndexOf(".");
+                // The extension is taken from the last dot of the file name, before any query or
+                // fragment, so "x/a.jpg?s=1" saves as a new GUID plus ".jpg"; a file name with no dot
+                // saves as the GUID alone. A URL with no dot after its first character is ignored.
+                var urlPath = url.Split('?', '#')[0];
+                var index = urlPath.LastIndexOf(".");
 
                 if (index > 0)
                 {
+                    var extension = index > urlPath.LastIndexOf("/") ? urlPath.Substring(index, urlPath.Length - index) : "";
                     DownloadAppHelper.Instance().DownloadMode = DownloadMode.Exist;
-                    DownloadAppHelper.Instance().Start(url, $"{Guid.NewGuid():N}{url.Substring(index, url.Length - index)}");
+                    DownloadAppHelper.Instance().Start(url, $"{Guid.NewGuid():N}{extension}");
                 }
             }
         }
