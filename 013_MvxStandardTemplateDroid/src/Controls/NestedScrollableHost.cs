@@ -49,7 +49,7 @@ namespace MvxStandardTemplate.Droid.Controls
         public bool OnPreDraw()
         {
             View v;
-            for (v = (View)Parent; v != null && !(v is ViewPager2); v = (View)v.Parent)
+            for (v = Parent as View; v != null && !(v is ViewPager2); v = v.Parent as View)
             {
 
             }
