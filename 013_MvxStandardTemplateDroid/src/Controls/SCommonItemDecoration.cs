@@ -40,8 +40,8 @@ namespace MvxStandardTemplate.Droid.Controls
                 {
                     return;
                 }
-                // Position 0 never gets offsets.
-                if (currentPos == 0)
+                // A view with no adapter position gets no offsets.
+                if (currentPos < 0)
                 {
                     return;
                 }
