@@ -85,9 +85,9 @@ namespace MvxStandardTemplate.Droid.Helpers
             // 如果有遮挡
             if (bottomDiff != 0)
             {
-                // Padding is resized only while it is already nonzero. When nothing covers the
+                // Padding is resized whenever it differs from the covered height. When nothing covers the
                 // window, it is reset to zero.
-                if (contentView.PaddingBottom != 0 && contentView.PaddingBottom != bottomDiff)
+                if (contentView.PaddingBottom != bottomDiff)
                 {
                     contentView.SetPadding(0, 0, 0, bottomDiff);
                 }
