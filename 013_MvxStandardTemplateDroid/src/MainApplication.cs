@@ -80,6 +80,7 @@ namespace MvxStandardTemplate.Droid
 
         public void OnActivityDestroyed(Activity activity)
         {
+            Activities.Remove(activity);
         }
 
         public void OnActivityPaused(Activity activity)
@@ -101,7 +102,7 @@ namespace MvxStandardTemplate.Droid
             ActivityCount++;
             // Only player screens, matched by type or by the player page title, are kept in
             // Activities.
-            if (activity is VideoDetailsPage || activity is LiveDetailPage || activity.Title == GetString(Resource.String.player_pageName))
+            if ((activity is VideoDetailsPage || activity is LiveDetailPage || activity.Title == GetString(Resource.String.player_pageName)) && !Activities.Contains(activity))
             {
                 Activities.Add(activity);
             }
