@@ -148,9 +148,10 @@ namespace MvxStandardTemplate.Droid.Pages
                 // player, to leave fullscreen playback.
                 if (exoPlayerLayout != null && exoPlayerLayout.UiState != 1)
                     ExoPlayerLayoutManager.GetInstance().HandleBack();
+                //禁用返回
+                return true;
             }
-            //禁用返回
-            return true;
+            return base.OnKeyDown(keyCode, e);
         }
         #endregion
     }
