@@ -64,6 +64,12 @@ namespace MvxStandardTemplate.Droid.Pages
             }
         }
 
+        protected override void OnDestroy()
+        {
+            Release();
+            base.OnDestroy();
+        }
+
 
 
 
@@ -254,7 +260,8 @@ namespace MvxStandardTemplate.Droid.Pages
             {
                 // The countdown starts only once the video is ready, so buffering time is not
                 // counted against the ad.
-                this.CountDownAd(noSkipSeconds);
+                if (timer == null)
+                    this.CountDownAd(noSkipSeconds);
             }
             else if (p1 == IPlayer.StateEnded)
             {
