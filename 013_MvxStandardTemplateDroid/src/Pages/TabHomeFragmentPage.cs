@@ -29,6 +29,7 @@ namespace MvxStandardTemplate.Droid.Pages
         View _rootView;
         ViewPager2 _viewPager;
         SlidingTabLayout _tabLayout;
+        bool _loadRequested;
         readonly List<FragmentInfo> _fragments;
         public TagChildDetailFragment(List<FragmentInfo> fragments)
         {
@@ -39,6 +40,10 @@ namespace MvxStandardTemplate.Droid.Pages
             // The view is inflated without a parent, so the pager stays unset until LoadData runs.
             base.OnCreateView(inflater, container, savedInstanceState);
             _rootView = inflater.Inflate(Resource.Layout.TabChildHomePageLayout, null);
+            if (_loadRequested)
+            {
+                LoadData();
+            }
             return _rootView;
         }
 
@@ -50,6 +55,11 @@ namespace MvxStandardTemplate.Droid.Pages
         {
             if(_viewPager != null)
             {
+                return;
+            }
+            if (_rootView == null)
+            {
+                _loadRequested = true;
                 return;
             }
             _viewPager = _rootView.FindViewById<ViewPager2>(Resource.Id.viewPager);
