@@ -33,12 +33,12 @@ namespace MvxStandardTemplate.Droid.Pages
             this.SetContentView(Resource.Layout.QYPageLayout);
             _tabLayout = FindViewById<SlidingTabLayout>(Resource.Id.tab_layout);
             // Set before LoadData, so it can fire while _viewPager is still null if Channels is
-            // empty; calling it then would throw.
+            // empty; the call is skipped then.
             ViewModel.ChangeTagAction = (position) =>
             {
                 // No smooth scroll, so intermediate pages are not selected and do not start
                 // loading on the way.
-                _viewPager.SetCurrentItem(position, false);
+                _viewPager?.SetCurrentItem(position, false);
             };
 
             LoadData();
