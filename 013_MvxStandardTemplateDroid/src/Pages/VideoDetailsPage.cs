@@ -156,6 +156,8 @@ namespace MvxStandardTemplate.Droid.Pages
             // Short delay so the layout is measured and attached before fragments and tabs are
             // built.
             await Task.Delay(100);
+            try
+            {
             listFragment = new List<Fragment>();
             videoInfoPage = new VideoInfoPage();
             tabLayout.AddTab(tabLayout.NewTab().SetText("详情"));
@@ -192,6 +194,11 @@ namespace MvxStandardTemplate.Droid.Pages
             // The playlist id is read here, after the load calls start, from the same
             // VideoListModel.
             exoPlayerLayout.VideoPlaylistId = ViewModel.VideoListModel.PlaylistId;
+            }
+            catch (Exception e)
+            {
+                CommonHelper.TrackError("VideoDetailsPage.Init", e);
+            }
         }
 
         private void GoQuestionTab()
@@ -221,19 +228,23 @@ namespace MvxStandardTemplate.Droid.Pages
             tabLayout.TabSelected -= TabLayout_TabSelected;
             tabLayout.GetTabAt(e.Position).Select();
             tabLayout.TabSelected += TabLayout_TabSelected;
-            // Page 1 is Comments when comments are allowed; otherwise Subtitles sits there.
+            // Page 1 is Comments when comments are allowed; otherwise Q&A or Subtitles sits there.
             if (e.Position == 1)
             {
                 if (allowInteraction && !disableVideoComment)
                 {
                     GetComments();
                 }
+                else if (videoQuestionFragment != null)
+                {
+                    GetQuestions();
+                }
                 else
                 {
                     GetSubtitles();
                 }
             }
-            else if (e.Position == 2 && videoQuestionFragment != null)
+            else if (e.Position == 2 && videoQuestionFragment != null && allowInteraction && !disableVideoComment)
             {
                 GetQuestions();
             }
@@ -371,10 +382,10 @@ namespace MvxStandardTemplate.Droid.Pages
                     // Details, Comments and Subtitles present, the count becomes 4 and the tab
                     // index is 4 - 2 = 2, matching the pager slot.
                     listFragment.Insert(listFragment.Count - 1, videoQuestionFragment);
+                    viewPager.Adapter.NotifyDataSetChanged();
                     // The last argument selects the new tab only when the video carries a
                     // question, which pulls the user onto Q&A.
                     tabLayout.AddTab(tabLayout.NewTab().SetText("问答"), listFragment.Count - 2, ViewModel.VideoListModel.Question != null);
-                    viewPager.Adapter.NotifyDataSetChanged();
                 }
                 else
                 {
@@ -504,11 +515,11 @@ namespace MvxStandardTemplate.Droid.Pages
                 commentChanged = questionChanged = subtitleChanged = true;
             }
             InitTabLayout();
-            // The new item has Q&A turned off, so the Q&A tab at index 2 and its fragment are
+            // The new item has Q&A turned off, so the Q&A tab and its fragment are
             // dropped. The pages are nulled so InitTabLayout can rebuild them later.
             if (!videoInfoViewModel.VideoListModel.EnableQA && videoQuestionFragment != null)
             {
-                tabLayout.RemoveTabAt(2);
+                tabLayout.RemoveTabAt(listFragment.IndexOf(videoQuestionFragment));
                 listFragment.Remove(videoQuestionFragment);
                 viewPager.OffscreenPageLimit = 4;
                 viewPager.Adapter.NotifyDataSetChanged();
