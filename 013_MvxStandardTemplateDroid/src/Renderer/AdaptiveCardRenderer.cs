@@ -45,8 +45,8 @@ namespace MvxStandardTemplate.Droid.Renderer
                     };
 
                     renderedCard.FrameworkElement.BackgroundColor = Colors.White;
-                    // Each render appends a new card, so rerendering adds to the children rather
-                    // than replacing them.
+                    // Each render replaces any earlier card in the children.
+                    cardControl.Children.Clear();
                     cardControl.Children.Add(renderedCard.FrameworkElement);
                 }
             }
