@@ -84,6 +84,7 @@ namespace MvxStandardTemplate.Droid.Renderer
                             liveEventInputView.CancelCommand.Execute(null);
                             break;
                     }
+                    Reset();
                     break;
             }
             return base.OnTouchEvent(e);
