@@ -42,13 +42,13 @@ namespace MvxStandardTemplate.Droid.Renderer
         /// </summary>
         public bool OnPreDraw()
         {
-            var parent = (Android.Views.View)Parent;
+            var parent = Parent as Android.Views.View;
             while (parent != null)
             {
                 if (parent is ViewPager2)
                     break;
                 else
-                    parent = (Android.Views.View)parent.Parent;
+                    parent = parent.Parent as Android.Views.View;
             }
 
             // When no ViewPager2 ancestor exists, parent ends as null and touch handling is
