@@ -174,6 +174,7 @@ namespace MvxStandardTemplate.Droid.Renderer
                 }
                 else
                 {
+                    Device.BeginInvokeOnMainThread(UserDialogsHelper.HideLoading);
                     QbSdk.Reset(Android.App.Application.Context);
                 }
             }
