@@ -22,6 +22,8 @@ namespace MvxStandardTemplate.Droid.Renderer
     /// </summary>
     public class TXLiveVideoRenderer : ViewRenderer
     {
+        private bool _disposed;
+
         public TXLiveVideoRenderer(Context context) : base(context)
         {            
         }
@@ -40,7 +42,7 @@ namespace MvxStandardTemplate.Droid.Renderer
             }
 
             var permission = await this.CheckPublishPermission();
-            if (!permission)
+            if (!permission || _disposed || Element == null || Element != e.NewElement)
             {
                 return;
             }
@@ -106,6 +108,7 @@ namespace MvxStandardTemplate.Droid.Renderer
 
         protected override void Dispose(bool disposing)
         {
+            _disposed = true;
             base.Dispose(disposing);
 
             // The live push is destroyed on every dispose, even when the preview never started.
