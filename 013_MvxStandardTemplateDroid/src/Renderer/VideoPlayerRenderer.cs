@@ -50,6 +50,7 @@ namespace MvxStandardTemplate.Droid.Renderer
             exoPlayerCommon.PreparePlayer(player.VideoUrl, null, 0, "mpd");
             // Subscribed after preparing, so a state change raised during PreparePlayer itself is
             // not seen here.
+            exoPlayerCommon.OnPlayerStateChangedAction -= OnPlayerStateChanged;
             exoPlayerCommon.OnPlayerStateChangedAction += OnPlayerStateChanged;
             AddWatermark();
         }
