@@ -397,20 +397,27 @@ namespace MvxStandardTemplate.Droid.Services
                 imgQRCode.LayoutParameters = qRlayoutParams;
 
                 vg.AddView(child);
-                // The view only gets measured, laid out and drawn after it is attached and the UI
-                // thread gets a turn. The one-second wait gives that time, so imgVideoTemplate has
-                // a non-zero Width and Height before the bitmap is sized from it. A zero size
-                // would make Bitmap.CreateBitmap throw, and the catch would turn that into false.
-                await Task.Delay(1000);
-                // The snapshot takes the template image's size, not the whole inflated view's
-                // size. Anything the layout places outside the template's bounds is cropped.
-                // Rgb565 has no alpha, so transparent areas come out opaque.
-                Bitmap viewBitmap = Bitmap.CreateBitmap(imgVideoTemplate.Width, imgVideoTemplate.Height, Bitmap.Config.Rgb565);
-                Canvas canvas = new Canvas(viewBitmap);
-                child.Draw(canvas);
-                // The child is removed again right after drawing, so the poster is never left on
-                // screen. Removing it before Draw would give a blank bitmap.
-                vg.RemoveView(child);
+                Bitmap viewBitmap;
+                try
+                {
+                    // The view only gets measured, laid out and drawn after it is attached and the UI
+                    // thread gets a turn. The one-second wait gives that time, so imgVideoTemplate has
+                    // a non-zero Width and Height before the bitmap is sized from it. A zero size
+                    // would make Bitmap.CreateBitmap throw, and the catch would turn that into false.
+                    await Task.Delay(1000);
+                    // The snapshot takes the template image's size, not the whole inflated view's
+                    // size. Anything the layout places outside the template's bounds is cropped.
+                    // Rgb565 has no alpha, so transparent areas come out opaque.
+                    viewBitmap = Bitmap.CreateBitmap(imgVideoTemplate.Width, imgVideoTemplate.Height, Bitmap.Config.Rgb565);
+                    Canvas canvas = new Canvas(viewBitmap);
+                    child.Draw(canvas);
+                }
+                finally
+                {
+                    // The child is removed again right after drawing, so the poster is never left on
+                    // screen. Removing it before Draw would give a blank bitmap.
+                    vg.RemoveView(child);
+                }
                 // A fresh name is set before saving, so IsCacheImageExist below checks the file
                 // just written. Until a later delete clears it, every call returns early with
                 // true.
