@@ -248,6 +248,7 @@ namespace MvxStandardTemplate.Droid.Services
         public void DestoryLivePush()
         {
             isFrontCamera = true;
+            mLivePusher?.StopCameraPreview(true);
             mLivePusher = null;
             mLivePushConfig = null;
             tXCloudVideoView = null;
