@@ -178,6 +178,7 @@ namespace MvxStandardTemplate.Droid
             oks.SetTitle(null);
             oks.SetSiteUrl(null);
             oks.SetTitleUrl(null);
+            oks.SetUrl(null);
             oks.SetImageUrl(null);
             oks.SetImagePath(null);
             // For Weibo (id 3) the installed check runs before anything is set. If the package is
