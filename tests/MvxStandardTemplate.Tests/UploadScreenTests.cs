@@ -152,6 +152,23 @@ namespace MvxStandardTemplate.Tests
         }
 
         [Fact]
+        public async Task APictureCardTitleWithQuotesReachesTheOtherViewersAsTyped()
+        {
+            app.Dialogs.ActionSheetAnswer = "相册";
+            Pick(".png", Png);
+            var (viewer, sender) = await Chats();
+            app.OnMain(() => sender.SendCardCommand.Execute(null));
+            var card = app.Until(() => app.Shown<AdaptiveCardEditViewModel>(), "the card form");
+            app.OnMain(() => card.ChoosePictureCommand.Execute(null));
+
+            var tag = Unique("看");
+            var title = "\"新品\" " + tag;
+            app.OnMain(() => { card.Title = title; card.SendCommand.Execute(null); });
+            var sent = app.Until(() => viewer.ChatData.FirstOrDefault(m => m.CardJson?.Contains(tag) == true), "the card at the other viewer");
+            Assert.Equal(title, (string)Newtonsoft.Json.Linq.JObject.Parse(sent.CardJson)["body"][1]["text"]);
+        }
+
+        [Fact]
         public async Task AVoiceMessageIsRecordedUploadedAndSent()
         {
             var (viewer, sender) = await Chats();
