@@ -102,9 +102,10 @@ namespace MvxStandardTemplate.ViewModels
                     Questions.Clear();
                 if (results.Result == null || results.Result.Count == 0)
                 {
-                    // An empty page returns before the footer and _noMoreData are updated. The
-                    // empty view is shown only when nothing at all is loaded.
+                    // An empty page ends the paging. The empty view is shown only when nothing at
+                    // all is loaded.
                     ShowEmptyView("暂无提问", "empty", Questions.Count ==0);
+                    _noMoreData = true;
                    return;
                 }
 
