@@ -98,5 +98,19 @@ namespace MvxStandardTemplate.Tests
             Assert.Contains("云服务使用量持续增长", dto.Content);
             Assert.Equal("陈老师", Assert.Single(await news.GetSpeakers()).SpeakerName);
         }
+
+        /// <summary>Leaving the comment input without publishing posts nothing and keeps the news page.</summary>
+        [Fact]
+        public async Task LeavingTheCommentInputPostsNothing()
+        {
+            var news = await app.Open<NewsDetailViewModel, NewsListModel>(new NewsListModel { Id = 1 });
+            Task<Services.CommentModel> written = null;
+            app.OnMain(() => written = news.ToCommentCommand());
+            var input = app.Until(() => app.Shown<InputCommentViewModel>(), "the input page");
+            // As the back key does: the input page goes without a result.
+            await app.OnMainAsync(() => app.Navigation.Close(input));
+            Assert.Null(await written);
+            Assert.Same(news, app.Shown<NewsDetailViewModel>());
+        }
     }
 }
