@@ -217,9 +217,11 @@ namespace MvxStandardTemplate.ViewModels
            // stops paging once the end is reached.
            if (NoMoreData || _isAppearingLoad || _isCleanAllNeeded) return;
            _isAppearingLoad = true;
-           // The page is advanced before loading and is not rolled back if the load fails.
+           // The page is advanced before loading and is rolled back if the load adds nothing.
+           var countBefore = All.Count;
            _pageNumber++;
            await LoadData();
+           if (All.Count == countBefore) _pageNumber--;
            _isAppearingLoad = false;
        });
     }
