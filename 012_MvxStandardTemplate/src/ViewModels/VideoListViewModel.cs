@@ -390,8 +390,9 @@ namespace MvxStandardTemplate.ViewModels
             {
                 if ((NoMoreData || IsRefreshing) || _isAppearingLoad)
                     return;
-                // The page number advances before the request. A failed page is therefore not
-                // retried on the next scroll.
+                // The page number advances before the request and goes back when the request adds
+                // nothing, so a failed page is retried on the next scroll.
+                var countBefore = Sections.Count;
                 _pageNumber += 1;
                 _isAppearingLoad = true;
                 FooterLabel = "加载中...";
@@ -399,6 +400,7 @@ namespace MvxStandardTemplate.ViewModels
                 if (featuredSubjectFooterModel != null)
                     featuredSubjectFooterModel.LivingTile = FooterLabel;
                 await LoadFeaturedPlaylistData();
+                if (Sections.Count == countBefore) _pageNumber -= 1;
                 _isAppearingLoad = false;
                 // The "no more data" label set by the load is kept instead of being overwritten.
                 if (NoMoreData)
