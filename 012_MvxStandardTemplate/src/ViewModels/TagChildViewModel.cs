@@ -127,7 +127,11 @@ namespace MvxStandardTemplate.ViewModels
             {
                 // A refresh is skipped while a scroll-triggered load runs, so its page is not
                 // cleared in the middle of the load.
-                if (_isAppearingLoad) return;
+                if (_isAppearingLoad)
+                {
+                    IsRefreshing = false;
+                    return;
+                }
                 _pageNumber = 0;
                 _noMoreData = false;
                 IsRefreshing = true;
