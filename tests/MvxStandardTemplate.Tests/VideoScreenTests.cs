@@ -112,6 +112,18 @@ namespace MvxStandardTemplate.Tests
             Assert.Equal(text, comments.Comment[0].Content);
         }
 
+        /// <summary>Leaving the comment input page without publishing (back) gives no comment.</summary>
+        [Fact]
+        public async Task LeavingTheCommentInputGivesNoComment()
+        {
+            var comments = await app.Open<VideoCommentViewModel>();
+            Task<CommentModel> written = null;
+            app.OnMain(() => written = comments.ToCommentCommand());
+            var input = app.Until(() => app.Shown<InputCommentViewModel>(), "the input page");
+            app.OnMain(() => app.Navigation.Close(input));
+            Assert.Null(await written);
+        }
+
         /// <summary>The questions tab lists the video's questions; a question opens its answers.</summary>
         [Fact]
         public async Task TheQuestionsTabListsQuestionsAndOneOpensItsAnswers()
