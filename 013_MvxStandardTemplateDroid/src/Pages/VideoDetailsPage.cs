@@ -216,9 +216,9 @@ namespace MvxStandardTemplate.Droid.Pages
                 return;
             }
 
-            // Index 2 is Q&A only when comments are enabled. The three guards above cover the
-            // cases where that tab is not created.
-            viewPager.SetCurrentItem(2, false);
+            // The Q&A tab sits at index 2 with comments, at index 1 without. The three guards above
+            // cover the cases where that tab is not created.
+            viewPager.SetCurrentItem(listFragment.IndexOf(videoQuestionFragment), false);
         }
 
         private void ViewPager_PageSelected(object sender, ViewPager.PageSelectedEventArgs e)
