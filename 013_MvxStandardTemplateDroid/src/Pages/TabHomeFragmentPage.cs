@@ -134,8 +134,7 @@ namespace MvxStandardTemplate.Droid.Pages
             var BindingSet = this.CreateBindingSet<MultiTagHomePage, MultiTagHomeViewModel>();
             BindingSet.Bind(this).For(x => x.IsLoadedData).To(vm => vm.IsLoadedData);
             BindingSet.Apply();
-            // ChangeTag assumes LoadData has already set _viewPager; before that, a call would hit
-            // a null pager.
+            // Until LoadData sets _viewPager, ChangeTag does nothing.
             ViewModel.ChangeTagAction += ChangeTag;
             var statusBar = _rootView.FindViewById(Resource.Id.statusBar);
             var statusBarParams = (LinearLayout.LayoutParams)statusBar.LayoutParameters;
@@ -264,7 +263,7 @@ namespace MvxStandardTemplate.Droid.Pages
         }
         void ChangeTag(int position)
         {
-            _viewPager.SetCurrentItem(position, false);
+            _viewPager?.SetCurrentItem(position, false);
         }
     }
     /// <summary>
