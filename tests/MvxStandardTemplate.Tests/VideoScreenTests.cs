@@ -49,6 +49,33 @@ namespace MvxStandardTemplate.Tests
             app.Until(() => app.Printed("[Android] dialog: " + typeof(VideoQuestionDetailPage).FullName) || app.Printed("[Android] dialog: VideoQuestionDetailPage"), "the question's answers");
         }
 
+        /// <summary>With video comments turned off, the video page's second tab is Q&amp;A, and choosing it lists the questions.</summary>
+        [Fact]
+        public async Task WithoutCommentsTheSecondTabListsTheQuestions()
+        {
+            var settings = app.Resolve<IAppSettings>();
+            app.Until(() => settings.TenantDisplayName == "示例平台", "the tenant's settings");
+            var disabled = settings.DisableVideoComment;
+            settings.DisableVideoComment = true;
+            try
+            {
+                var before = app.TopActivity;
+                await app.Open<VideoDetailViewModel, VideoListModel>(new VideoListModel { Id = 1, VideoImage = "https://api.bopodastaging.example/static/unit1.jpg", LivingTile = "云计算入门" });
+                var page = app.Until(() => app.TopActivity is VideoDetailsPage p && p != before ? p : null, "the video page");
+                var tabs = page.FindViewById<TabLayout>(Resource.Id.tabLayout);
+                app.Until(() => tabs.TabCount == 3, "the tabs");
+                Assert.Equal(new[] { "详情", "问答", "字幕" }, TabTexts(tabs));
+
+                app.OnMain(() => tabs.GetTabAt(1).Select());
+                app.Until(() => typeof(VideoDetailsPage).GetField("videoQuestionViewModel", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .GetValue(page) is VideoQuestionViewModel vm && vm.AllQuestions.Count > 0 ? vm : null, "the questions");
+            }
+            finally
+            {
+                settings.DisableVideoComment = disabled;
+            }
+        }
+
         /// <summary>The playlists page lists the playlists; one opens the video page with its episodes.</summary>
         [Fact]
         public async Task ThePlaylistsPageListsPlaylistsAndOneOpensItsVideos()
