@@ -551,13 +551,20 @@ namespace MvxStandardTemplate.Droid.Services
                 imgQRCodeDownload.SetImageBitmap(bitmapCodeDownload);
 
                 vg.AddView(child);
-                // The wait lets the attached view get laid out before its size is read, the same
-                // as in CreatePoster.
-                await Task.Delay(1000);
-                Bitmap viewBitmap = Bitmap.CreateBitmap(imgVideoTemplate.Width, imgVideoTemplate.Height, Bitmap.Config.Rgb565);
-                Canvas canvas = new Canvas(viewBitmap);
-                child.Draw(canvas);
-                vg.RemoveView(child);
+                Bitmap viewBitmap;
+                try
+                {
+                    // The wait lets the attached view get laid out before its size is read, the same
+                    // as in CreatePoster.
+                    await Task.Delay(1000);
+                    viewBitmap = Bitmap.CreateBitmap(imgVideoTemplate.Width, imgVideoTemplate.Height, Bitmap.Config.Rgb565);
+                    Canvas canvas = new Canvas(viewBitmap);
+                    child.Draw(canvas);
+                }
+                finally
+                {
+                    vg.RemoveView(child);
+                }
                 ShareHelper.Instance.ShareImagePath = Guid.NewGuid().ToString("N");
                 await CommonHelper.SaveImageLocally(null, ShareHelper.Instance.ShareImagePath, viewBitmap);
 
