@@ -31,6 +31,8 @@ namespace MvxStandardTemplate.Tests
             var conference = await app.Open<ConferenceDetailViewModel, ConferenceListModel>(list.All[0]);
             Assert.Equal(new[] { "云计算分会场", "AI 分会场" }, conference.Halls.Select(h => h.HallName));
             app.Until(() => conference.Speakers?.Count == 2, "the speakers");
+            var page = app.Pages.Single(p => p.BindingContext == conference);
+            app.Until(() => Views(page).OfType<Xamarin.Forms.Label>().Select(l => l.Text).Intersect(new[] { "云计算分会场", "陈老师" }).Count() == 2, "the hall and speaker tiles");
 
             app.OnMain(() => conference.ToHallDetailsCommand.Execute(conference.Halls[0]));
             var hall = app.Until(() => app.Shown<ConferenceHallDetailViewModel>(), "the hall");
@@ -44,6 +46,9 @@ namespace MvxStandardTemplate.Tests
             var menu = app.Until(() => app.Shown<ConferenceMenuViewModel>(), "the menu");
             Assert.Equal(new[] { "大会议程", "分会场" }, menu.Menus.Select(m => m.Title));
         }
+
+        static System.Collections.Generic.IEnumerable<Xamarin.Forms.Element> Views(Xamarin.Forms.Element element)
+            => ((Xamarin.Forms.IElementController)element).LogicalChildren.SelectMany(c => Views(c).Prepend(c));
 
         /// <summary>The activity list shows the activities; one opens with its details.</summary>
         [Fact]
