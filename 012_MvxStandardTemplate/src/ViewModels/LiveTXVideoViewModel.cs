@@ -760,6 +760,7 @@ namespace MvxStandardTemplate.ViewModels
             catch (Exception ex)
             {
                 Crashes.TrackError(ex);
+                SignalrConnFailed = true;
             }
         }
 
