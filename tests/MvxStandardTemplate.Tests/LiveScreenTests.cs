@@ -128,6 +128,20 @@ namespace MvxStandardTemplate.Tests
             Assert.Same(form, app.Shown<SignupTableViewModel>());
         }
 
+        /// <summary>A required field in a group with no label text is named by its own title.</summary>
+        [Fact]
+        public async Task TheLiveSignUpFormNamesAMissingFieldOfAnUnlabelledGroup()
+        {
+            var form = await app.Open<LiveSignupViewModel, SignupTableOutputDto>(new SignupTableOutputDto
+            {
+                TableId = 1, TableName = "峰会报名表",
+                TableJson = "{\"body\":[{\"type\":\"Container\",\"items\":[{\"type\":\"Input.Text\",\"id\":\"name\",\"title\":\"姓名\",\"isRequired\":true}]}]}"
+            });
+
+            app.OnMain(() => form.NextCommand.Execute());
+            app.Until(() => app.Dialogs.Shown.Contains("alert: 必填项 姓名 [确定]"), "the required-field alert");
+        }
+
         /// <summary>A viewer who is not among the live's speakers cannot start pushing it from the phone.</summary>
         [Fact]
         public async Task OnlyASpeakerCanStartPushingALive()
