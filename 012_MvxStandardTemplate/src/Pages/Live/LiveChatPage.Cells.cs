@@ -38,7 +38,7 @@ namespace MvxStandardTemplate.Pages.Live
         /// <summary>Text message sent by the user (bubble on the right).</summary>
         private sealed class MessageCellLoader : CellLoader
         {
-            internal override object LoadDataTemplate() => new anm { parentValues = parentValues, root = root }.LoadDataTemplate();
+            internal override object LoadDataTemplate() => new SendMessageTemplate { parentValues = parentValues, root = root }.LoadDataTemplate();
         }
 
         private sealed class ImageCellLoader : CellLoader
@@ -53,7 +53,7 @@ namespace MvxStandardTemplate.Pages.Live
 
         private sealed class SendAdaptiveCardTemplateLoader : CellLoader
         {
-            internal override object LoadDataTemplate() => new ans { parentValues = parentValues, root = root }.LoadDataTemplate();
+            internal override object LoadDataTemplate() => new SendAdaptiveCardTemplate { parentValues = parentValues, root = root }.LoadDataTemplate();
         }
 
         /// <summary>Card from someone else, beside the sender's avatar on the left.</summary>
@@ -163,13 +163,13 @@ namespace MvxStandardTemplate.Pages.Live
             return new ViewCell { View = layout };
         }
 
-        private sealed partial class anm
+        private sealed partial class SendMessageTemplate
         {
             internal object[] parentValues;
             internal LiveChatPage root;
         }
 
-        private sealed partial class ans
+        private sealed partial class SendAdaptiveCardTemplate
         {
             internal object[] parentValues;
             internal LiveChatPage root;

@@ -6,7 +6,7 @@ namespace MvxStandardTemplate.Pages.Live
 {
     public partial class LiveChatPage : MvxStandardTemplate.CustomViews.BarContentPage
     {
-        private sealed partial class ans
+        private sealed partial class SendAdaptiveCardTemplate
         {
             internal object LoadDataTemplate()
             {

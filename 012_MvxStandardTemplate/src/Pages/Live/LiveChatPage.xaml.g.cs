@@ -14,7 +14,7 @@ namespace MvxStandardTemplate.Pages.Live {
     
     public partial class LiveChatPage : global::MvxStandardTemplate.CustomViews.BarContentPage {
 
-        private sealed partial class anm
+        private sealed partial class SendMessageTemplate
         {
             internal object LoadDataTemplate()
             {

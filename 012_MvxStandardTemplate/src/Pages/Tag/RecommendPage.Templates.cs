@@ -8,7 +8,7 @@ namespace MvxStandardTemplate.Pages.Tag
     /// </summary>
     public partial class RecommendPage
     {
-        private object LoadVideoTemplate() => new alh { parentValues = new object[] { this } }.LoadDataTemplate();
+        private object LoadVideoTemplate() => new VideoCardTemplate { parentValues = new object[] { this } }.LoadDataTemplate();
 
         private object LoadNewsTemplate() => CreateItemTemplate().CreateContent();
 
@@ -30,7 +30,7 @@ namespace MvxStandardTemplate.Pages.Tag
             return label;
         }
 
-        private sealed partial class alh
+        private sealed partial class VideoCardTemplate
         {
             internal object[] parentValues;
         }

@@ -6,7 +6,7 @@ namespace MvxStandardTemplate.Pages.Tag
 {
     public partial class RecommendPage : MvxStandardTemplate.CustomViews.BarContentPage
     {
-        private sealed partial class alh
+        private sealed partial class VideoCardTemplate
         {
             internal object LoadDataTemplate()
             {

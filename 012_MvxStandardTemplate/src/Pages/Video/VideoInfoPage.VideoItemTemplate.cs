@@ -1,6 +1,6 @@
 namespace MvxStandardTemplate.Pages.Video {
     public partial class VideoInfoPage : global::MvxStandardTemplate.CustomViews.BarContentPage {
-        private sealed partial class alb {
+        private sealed partial class VideoItemTemplate {
              /// <summary>
              /// Each call builds a new set of views for one list row; every binding path resolves
              /// against that row's item.
