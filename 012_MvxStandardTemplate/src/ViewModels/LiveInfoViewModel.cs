@@ -876,8 +876,8 @@ namespace MvxStandardTemplate.ViewModels
                                 //清理图片缓存
                                 AppConstants.DeviceService.DeleteCacheImage();
 
-                                // Move to the next scheduled item. The second argument is true
-                                // only when the initial pass found every slot already finished.
+                                // Move to the next scheduled item. The second argument (isLive) is
+                                // false only when the initial pass found every slot already finished.
                                 ChangePlayerItemAction?.Invoke(new VideoListModel()
                                 {
                                     Id = LiveListModel.Id,

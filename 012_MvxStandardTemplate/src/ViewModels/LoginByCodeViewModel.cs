@@ -227,8 +227,8 @@ namespace MvxStandardTemplate.ViewModels
                 }
 
                 UserDialogsHelper.ShowLoading("登录中...", MaskType.Gradient);
-                // The loading dialog is hidden only on the success path; on failure the alert is
-                // shown without hiding it.
+                // The loading dialog is hidden here on the success path; on failure ShowAlert
+                // hides it.
                 var result = await _accountService.AutoLoginAsync(VerificationCode, _challengeId);
                 if (result.Success && result.Result != null)
                 {
