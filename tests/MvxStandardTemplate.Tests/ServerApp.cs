@@ -34,7 +34,7 @@ namespace MvxStandardTemplate.Tests
                     initialized = true;
                     var repo = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../.."));
                     // The app's name, which picks the config (Melmedex, staging), comes from 013's manifest as on a phone.
-                    Xamarin.Essentials.AppInfo.ManifestPath = Path.Combine(repo, "013_MvxStandardTemplateDroid", "AndroidManifest.xml");
+                    Xamarin.Essentials.AppInfo.ManifestPath = Path.Combine(repo, "MvxStandardTemplate.Droid", "AndroidManifest.xml");
                     Plugin.Settings.SettingsImplementation.Folder = Path.Combine(Path.GetTempPath(), "MvxStandardTemplate.Tests", "settings");
                     MonkeyCache.FileStore.Barrel.ApplicationId = "MvxStandardTemplate.Tests";
                     // Forms' platform as the app's host sets it up (stubs/Xamarin.Forms.Platform.Android): from the
