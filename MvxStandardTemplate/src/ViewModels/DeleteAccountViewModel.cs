@@ -103,6 +103,7 @@ namespace MvxStandardTemplate.ViewModels
                         }
                         catch
                         {
+                            await UserDialogsHelper.ShowAlertAsync("未知错误, 请稍后重试");
                         }
                         finally
                         {

@@ -26,7 +26,7 @@ namespace Com.Galvorio.Appmarket.Component.Buoycircle.Impl.BI {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.appmarket.component.buoycircle.impl.bi']/class[@name='BuoyAnalyticHelper.BUOY']/field[@name='OPEN_BIG_KEY']"
 			[Register ("OPEN_BIG_KEY")]
-			public const string OpenBigKey = (string) @"150106";
+			public const string OpenBigKey = (string) @"15150106";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.galvorio.appmarket.component.buoycircle.impl.bi']/class[@name='BuoyAnalyticHelper.BUOY']/field[@name='OPEN_BIG_RESULT_KEY']"
 			[Register ("OPEN_BIG_RESULT_KEY")]
