@@ -222,21 +222,21 @@ namespace MvxStandardTemplate.Helper
             DowloadFile(model.DownloadUrl, model.LocalFile);
 
             Instance.ProgressUpdatedAction = (progress,totalSize) => {
-                // Model changes go to the UI thread; the cache write is queued on its own
-                // background task.
+                // Model changes go to the UI thread, and the cache write is queued from there
+                // after them.
                 Device.BeginInvokeOnMainThread(() => {
                     model.Progress = progress;
                     if (totalSize.HasValue) model.TotalSize = totalSize;
+                    Instance.AddOrUpdateDownloadCache(model);
                 });
-                Instance.AddOrUpdateDownloadCache(model);
 
             };
             Instance.DownloadStatusAction = (status,totalSize) => {
                 Device.BeginInvokeOnMainThread(() => {
                     model.Status = status;
                     if (totalSize.HasValue) model.TotalSize = totalSize;
+                    Instance.AddOrUpdateDownloadCache(model);
                 });
-                Instance.AddOrUpdateDownloadCache(model);
             };
             return;
         }

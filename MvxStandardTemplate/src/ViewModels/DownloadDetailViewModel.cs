@@ -169,16 +169,15 @@ namespace MvxStandardTemplate.ViewModels
                 // replaces them and earlier models stop getting updates.
                 DownloadHelper.Instance.DownloadStatusAction = (DownloadStatus status, int? totalSize) =>
                 {
-                    // UI fields change on the main thread while the cache write runs on the
-                    // callback's thread, so the cache may store the previous values.
+                    // The cache write is queued from the main thread after the UI fields change,
+                    // so the cache stores the new values.
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         model.Status = status;
                         if (totalSize != null)
                             model.TotalSize = totalSize;
+                        DownloadHelper.Instance.AddOrUpdateDownloadCache(model);
                     });
-
-                    DownloadHelper.Instance.AddOrUpdateDownloadCache(model);
                 };
 
                 // The download starts before the progress callback is assigned, so very early
@@ -191,9 +190,8 @@ namespace MvxStandardTemplate.ViewModels
                         model.Progress = progress;
                         if (totalSize != null)
                             model.TotalSize = totalSize;
+                        DownloadHelper.Instance.AddOrUpdateDownloadCache(model);
                     });
-
-                    DownloadHelper.Instance.AddOrUpdateDownloadCache(model);
                 };
                 this.DownloadModel = model;
                 // The model is cached at once with the Waiting status, before any callback fires.
