@@ -152,6 +152,36 @@ namespace MvxStandardTemplate.Tests
             Assert.False(push.IsStarted);
         }
 
+        /// <summary>A speaker (lisi, of live 1) who starts, stops and starts the live again is in the chat once: one join notice for each start; zhangsan is signed in again after.</summary>
+        [Fact]
+        public async Task ASpeakerWhoRestartsTheLiveIsInItsChatOnce()
+        {
+            await Session.SignInAsync(app, "lisi", "Speaker#2");
+            try
+            {
+                // A sign-up form left open by another test is modal and would hide the push page, whose preview makes the pusher.
+                foreach (var modal in Xamarin.Forms.Application.Current.MainPage.Navigation.ModalStack.Reverse().ToList())
+                    await app.OnMainAsync(() => app.Navigation.Close((MvvmCross.ViewModels.IMvxViewModel)modal.BindingContext));
+                int Previews() => Java.Interop.JniRuntimeLog.Calls.Count(c => c.Member.Split('.')[0] == "startCameraPreview");
+                var previews = Previews();
+                var push = await app.Open<LiveTXVideoViewModel, LiveListModel>(new LiveListModel { Id = 1, StartTime = DateTime.Now, EnabledChat = true });
+                app.Until(() => Previews() > previews, "the pusher's preview");
+                int Joins() => push.ChatData.Count(m => m.MessageType == AppConstants.MessageType.AddedGroup);
+                app.OnMain(() => push.StartPushCommand.Execute());
+                app.Until(() => Joins() == 1, "the chat of the first start");
+                app.OnMain(() => push.StopPushCommand.Execute());
+                app.Until(() => !push.IsStarted, "the stop");
+                app.OnMain(() => push.StartPushCommand.Execute());
+                app.Until(() => Joins() >= 2, "the chat of the second start");
+                await Task.Delay(1000);
+                Assert.Equal(2, Joins());
+            }
+            finally
+            {
+                await Session.SignInAsync(app);
+            }
+        }
+
         /// <summary>The external live page shows the live's address and closes with no result.</summary>
         [Fact]
         public async Task TheExternalLivePageShowsItsAddressAndCloses()

@@ -644,6 +644,9 @@ namespace MvxStandardTemplate.ViewModels
         {
             try
             {
+                // The connection of an earlier start (or a failed try) is stopped first, so its
+                // handlers do not add each message again.
+                if (_hubConnection != null) await _hubConnection.DisposeAsync();
                 _hubConnection = new HubConnectionBuilder()
                 .WithUrl(_signalrSetting.RealTimeChatUrl)
                 .WithAutomaticReconnect(new RandomRetryPolicy())
